@@ -1,0 +1,17 @@
+using Dominio.Models;
+using Dominio.Repositorio;
+using System.Linq.Expressions;
+
+namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
+{
+    /// <summary>
+    /// Repository for DEM_Convenios rows; it adds nothing to the base repository.
+    /// </summary>
+    public class BMConvenio_TISS_3_01_00 : BaseRepository<DEM_Convenios>
+    {
+        public BMConvenio_TISS_3_01_00()
+            : base(new FactoryConnection().GetConnection())
+        {
+        }
+    }
+}

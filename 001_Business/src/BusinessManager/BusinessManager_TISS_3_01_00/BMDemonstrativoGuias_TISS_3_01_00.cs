@@ -1,0 +1,17 @@
+using Dominio.Models;
+using Dominio.Repositorio;
+using System.Linq.Expressions;
+
+namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
+{
+    /// <summary>
+    /// Repository for DEMA_Guias rows; it adds nothing to the base repository.
+    /// </summary>
+    public class BMDemonstrativoGuias_TISS_3_01_00 : BaseRepository<DEMA_Guias>
+    {
+        public BMDemonstrativoGuias_TISS_3_01_00()
+            : base(new FactoryConnection().GetConnection())
+        {
+        }
+    }
+}

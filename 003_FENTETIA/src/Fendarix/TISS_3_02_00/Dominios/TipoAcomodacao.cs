@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_02_00.Dominios
+{
+    /// <summary>
+    /// Room-type codes for this standard version. Each entry is appended in the constructor, so the
+    /// list is populated only when an instance is created; GetLista creates one only while
+    /// _instance is null, which keeps the entries from being added twice. Because the base class is
+    /// generic over the derived type, its static members are separate for each derived class, so
+    /// this list never mixes with the other code lists.
+    /// </summary>
+    public class TipoAcomodacao:DominioBase<TipoAcomodacao>
+    {
+        public TipoAcomodacao()
+        {
+           
+            // Codes are two-character strings with a leading zero, so "02" and "2" are different
+            // values. Compare them as strings, not as numbers. The list has gaps: nothing between
+            // "02" and "09", and 23, 24, 34, 35, 42, 54 and 55 are also absent. A lookup of one of
+            // those codes finds nothing.
+            Lista.Add(new Dominio {Codigo = "02", Descricao = "QUARTO PRIVATIVO / PARTICULAR"});
+            Lista.Add(new Dominio {Codigo = "09", Descricao = "APARTAMENTO DE LUXO DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "10", Descricao = "APARTAMENTO DE LUXO DE PSIQUIATRIA"});
+            Lista.Add(new Dominio {Codigo = "11", Descricao = "APARTAMENTO DE LUXO"});
+            Lista.Add(new Dominio {Codigo = "12", Descricao = "APARTAMENTO SIMPLES"});
+            Lista.Add(new Dominio {Codigo = "13", Descricao = "APARTAMENTO STANDARD"});
+            Lista.Add(new Dominio {Codigo = "14", Descricao = "APARTAMENTO SUÍTE"});
+            Lista.Add(new Dominio {Codigo = "15", Descricao = "APARTAMENTO COM ALOJAMENTO CONJUNTO"});
+            Lista.Add(new Dominio {Codigo = "16", Descricao = "APARTAMENTO PARA PACIENTE COM OBESIDADE MÓRBIDA"});
+            Lista.Add(new Dominio {Codigo = "17", Descricao = "APARTAMENTO SIMPLES DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "18", Descricao = "APARTAMENTO SIMPLES DE PSIQUIATRIA"});
+            Lista.Add(new Dominio {Codigo = "19", Descricao = "APARTAMENTO SUÍTE DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "20", Descricao = "APARTAMENTO SUÍTE DE PSIQUIATRIA"});
+            Lista.Add(new Dominio {Codigo = "21", Descricao = "BERÇÁRIO NORMAL"});
+            Lista.Add(new Dominio {Codigo = "22", Descricao = "BERÇÁRIO PATOLÓGICO / PREMATURO"});
+            Lista.Add(new Dominio {Codigo = "25", Descricao = "ENFERMARIA DE 3 LEITOS DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "26", Descricao = "ENFERMARIA DE 4 OU MAIS LEITOS DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "27", Descricao = "HOSPITAL DIA APARTAMENTO"});
+            Lista.Add(new Dominio {Codigo = "28", Descricao = "HOSPITAL DIA ENFERMARIA"});
+            Lista.Add(new Dominio {Codigo = "29", Descricao = "HOSPITAL DIA PSIQUIATRIA"});
+            Lista.Add(new Dominio {Codigo = "30", Descricao = "QUARTO COLETIVO DE 2 LEITOS DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "31", Descricao = "ENFERMARIA DE 3 LEITOS"});
+            Lista.Add(new Dominio {Codigo = "32", Descricao = "ENFERMARIA DE 4 OU MAIS LEITOS"});
+            Lista.Add(new Dominio {Codigo = "33", Descricao = "ENFERMARIA COM ALOJAMENTO CONJUNTO"});
+            Lista.Add(new Dominio {Codigo = "36", Descricao = "QUARTO PRIVATIVO / PARTICULAR DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "37", Descricao = "QUARTO PRIVATIVO / PARTICULAR DE PSIQUIATRIA"});
+            Lista.Add(new Dominio {Codigo = "38", Descricao = "SEMI UTI ADULTO GERAL"});
+            Lista.Add(new Dominio {Codigo = "39", Descricao = "SEMI UTI CORONARIANA"});
+            Lista.Add(new Dominio {Codigo = "40", Descricao = "SEMI UTI NEONATAL"});
+            Lista.Add(new Dominio {Codigo = "41", Descricao = "QUARTO COLETIVO DE 2 LEITOS"});
+            Lista.Add(new Dominio {Codigo = "43", Descricao = "QUARTO COM ALOJAMENTO CONJUNTO"});
+            Lista.Add(new Dominio {Codigo = "44", Descricao = "SEMI UTI NEUROLÓGICA"});
+            Lista.Add(new Dominio {Codigo = "45", Descricao = "SEMI UTI INFANTIL/PEDIÁTRICA"});
+            Lista.Add(new Dominio {Codigo = "46", Descricao = "SEMI UTI QUEIMADOS"});
+            Lista.Add(new Dominio {Codigo = "47", Descricao = "UNIDADE DE TRANSPLANTE DE MEDULA ÓSSEA"});
+            Lista.Add(new Dominio {Codigo = "48", Descricao = "UNIDADE DE TRANSPLANTE EM GERAL"});
+            Lista.Add(new Dominio {Codigo = "49", Descricao = "APARTAMENTO STANDARD DA MATERNIDADE"});
+            Lista.Add(new Dominio {Codigo = "50", Descricao = "APARTAMENTO STANDARD DE PSIQUIATRIA"});
+            Lista.Add(new Dominio {Codigo = "51", Descricao = "UTI ADULTO GERAL"});
+            Lista.Add(new Dominio {Codigo = "52", Descricao = "UTI INFANTIL/PEDIÁTRICA"});
+            Lista.Add(new Dominio {Codigo = "53", Descricao = "UTI NEONATAL"});
+            Lista.Add(new Dominio {Codigo = "56", Descricao = "UNIDADE PARA TRATAMENTO RADIOATIVO"});
+            Lista.Add(new Dominio {Codigo = "57", Descricao = "UTI CORONARIANA"});
+            Lista.Add(new Dominio {Codigo = "58", Descricao = "UTI NEUROLÓGICA"});
+            Lista.Add(new Dominio {Codigo = "59", Descricao = "UTI QUEIMADOS"});
+        }
+
+        /// <summary>
+        /// Returns the shared list itself, not a copy. Anything a caller adds or removes changes
+        /// what every later caller sees.
+        /// </summary>
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null)
+            {
+                _instance = new TipoAcomodacao();
+            }
+            return Lista;
+        }
+    }
+}

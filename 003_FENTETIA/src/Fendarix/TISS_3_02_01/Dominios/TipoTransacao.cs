@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_02_01.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_02_01.Dominios
+{
+    /// <summary>
+    /// Transaction type names. No entry sets Codigo, so the name in Descricao is the value to match
+    /// on.
+    /// </summary>
+    public class TipoTransacao : DominioBase<TipoTransacao>
+    {
+        public TipoTransacao()
+        {
+            // Names stay exactly as listed, including the mixed SOLIC_, SOLICITA_ and SOLICITACAO_
+            // prefixes. Changing one changes the value every caller receives.
+            Lista.Add(new Dominio() { Descricao = "ENVIO_LOTE_GUIAS" });
+            Lista.Add(new Dominio() { Descricao = "ENVIO_ANEXO" });
+            Lista.Add(new Dominio() { Descricao = "SOLIC_DEMONSTRATIVO_RETORNO" });
+            Lista.Add(new Dominio() { Descricao = "SOLIC_STATUS_PROTOCOLO" });
+            Lista.Add(new Dominio() { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
+            Lista.Add(new Dominio() { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
+            Lista.Add(new Dominio() { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            Lista.Add(new Dominio() { Descricao = "CANCELA_GUIA" });
+            Lista.Add(new Dominio() { Descricao = "COMUNICACAO_BENEFICIARIO" });
+            Lista.Add(new Dominio() { Descricao = "RECURSO_GLOSA" });
+            Lista.Add(new Dominio() { Descricao = "SOLIC_STATUS_RECURSO_GLOSA" });
+            Lista.Add(new Dominio() { Descricao = "PROTOCOLO_RECEBIMENTO" });
+            Lista.Add(new Dominio() { Descricao = "PROTOCOLO_RECEBIMENTO_ANEXO" });
+            Lista.Add(new Dominio() { Descricao = "RECEBIMENTO_RECURSO_GLOSA" });
+            Lista.Add(new Dominio() { Descricao = "DEMONSTRATIVO_ANALISE_CONTA" });
+            Lista.Add(new Dominio() { Descricao = "DEMONSTRATIVO_PAGAMENTO" });
+            Lista.Add(new Dominio() { Descricao = "DEMONSTRATIVO_ODONTOLOGIA" });
+            Lista.Add(new Dominio() { Descricao = "SITUACAO_PROTOCOLO" });
+            Lista.Add(new Dominio() { Descricao = "RESPOSTA_SOLICITACAO" });
+            Lista.Add(new Dominio() { Descricao = "AUTORIZACAO_ODONTOLOGIA" });
+            Lista.Add(new Dominio() { Descricao = "STATUS_AUTORIZACAO" });
+            Lista.Add(new Dominio() { Descricao = "CANCELAMENTO_GUIA_RECIBO" });
+            Lista.Add(new Dominio() { Descricao = "RECIBO_COMUNICACAO" });
+            Lista.Add(new Dominio() { Descricao = "RESPOSTA_RECURSO_GLOSA" });
+        }
+
+        public static List<Dominio> GetLista()
+        {
+            // The list is built on the first call only, and later calls return the same entries.
+            if (_instance == null)
+                _instance = new TipoTransacao();
+
+            return Lista;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+{
+    /// <summary>
+    /// Dental appeal answer for the whole form or per item.
+    /// </summary>
+    public class SituacaoRecursoGuia
+    {
+        /// <summary>
+        /// Indicates which of the two answers is filled.
+        /// </summary>
+        public TipoRecursoGuiaOdonto TipoRecursoGuia { get; set; }
+        public RespostaRecursoGuiaOdonto RespostaRecursoGuiaOdonto { get; set; }
+        public RespostaRecursoItemOdonto RespostaRecursoItemOdonto { get; set; }
+    }
+}

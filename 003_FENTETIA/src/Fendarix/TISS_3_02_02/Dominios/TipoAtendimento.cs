@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_02_02.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_02_02.Dominios
+{
+	public class TipoAtendimento : DominioBase<TipoAtendimento>
+	{
+		#region Construtores
+
+		/// <summary>
+		/// Each construction appends to the static Lista. Only GetLista should create the instance,
+		/// or every entry is doubled.
+		/// </summary>
+		public TipoAtendimento()
+		{
+			// All codes are two characters with a leading zero where needed. "01" will not match
+			// "1".
+			Lista.Add(new Dominio { Codigo = "01", Descricao = "Remoção" });
+			Lista.Add(new Dominio { Codigo = "02", Descricao = "Pequena Cirurgia" });
+			Lista.Add(new Dominio { Codigo = "03", Descricao = "Terapias" });
+			Lista.Add(new Dominio { Codigo = "04", Descricao = "Consulta" });
+			Lista.Add(new Dominio { Codigo = "05", Descricao = "Exames (englobando exame radiológico)" });
+			Lista.Add(new Dominio { Codigo = "06", Descricao = "Atendimento Domiciliar" });
+			Lista.Add(new Dominio { Codigo = "07", Descricao = "Internação" });
+			Lista.Add(new Dominio { Codigo = "08", Descricao = "Quimioterapia" });
+			Lista.Add(new Dominio { Codigo = "09", Descricao = "Radioterapia" });
+			Lista.Add(new Dominio { Codigo = "10", Descricao = "Terapia Renal Substitutiva (TRS)" });
+			Lista.Add(new Dominio { Codigo = "11", Descricao = "Pronto Socorro" });
+			// There is no code 12. The list jumps from 11 to 13, so its position in the list does
+			// not equal its code.
+			Lista.Add(new Dominio { Codigo = "13", Descricao = "Pequenos atendimentos" });
+			Lista.Add(new Dominio { Codigo = "14", Descricao = "Saúde Ocupacional - Admissional" });
+			Lista.Add(new Dominio { Codigo = "15", Descricao = "Saúde Ocupacional - Demissional" });
+			Lista.Add(new Dominio { Codigo = "16", Descricao = "Saúde Ocupacional - Periódico" });
+			Lista.Add(new Dominio { Codigo = "17", Descricao = "Saúde Ocupacional - Retorno ao trabalho" });
+			Lista.Add(new Dominio { Codigo = "18", Descricao = "Saúde Ocupacional - Mudança de função" });
+			Lista.Add(new Dominio { Codigo = "19", Descricao = "Saúde Ocupacional - Promoção a saúde" });
+			Lista.Add(new Dominio { Codigo = "20", Descricao = "Saúde Ocupacional - Beneficiário novo" });
+			Lista.Add(new Dominio { Codigo = "21", Descricao = "Saúde Ocupacional - Assistência a demitidos" });
+		}
+
+		#endregion
+
+		#region Metodos
+
+		/// <summary>
+		/// Fills Lista on the first call only. Later calls return the same list object.
+		/// </summary>
+		public static List<Dominio> GetLista()
+		{
+			if (_instance == null)
+			{
+				_instance = new TipoAtendimento();
+			}
+
+			return Lista;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,210 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_03_01.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_03_01.Dominios
+{
+    /// <summary>
+    /// This is the CBO-S occupation-code domain for TISS 3.03.01. Each Dominio pairs a six-digit
+    /// code, kept as a string, with its Portuguese description. The base class
+    /// DominioBase&lt;Cbos&gt; provides the shared Lista and _instance that this class uses.
+    /// </summary>
+    public class Cbos : DominioBase<Cbos>
+    {
+        /// <summary>
+        /// Each call appends every code to Lista. The entries are added one by one without any
+        /// duplicate check, so running this body a second time would list each code twice. GetLista
+        /// builds an instance only when _instance is null.
+        /// </summary>
+        public Cbos()
+        {
+            // The entries are not in numeric order. Dental, pharmacy, nursing and physiotherapy
+            // codes are scattered, and some codes, such as 225121, come after higher ones. Code
+            // that looks up an entry has to search by Codigo rather than rely on position or run a
+            // binary search.
+            Lista.Add(new Dominio { Codigo = "201115", Descricao = "Geneticista" });
+            Lista.Add(new Dominio { Codigo = "203015", Descricao = "Pesquisador em biologia de microorganismos e parasitas" });
+            Lista.Add(new Dominio { Codigo = "213150", Descricao = "Físico médico" });
+            Lista.Add(new Dominio { Codigo = "225105", Descricao = "Médico acupunturista" });
+            Lista.Add(new Dominio { Codigo = "225110", Descricao = "Médico alergista e imunologista" });
+            Lista.Add(new Dominio { Codigo = "225148", Descricao = "Médico anatomopatologista" });
+            // Codes are kept as strings, so any leading zeros and the exact six-character form are
+            // preserved. Comparisons against incoming values are text comparisons. For example,
+            // "225185" and the number 225185 are not equal unless one side is converted first.
+            Lista.Add(new Dominio { Codigo = "225185", Descricao = "Médico Hematologista" });
+            Lista.Add(new Dominio { Codigo = "225115", Descricao = "Médico angiologista" });
+            Lista.Add(new Dominio { Codigo = "225120", Descricao = "Médico cardiologista" });
+            Lista.Add(new Dominio { Codigo = "225210", Descricao = "Médico cirurgião cardiovascular" });
+            Lista.Add(new Dominio { Codigo = "225215", Descricao = "Médico cirurgião de cabeça e pescoço" });
+            Lista.Add(new Dominio { Codigo = "225220", Descricao = "Médico cirurgião do aparelho digestivo" });
+            Lista.Add(new Dominio { Codigo = "225225", Descricao = "Médico cirurgião geral" });
+            Lista.Add(new Dominio { Codigo = "225230", Descricao = "Médico cirurgião pediátrico" });
+            Lista.Add(new Dominio { Codigo = "225235", Descricao = "Médico cirurgião plástico" });
+            Lista.Add(new Dominio { Codigo = "225240", Descricao = "Médico cirurgião torácico" });
+            Lista.Add(new Dominio { Codigo = "225305", Descricao = "Médico citopatologista" });
+            Lista.Add(new Dominio { Codigo = "225350", Descricao = "Médico neurofisiologista" });
+            Lista.Add(new Dominio { Codigo = "225125", Descricao = "Médico clínico" });
+            Lista.Add(new Dominio { Codigo = "225130", Descricao = "Médico de família e comunidade" });
+            Lista.Add(new Dominio { Codigo = "225135", Descricao = "Médico dermatologista" });
+            Lista.Add(new Dominio { Codigo = "225140", Descricao = "Médico do trabalho" });
+            Lista.Add(new Dominio { Codigo = "225310", Descricao = "Médico em endoscopia" });
+            Lista.Add(new Dominio { Codigo = "225145", Descricao = "Médico em medicina de tráfego" });
+            Lista.Add(new Dominio { Codigo = "225150", Descricao = "Médico em medicina intensiva" });
+            Lista.Add(new Dominio { Codigo = "225315", Descricao = "Médico em medicina nuclear" });
+            Lista.Add(new Dominio { Codigo = "225320", Descricao = "Médico em radiologia e diagnóstico por imagem" });
+            Lista.Add(new Dominio { Codigo = "225155", Descricao = "Médico endocrinologista e metabologista" });
+            Lista.Add(new Dominio { Codigo = "225160", Descricao = "Médico fisiatra" });
+            Lista.Add(new Dominio { Codigo = "225245", Descricao = "Médico foniatra" });
+            Lista.Add(new Dominio { Codigo = "225165", Descricao = "Médico gastroenterologista" });
+            Lista.Add(new Dominio { Codigo = "225170", Descricao = "Médico generalista" });
+            Lista.Add(new Dominio { Codigo = "225175", Descricao = "Médico geneticista" });
+            Lista.Add(new Dominio { Codigo = "225180", Descricao = "Médico geriatra" });
+            Lista.Add(new Dominio { Codigo = "225250", Descricao = "Médico ginecologista e obstetra" });
+            // 225190 and 225340 both describe a hemoterapeuta and differ only in the case of the
+            // first letter. A lookup by Descricao that ignores case would match two different
+            // codes, so the code is the reliable key.
+            Lista.Add(new Dominio { Codigo = "225190", Descricao = "Médico Hemoterapeuta" });
+            Lista.Add(new Dominio { Codigo = "225195", Descricao = "Médico Homeopata" });
+            Lista.Add(new Dominio { Codigo = "225103", Descricao = "Médico infectologista" });
+            Lista.Add(new Dominio { Codigo = "225106", Descricao = "Médico legista" });
+            Lista.Add(new Dominio { Codigo = "225255", Descricao = "Médico Mastologista" });
+            Lista.Add(new Dominio { Codigo = "225109", Descricao = "Médico Nefrologista" });
+            Lista.Add(new Dominio { Codigo = "225260", Descricao = "Médico  neurocirurgião" });
+            Lista.Add(new Dominio { Codigo = "225112", Descricao = "Médico neurologista" });
+            Lista.Add(new Dominio { Codigo = "225118", Descricao = "Médico nutrologista" });
+            Lista.Add(new Dominio { Codigo = "225265", Descricao = "Médico oftalmologista" });
+            Lista.Add(new Dominio { Codigo = "225270", Descricao = "Médico ortopedista e traumatologista" });
+            Lista.Add(new Dominio { Codigo = "225275", Descricao = "Médico otorrinolaringologista" });
+            // 225325 and 225335 both start with "Médico patologista clínico". A search by
+            // description prefix would match both entries.
+            Lista.Add(new Dominio { Codigo = "225325", Descricao = "Médico patologista clínico" });
+            Lista.Add(new Dominio { Codigo = "225124", Descricao = "Médico pediatra" });
+            Lista.Add(new Dominio { Codigo = "225127", Descricao = "Médico pneumologista" });
+            Lista.Add(new Dominio { Codigo = "225280", Descricao = "Médico proctologista" });
+            Lista.Add(new Dominio { Codigo = "225133", Descricao = "Médico psiquiatra" });
+            Lista.Add(new Dominio { Codigo = "225330", Descricao = "Médico radioterapeuta" });
+            Lista.Add(new Dominio { Codigo = "225136", Descricao = "Médico reumatologista" });
+            Lista.Add(new Dominio { Codigo = "225139", Descricao = "Médico sanitarista" });
+            Lista.Add(new Dominio { Codigo = "225285", Descricao = "Médico urologista" });
+            Lista.Add(new Dominio { Codigo = "223204", Descricao = "Cirurgião dentista - auditor" });
+            Lista.Add(new Dominio { Codigo = "223208", Descricao = "Cirurgião dentista - clínico geral" });
+            Lista.Add(new Dominio { Codigo = "223212", Descricao = "Cirurgião dentista - endodontista" });
+            Lista.Add(new Dominio { Codigo = "223216", Descricao = "Cirurgião dentista - epidemiologista" });
+            Lista.Add(new Dominio { Codigo = "223220", Descricao = "Cirurgião dentista - estomatologista" });
+            Lista.Add(new Dominio { Codigo = "223224", Descricao = "Cirurgião dentista - implantodontista" });
+            Lista.Add(new Dominio { Codigo = "223228", Descricao = "Cirurgião dentista - odontogeriatra" });
+            Lista.Add(new Dominio { Codigo = "223232", Descricao = "Cirurgião dentista - odontologista legal" });
+            Lista.Add(new Dominio { Codigo = "223236", Descricao = "Cirurgião dentista - odontopediatra" });
+            Lista.Add(new Dominio { Codigo = "223240", Descricao = "Cirurgião dentista - ortopedista e ortodontista" });
+            Lista.Add(new Dominio { Codigo = "223244", Descricao = "Cirurgião dentista - patologista bucal" });
+            Lista.Add(new Dominio { Codigo = "223248", Descricao = "Cirurgião dentista - periodontista" });
+            Lista.Add(new Dominio { Codigo = "223252", Descricao = "Cirurgião dentista - protesiólogo bucomaxilofacial" });
+            Lista.Add(new Dominio { Codigo = "223256", Descricao = "Cirurgião dentista - protesista" });
+            Lista.Add(new Dominio { Codigo = "223260", Descricao = "Cirurgião dentista - radiologista" });
+            Lista.Add(new Dominio { Codigo = "223264", Descricao = "Cirurgião dentista - reabilitador oral" });
+            Lista.Add(new Dominio { Codigo = "223268", Descricao = "Cirurgião dentista - traumatologista bucomaxilofacial" });
+            Lista.Add(new Dominio { Codigo = "223272", Descricao = "Cirurgião dentista de saúde coletiva" });
+            // 223505 is the general nursing code. The nursing specialties run from 223510 to
+            // 223570 and are listed further down in descending order.
+            Lista.Add(new Dominio { Codigo = "223505", Descricao = "Enfermeiro" });
+            // 223605 is the general physiotherapist code. The physiotherapy specialties run from
+            // 223625 to 223660, in steps of 5, further down the list.
+            Lista.Add(new Dominio { Codigo = "223605", Descricao = "Fisioterapeuta geral" });
+            Lista.Add(new Dominio { Codigo = "223910", Descricao = "Ortoptista" });
+            Lista.Add(new Dominio { Codigo = "223905", Descricao = "Terapeuta ocupacional" });
+            Lista.Add(new Dominio { Codigo = "223710", Descricao = "Nutricionista" });
+            // 223810 is the general speech-therapy code. Its specialties, from 223815 to 223845,
+            // appear later in mixed order.
+            Lista.Add(new Dominio { Codigo = "223810", Descricao = "Fonoaudiólogo" });
+            Lista.Add(new Dominio { Codigo = "239425", Descricao = "Psicopedagogo" });
+            Lista.Add(new Dominio { Codigo = "251510", Descricao = "Psicólogo clínico" });
+            Lista.Add(new Dominio { Codigo = "251545", Descricao = "Neuropsicólogo" });
+            Lista.Add(new Dominio { Codigo = "251550", Descricao = "Psicanalista" });
+            Lista.Add(new Dominio { Codigo = "251605", Descricao = "Assistente social" });
+            Lista.Add(new Dominio { Codigo = "322205", Descricao = "Técnico de enfermagem" });
+            Lista.Add(new Dominio { Codigo = "322220", Descricao = "Técnico de enfermagem psiquiátrica" });
+            Lista.Add(new Dominio { Codigo = "322225", Descricao = "Instrumentador cirúrgico" });
+            Lista.Add(new Dominio { Codigo = "322230", Descricao = "Auxiliar de enfermagem" });
+            Lista.Add(new Dominio { Codigo = "516210", Descricao = "Cuidador de idosos" });
+            Lista.Add(new Dominio { Codigo = "225121", Descricao = "Médico oncologista clínico" });
+            Lista.Add(new Dominio { Codigo = "223276", Descricao = "Cirurgião dentista - odontologia do trabalho" });
+            Lista.Add(new Dominio { Codigo = "223280", Descricao = "Cirurgião dentista - dentística" });
+            Lista.Add(new Dominio { Codigo = "223284", Descricao = "Cirurgião dentista - disfunção temporomandibular e dor orofacial" });
+            Lista.Add(new Dominio { Codigo = "223288", Descricao = "Cirurgião dentista - odontologia para pacientes com necessidades especiais" });
+            Lista.Add(new Dominio { Codigo = "223293", Descricao = "Cirurgião-dentista da estratégia de saúde da família" });
+            Lista.Add(new Dominio { Codigo = "225122", Descricao = "Médico cancerologista pediátrico" });
+            Lista.Add(new Dominio { Codigo = "225142", Descricao = "Médico da estratégia de saúde da família" });
+            Lista.Add(new Dominio { Codigo = "225151", Descricao = "Médico anestesiologista" });
+            Lista.Add(new Dominio { Codigo = "225203", Descricao = "Médico em cirurgia vascular" });
+            Lista.Add(new Dominio { Codigo = "225290", Descricao = "Médico cancerologista cirúrgico" });
+            Lista.Add(new Dominio { Codigo = "225295", Descricao = "Médico cirurgião da mão" });
+            Lista.Add(new Dominio { Codigo = "225335", Descricao = "Médico patologista clínico / medicina laboratorial" });
+            Lista.Add(new Dominio { Codigo = "225340", Descricao = "Médico hemoterapeuta" });
+            Lista.Add(new Dominio { Codigo = "225345", Descricao = "Médico hiperbarista" });
+            // 999999 is not an occupation. It is the value used when the requester's CBO-S is
+            // unknown or was not given. Code that reads or validates Codigo has to treat it as a
+            // real entry in the table.
+            Lista.Add(new Dominio { Codigo = "999999", Descricao = "CBO-S desconhecido ou não informado pelo solicitante" });
+            Lista.Add(new Dominio { Codigo = "223625", Descricao = "Fisioterapeuta respiratória" });
+            Lista.Add(new Dominio { Codigo = "223630", Descricao = "Fisioterapeuta neurofuncional" });
+            Lista.Add(new Dominio { Codigo = "223635", Descricao = "Fisioterapeuta traumato-ortopédica funcional" });
+            Lista.Add(new Dominio { Codigo = "223640", Descricao = "Fisioterapeuta osteopata" });
+            Lista.Add(new Dominio { Codigo = "223645", Descricao = "Fisioterapeuta quiropraxista" });
+            Lista.Add(new Dominio { Codigo = "223650", Descricao = "Fisioterapeuta acupunturista" });
+            Lista.Add(new Dominio { Codigo = "223655", Descricao = "Fisioterapeuta esportivo" });
+            Lista.Add(new Dominio { Codigo = "223660", Descricao = "Fisioterapeuta do trabalho" });
+            Lista.Add(new Dominio { Codigo = "223435", Descricao = "Farmacêutico industrial" });
+            Lista.Add(new Dominio { Codigo = "223430", Descricao = "Farmacêutico em saúde pública" });
+            Lista.Add(new Dominio { Codigo = "223415", Descricao = "Farmacêutico analista clínico" });
+            // 223405 is the general pharmacist code. The pharmacy specialties from 223415 to
+            // 223445 are listed around it in no numeric order.
+            Lista.Add(new Dominio { Codigo = "223405", Descricao = "Farmacêutico" });
+            Lista.Add(new Dominio { Codigo = "223420", Descricao = "Farmacêutico de alimentos" });
+            Lista.Add(new Dominio { Codigo = "223440", Descricao = "Farmacêutico toxicologista" });
+            Lista.Add(new Dominio { Codigo = "223445", Descricao = "Farmacêutico hospitalar e clínico" });
+            Lista.Add(new Dominio { Codigo = "223425", Descricao = "Farmacêutico práticas integrativas e complementares" });
+            Lista.Add(new Dominio { Codigo = "223565", Descricao = "Enfermeiro da estratégia de saúde da família" });
+            Lista.Add(new Dominio { Codigo = "223560", Descricao = "Enfermeiro sanitarista" });
+            Lista.Add(new Dominio { Codigo = "223555", Descricao = "Enfermeiro puericultor e pediátrico" });
+            Lista.Add(new Dominio { Codigo = "223550", Descricao = "Enfermeiro psiquiátrico" });
+            Lista.Add(new Dominio { Codigo = "223545", Descricao = "Enfermeiro obstétrico" });
+            Lista.Add(new Dominio { Codigo = "223540", Descricao = "Enfermeiro neonatologista" });
+            Lista.Add(new Dominio { Codigo = "223535", Descricao = "Enfermeiro nefrologista" });
+            Lista.Add(new Dominio { Codigo = "223530", Descricao = "Enfermeiro do trabalho" });
+            Lista.Add(new Dominio { Codigo = "223525", Descricao = "Enfermeiro de terapia intensiva" });
+            Lista.Add(new Dominio { Codigo = "223520", Descricao = "Enfermeiro de centro cirúrgico" });
+            Lista.Add(new Dominio { Codigo = "223515", Descricao = "Enfermeiro de bordo" });
+            Lista.Add(new Dominio { Codigo = "223510", Descricao = "Enfermeiro auditor" });
+            Lista.Add(new Dominio { Codigo = "223570", Descricao = "Perfusionista" });
+            Lista.Add(new Dominio { Codigo = "223705", Descricao = "Dietista" });
+            Lista.Add(new Dominio { Codigo = "223845", Descricao = "Fonoaudiólogo em voz" });
+            Lista.Add(new Dominio { Codigo = "223830", Descricao = "Fonoaudiólogo em linguagem" });
+            Lista.Add(new Dominio { Codigo = "223825", Descricao = "Fonoaudiólogo em disfagia" });
+            Lista.Add(new Dominio { Codigo = "223835", Descricao = "Fonoaudiólogo em motricidade orofacial" });
+            Lista.Add(new Dominio { Codigo = "223840", Descricao = "Fonoaudiólogo em saúde coletiva" });
+            Lista.Add(new Dominio { Codigo = "223820", Descricao = "Fonoaudiólogo em audiologia" });
+            Lista.Add(new Dominio { Codigo = "223815", Descricao = "Fonoaudiólogo educacional" });
+            Lista.Add(new Dominio { Codigo = "225154", Descricao = "Médico antroposófico" });
+        }
+
+        /// <summary>
+        /// Returns the complete CBO-S table as a list of Dominio entries. Callers get the same list
+        /// object every time. Anything they add, remove or change stays visible to every other
+        /// caller.
+        /// </summary>
+        public static List<Dominio> GetLista()
+        {
+            // The table is built only on the first call, while _instance is still null. Every
+            // later call skips construction and reuses the entries already loaded, so callers all
+            // share one list.
+            if(_instance == null)
+            {
+                _instance = new Cbos();
+            }
+
+            // This returns Lista, not the instance. Because Lista is reached from this static
+            // method, it belongs to the type rather than to any one Cbos object, and the
+            // constructor fills that same shared list.
+            return Lista;
+        }
+    }
+}

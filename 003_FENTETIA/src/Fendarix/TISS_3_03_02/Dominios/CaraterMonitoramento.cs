@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_03_02.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_03_02.Dominios
+{
+    public class CaraterMonitoramento : DominioBase<CaraterMonitoramento>
+    {
+        public CaraterMonitoramento()
+        {
+            // Codes 1 and 2 carry empty descriptions.
+            Lista.Add(new Dominio() { Codigo = "1", Descricao = "" });
+            Lista.Add(new Dominio() { Codigo = "2", Descricao = "" });
+            Lista.Add(new Dominio() { Codigo = "E", Descricao = "Eletiva" });
+            Lista.Add(new Dominio() { Codigo = "U", Descricao = "Urgência/Emergência" });
+        }
+
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null)
+            {
+                // Constructing the instance fills the shared Lista, so the four entries are added
+                // only on the first call while _instance is null.
+                _instance = new CaraterMonitoramento();
+            }
+
+            return Lista;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_03_02.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_03_02.Dominios
+{
+    public class TipoSaidaConsulta : DominioBase<TipoSaidaConsulta>
+    {
+        /// <summary>
+        /// Codes 1 to 5 mean the same here as in TipoSaidaSadt, which adds only "6"; edit both
+        /// tables together.
+        /// </summary>
+        public TipoSaidaConsulta()
+        {
+            Lista.Add(new Dominio { Codigo = "1", Descricao = "Retorno" });
+            Lista.Add(new Dominio { Codigo = "2", Descricao = "Retorno SADT" });
+            Lista.Add(new Dominio { Codigo = "3", Descricao = "Referência" });
+            Lista.Add(new Dominio { Codigo = "4", Descricao = "Internação" });
+            Lista.Add(new Dominio { Codigo = "5", Descricao = "Alta" });
+        }
+
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null) _instance = new TipoSaidaConsulta();
+            return Lista;
+        }
+    }
+}

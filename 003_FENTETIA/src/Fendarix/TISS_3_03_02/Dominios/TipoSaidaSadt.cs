@@ -1,0 +1,26 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_03_02.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_03_02.Dominios
+{
+    public class TipoSaidaSadt : DominioBase<TipoSaidaSadt>
+    {
+        public TipoSaidaSadt()
+        {
+            Lista.Add(new Dominio { Codigo = "1", Descricao = "Retorno" });
+            Lista.Add(new Dominio { Codigo = "2", Descricao = "Retorno SADT" });
+            Lista.Add(new Dominio { Codigo = "3", Descricao = "Referência" });
+            Lista.Add(new Dominio { Codigo = "4", Descricao = "Internação" });
+            Lista.Add(new Dominio { Codigo = "5", Descricao = "Alta" });
+            // Only the exam exit table has code "6", so an exit with "6" is valid there but not in
+            // TipoSaidaConsulta.
+            Lista.Add(new Dominio { Codigo = "6", Descricao = "Óbito" });
+        }
+
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null) _instance = new TipoSaidaSadt();
+            return Lista;
+        }
+    }
+}

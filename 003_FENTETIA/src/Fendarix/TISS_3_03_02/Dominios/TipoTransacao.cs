@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_03_02.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_03_02.Dominios
+{
+    public class TipoTransacao : DominioBase<TipoTransacao>
+    {
+        /// <summary>
+        /// Entries set only Descricao, which holds the transaction name itself. Codigo stays unset,
+        /// so lookups must match Descricao exactly, underscores and upper case included.
+        /// </summary>
+        public TipoTransacao()
+        {
+            Lista.Add(new Dominio { Descricao = "ENVIO_LOTE_GUIAS" });
+            Lista.Add(new Dominio { Descricao = "ENVIO_ANEXO" });
+            Lista.Add(new Dominio { Descricao = "SOLIC_DEMONSTRATIVO_RETORNO" });
+            Lista.Add(new Dominio { Descricao = "SOLIC_STATUS_PROTOCOLO" });
+            Lista.Add(new Dominio { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
+            Lista.Add(new Dominio { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
+            Lista.Add(new Dominio { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            Lista.Add(new Dominio { Descricao = "CANCELA_GUIA" });
+            Lista.Add(new Dominio { Descricao = "COMUNICACAO_BENEFICIARIO" });
+            Lista.Add(new Dominio { Descricao = "RECURSO_GLOSA" });
+            Lista.Add(new Dominio { Descricao = "SOLIC_STATUS_RECURSO_GLOSA" });
+            Lista.Add(new Dominio { Descricao = "PROTOCOLO_RECEBIMENTO" });
+            Lista.Add(new Dominio { Descricao = "PROTOCOLO_RECEBIMENTO_ANEXO" });
+            Lista.Add(new Dominio { Descricao = "RECEBIMENTO_RECURSO_GLOSA" });
+            Lista.Add(new Dominio { Descricao = "DEMONSTRATIVO_ANALISE_CONTA" });
+            Lista.Add(new Dominio { Descricao = "DEMONSTRATIVO_PAGAMENTO" });
+            Lista.Add(new Dominio { Descricao = "DEMONSTRATIVO_ODONTOLOGIA" });
+            Lista.Add(new Dominio { Descricao = "SITUACAO_PROTOCOLO" });
+            Lista.Add(new Dominio { Descricao = "RESPOSTA_SOLICITACAO" });
+            Lista.Add(new Dominio { Descricao = "AUTORIZACAO_ODONTOLOGIA" });
+            Lista.Add(new Dominio { Descricao = "STATUS_AUTORIZACAO" });
+            Lista.Add(new Dominio { Descricao = "CANCELAMENTO_GUIA_RECIBO" });
+            Lista.Add(new Dominio { Descricao = "RECIBO_COMUNICACAO" });
+            Lista.Add(new Dominio { Descricao = "RESPOSTA_RECURSO_GLOSA" });
+        }
+
+        /// <summary>
+        /// The 24 names are added only when _instance is null. Constructing TipoTransacao directly
+        /// appends them to Lista again.
+        /// </summary>
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null)
+                _instance = new TipoTransacao();
+            return Lista;
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+
+namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+{
+    /// <summary>
+    /// Extra procedure planned for a future date; decimal quantity allows fractions.
+    /// </summary>
+    public class ProcedimentoComplementar
+    {
+        public DateTime DataProvavel { get; set; }
+        public string CodigoTabela { get; set; }
+        public string CodigoProcedimento { get; set; }
+        public string DescricaoProcedimento { get; set; }
+        public decimal Quantidade { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+{
+	/// <summary>
+	/// A single form entry in an appeal receipt, with a form-level answer and item-level answers.
+	/// </summary>
+	public class RecursoGuia
+	{
+		public TipoRecursoGuia TipoRecursoGuia { get; set; }
+		public RespostaGuia RespostaGuia { get; set; }
+		public RespostaGuiaItens RespostaGuiaItens { get; set; }
+	}
+}

@@ -1,0 +1,48 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_04_01.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_04_01.Dominios
+{
+    public class TipoAtendimento : DominioBase<TipoAtendimento>
+    {
+        public TipoAtendimento()
+        {
+            // Codes are zero-padded two-digit strings ("01", not "1"). There is no code "12", so
+            // the list runs straight from "11" to "13".
+            Lista.Add(new Dominio() { Codigo = "01", Descricao = "Remoção" });
+            Lista.Add(new Dominio() { Codigo = "02", Descricao = "Pequena Cirurgia" });
+            Lista.Add(new Dominio() { Codigo = "03", Descricao = "Terapias" });
+            Lista.Add(new Dominio() { Codigo = "04", Descricao = "Consulta" });
+            Lista.Add(new Dominio() { Codigo = "05", Descricao = "Exames (englobando exame radiológico)" });
+            Lista.Add(new Dominio() { Codigo = "06", Descricao = "Atendimento Domiciliar" });
+            Lista.Add(new Dominio() { Codigo = "07", Descricao = "Internação" });
+            Lista.Add(new Dominio() { Codigo = "08", Descricao = "Quimioterapia" });
+            Lista.Add(new Dominio() { Codigo = "09", Descricao = "Radioterapia" });
+            Lista.Add(new Dominio() { Codigo = "10", Descricao = "Terapia Renal Substitutiva (TRS)" });
+            Lista.Add(new Dominio() { Codigo = "11", Descricao = "Pronto Socorro" });
+            Lista.Add(new Dominio() { Codigo = "13", Descricao = "Pequenos atendimentos" });
+            // Codes 14 to 21 all share the "Saúde Ocupacional" prefix in their descriptions; only
+            // the text after the dash tells them apart.
+            Lista.Add(new Dominio() { Codigo = "14", Descricao = "Saúde Ocupacional - Admissional" });
+            Lista.Add(new Dominio() { Codigo = "15", Descricao = "Saúde Ocupacional - Demissional" });
+            Lista.Add(new Dominio() { Codigo = "16", Descricao = "Saúde Ocupacional - Periódico" });
+            Lista.Add(new Dominio() { Codigo = "17", Descricao = "Saúde Ocupacional - Retorno ao trabalho" });
+            Lista.Add(new Dominio() { Codigo = "18", Descricao = "Saúde Ocupacional - Mudança de função" });
+            Lista.Add(new Dominio() { Codigo = "19", Descricao = "Saúde Ocupacional - Promoção a saúde" });
+            Lista.Add(new Dominio() { Codigo = "20", Descricao = "Saúde Ocupacional - Beneficiário novo" });
+            Lista.Add(new Dominio() { Codigo = "21", Descricao = "Saúde Ocupacional - Assistência a demitidos" });
+        }
+        /// <summary>
+        /// Only the first call runs the constructor. With no lock, two threads calling at the same
+        /// time may both fill the list, giving 40 entries instead of 20.
+        /// </summary>
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null)
+            {
+                _instance = new TipoAtendimento();
+            }
+            return Lista;
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using FENTETIA.Fendarix.TISS_3_05_00.Comuns;
+
+namespace FENTETIA.Fendarix.TISS_3_05_00.Dominios
+{
+    public class TipoQuimioterapia : DominioBase<TipoQuimioterapia>
+    {
+        public TipoQuimioterapia()
+        {
+            Lista.Add(new Dominio { Codigo = "1", Descricao = "1ª linha" });
+            Lista.Add(new Dominio { Codigo = "2", Descricao = "2ª linha" });
+            Lista.Add(new Dominio { Codigo = "3", Descricao = "3ª linha" });
+            // Code "4" covers every line after the third, so a fifth-line regimen is also "4".
+            Lista.Add(new Dominio { Codigo = "4", Descricao = "Outras Linhas" });
+        }
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null)
+            {
+                _instance = new TipoQuimioterapia();
+            }
+
+            // Callers get the shared list, not a copy.
+            return Lista;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace FENTETIA.Fendarix.TISS_4_00_01.Dominios
+{
+    using System.Collections.Generic;
+    using FENTETIA.Fendarix.TISS_4_00_01.Comuns;
+
+    /// <summary>
+    /// Transaction kinds. Entries carry only Descricao, with Codigo left unset, so a lookup can
+    /// only match on the name text.
+    /// </summary>
+    public class TipoTransacao : DominioBase<TipoTransacao>
+    {
+        public TipoTransacao()
+            : base()
+        {
+            // The text itself is the value, so spelling, case and underscores all count. A renamed
+            // entry no longer equals the old name.
+            Lista.Add(new Dominio() { Descricao = "ENVIO_LOTE_GUIAS" });
+            Lista.Add(new Dominio() { Descricao = "ENVIO_ANEXO" });
+            Lista.Add(new Dominio() { Descricao = "SOLIC_DEMONSTRATIVO_RETORNO" });
+            Lista.Add(new Dominio() { Descricao = "SOLIC_STATUS_PROTOCOLO" });
+            Lista.Add(new Dominio() { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
+            Lista.Add(new Dominio() { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
+            Lista.Add(new Dominio() { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            Lista.Add(new Dominio() { Descricao = "CANCELA_GUIA" });
+            Lista.Add(new Dominio() { Descricao = "COMUNICACAO_BENEFICIARIO" });
+            Lista.Add(new Dominio() { Descricao = "RECURSO_GLOSA" });
+            Lista.Add(new Dominio() { Descricao = "SOLIC_STATUS_RECURSO_GLOSA" });
+            Lista.Add(new Dominio() { Descricao = "PROTOCOLO_RECEBIMENTO" });
+            Lista.Add(new Dominio() { Descricao = "PROTOCOLO_RECEBIMENTO_ANEXO" });
+            Lista.Add(new Dominio() { Descricao = "RECEBIMENTO_RECURSO_GLOSA" });
+            Lista.Add(new Dominio() { Descricao = "DEMONSTRATIVO_ANALISE_CONTA" });
+            Lista.Add(new Dominio() { Descricao = "DEMONSTRATIVO_PAGAMENTO" });
+            Lista.Add(new Dominio() { Descricao = "DEMONSTRATIVO_ODONTOLOGIA" });
+            Lista.Add(new Dominio() { Descricao = "SITUACAO_PROTOCOLO" });
+            Lista.Add(new Dominio() { Descricao = "RESPOSTA_SOLICITACAO" });
+            Lista.Add(new Dominio() { Descricao = "AUTORIZACAO_ODONTOLOGIA" });
+            Lista.Add(new Dominio() { Descricao = "STATUS_AUTORIZACAO" });
+            Lista.Add(new Dominio() { Descricao = "CANCELAMENTO_GUIA_RECIBO" });
+            Lista.Add(new Dominio() { Descricao = "RECIBO_COMUNICACAO" });
+            Lista.Add(new Dominio() { Descricao = "RESPOSTA_RECURSO_GLOSA" });
+        }
+
+        /// <summary>
+        /// Later calls reuse the first instance, so the list is built once and then shared.
+        /// </summary>
+        public static List<Dominio> GetLista()
+        {
+            if (_instance == null)
+                _instance = new TipoTransacao();
+            return Lista;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace FENTETIA.TISS.TISS_2_02_03 {
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.208")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_cabecalhoGuiaIdentificacaoFontePagadora {
+        
+        private string itemField;
+        
+        private ItemChoiceType4 itemElementNameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("cnpjFontePagadora", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("registroANS", typeof(string), Order=0)]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType4 ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+    }
+}

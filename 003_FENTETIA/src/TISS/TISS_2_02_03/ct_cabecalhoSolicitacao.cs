@@ -1,0 +1,73 @@
+namespace FENTETIA.TISS.TISS_2_02_03 {
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.208")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_cabecalhoSolicitacao {
+        
+        private ct_cabecalhoSolicitacaoIdentificacaoFontePagadora identificacaoFontePagadoraField;
+        
+        private System.DateTime dataEmissaoGuiaField;
+        
+        private bool dataEmissaoGuiaFieldSpecified;
+        
+        private string numeroGuiaOperadoraField;
+        
+        private string numeroGuiaPrestadorField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ct_cabecalhoSolicitacaoIdentificacaoFontePagadora identificacaoFontePagadora {
+            get {
+                return this.identificacaoFontePagadoraField;
+            }
+            set {
+                this.identificacaoFontePagadoraField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        public System.DateTime dataEmissaoGuia {
+            get {
+                return this.dataEmissaoGuiaField;
+            }
+            set {
+                this.dataEmissaoGuiaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataEmissaoGuiaSpecified {
+            get {
+                return this.dataEmissaoGuiaFieldSpecified;
+            }
+            set {
+                this.dataEmissaoGuiaFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string numeroGuiaOperadora {
+            get {
+                return this.numeroGuiaOperadoraField;
+            }
+            set {
+                this.numeroGuiaOperadoraField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string numeroGuiaPrestador {
+            get {
+                return this.numeroGuiaPrestadorField;
+            }
+            set {
+                this.numeroGuiaPrestadorField = value;
+            }
+        }
+    }
+}

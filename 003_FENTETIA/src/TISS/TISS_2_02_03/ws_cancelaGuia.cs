@@ -1,0 +1,121 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_2_02_03
+{
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("cancelaGuia", Namespace = "http://www.ans.gov.br/tiss/ws/tipos/tissCancelaGuia/v20203", IsNullable = false)]
+    public partial class ws_cancelaGuia
+    {
+
+        private cabecalhoTransacao cabecalhoField;
+
+        private ct_cancelaGuia cancelaGuiaField;
+
+        private string hashField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "cabecalho", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public cabecalhoTransacao cabecalho
+        {
+            get
+            {
+                return this.cabecalhoField;
+            }
+            set
+            {
+                this.cabecalhoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "cancelaGuia", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ct_cancelaGuia cancelaGuia
+        {
+            get
+            {
+                return this.cancelaGuiaField;
+            }
+            set
+            {
+                this.cancelaGuiaField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "hash", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string hash
+        {
+            get
+            {
+                return this.hashField;
+            }
+            set
+            {
+                this.hashField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("reciboCancelaGuia", Namespace = "http://www.ans.gov.br/tiss/ws/tipos/tissCancelaGuia/v20203", IsNullable = false)]
+    public partial class ws_reciboCancelaGuia
+    {
+
+        private cabecalhoTransacao cabecalhoField;
+
+        private ct_reciboCancelaGuia reciboCancelaGuiaField;
+
+        private string hashField;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "cabecalho", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public cabecalhoTransacao cabecalho
+        {
+            get
+            {
+                return this.cabecalhoField;
+            }
+            set
+            {
+                this.cabecalhoField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "reciboCancelaGuia", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ct_reciboCancelaGuia reciboCancelaGuia
+        {
+            get
+            {
+                return this.reciboCancelaGuiaField;
+            }
+            set
+            {
+                this.reciboCancelaGuiaField = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(ElementName = "hash", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string hash
+        {
+            get
+            {
+                return this.hashField;
+            }
+            set
+            {
+                this.hashField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+
+namespace FENTETIA.TISS.TISS_3_02_01 {
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class cabecalhoTransacao {
+        
+        private cabecalhoTransacaoIdentificacaoTransacao _identificacaoTransacao;
+        
+        private System.Nullable<dm_tipoGlosa> _falhaNegocio;
+        
+        private cabecalhoTransacaoOrigem _origem;
+        
+        private cabecalhoTransacaoDestino _destino;
+        
+        private dm_versao _versaoPadrao;
+        
+        private ct_loginSenha _loginSenhaPrestador;
+        
+        public cabecalhoTransacao() {
+        }
+        
+        public cabecalhoTransacao(cabecalhoTransacao cabecalho) {
+            this.identificacaoTransacao = new cabecalhoTransacaoIdentificacaoTransacao();
+            this.identificacaoTransacao.tipoTransacao = cabecalho.identificacaoTransacao.tipoTransacao;
+            this.identificacaoTransacao.sequencialTransacao = cabecalho.identificacaoTransacao.sequencialTransacao;
+            this.identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
+            this.identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
+            this.falhaNegocio = cabecalho.falhaNegocio;
+            this.origem = new cabecalhoTransacaoOrigem();
+            if (cabecalho.origem.Item.GetType() == typeof(string)) {
+                this.origem.Item = cabecalho.origem.Item;
+            }
+            else {
+                cabecalhoTransacaoOrigemIdentificacaoPrestador origem = cabecalho.origem.Item as cabecalhoTransacaoOrigemIdentificacaoPrestador;
+                this.origem.Item = new cabecalhoTransacaoOrigemIdentificacaoPrestador { Item = origem.Item, ItemElementName = origem.ItemElementName };
+            }
+            this.destino = new cabecalhoTransacaoDestino();
+            if (cabecalho.destino.Item.GetType() == typeof(string)) {
+                this.destino.Item = cabecalho.destino.Item;
+            }
+            else {
+                ct_prestadorIdentificacao destino = cabecalho.destino.Item as ct_prestadorIdentificacao;
+                this.destino.Item = new ct_prestadorIdentificacao { Item = destino.Item, ItemElementName = destino.ItemElementName };
+            }
+            this.versaoPadrao = cabecalho.versaoPadrao;
+            if (cabecalho.loginSenhaPrestador != null) {
+                this.loginSenhaPrestador = new ct_loginSenha();
+                this.loginSenhaPrestador.loginPrestador = cabecalho.loginSenhaPrestador.loginPrestador;
+                this.loginSenhaPrestador.senhaPrestador = cabecalho.loginSenhaPrestador.senhaPrestador;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public cabecalhoTransacaoIdentificacaoTransacao identificacaoTransacao {
+            get {
+                return this._identificacaoTransacao;
+            }
+            set {
+                this._identificacaoTransacao = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public dm_tipoGlosa falhaNegocio {
+            get {
+                if ((this._falhaNegocio.HasValue == true)) {
+                    return this._falhaNegocio.Value;
+                }
+                else {
+                    return dm_tipoGlosa.Item1001;
+                }
+            }
+            set {
+                this._falhaNegocio = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool falhaNegocioSpecified {
+            get {
+                return this._falhaNegocio.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._falhaNegocio = default(System.Nullable<dm_tipoGlosa>);
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public cabecalhoTransacaoOrigem origem {
+            get {
+                return this._origem;
+            }
+            set {
+                this._origem = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public cabecalhoTransacaoDestino destino {
+            get {
+                return this._destino;
+            }
+            set {
+                this._destino = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        public dm_versao versaoPadrao {
+            get {
+                return this._versaoPadrao;
+            }
+            set {
+                this._versaoPadrao = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        public ct_loginSenha loginSenhaPrestador {
+            get {
+                return this._loginSenhaPrestador;
+            }
+            set {
+                this._loginSenhaPrestador = value;
+            }
+        }
+    }
+}

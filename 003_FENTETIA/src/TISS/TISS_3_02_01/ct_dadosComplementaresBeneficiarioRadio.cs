@@ -1,0 +1,45 @@
+using System.Xml.Serialization;
+using System;
+
+namespace FENTETIA.TISS.TISS_3_02_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_dadosComplementaresBeneficiarioRadio
+    {
+
+        private string idadeField;
+
+        private dm_sexo sexoField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer", Order = 0)]
+        public string idade
+        {
+            get
+            {
+                return this.idadeField;
+            }
+            set
+            {
+                this.idadeField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public dm_sexo sexo
+        {
+            get
+            {
+                return this.sexoField;
+            }
+            set
+            {
+                this.sexoField = value;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,38 @@
+namespace FENTETIA.TISS.TISS_3_02_01 {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaDadosProcedimentoRealizadoGlosasProcedimento {
+        
+        private System.Collections.Generic.List<ct_motivoGlosa> _motivoGlosa;
+
+        private decimal _valorGlosaProcedimento;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("motivoGlosa", Order=0)]
+        public System.Collections.Generic.List<ct_motivoGlosa> motivoGlosa {
+            get {
+                return this._motivoGlosa;
+            }
+            set {
+                this._motivoGlosa = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public decimal valorGlosaProcedimento {
+            get {
+                return this._valorGlosaProcedimento;
+            }
+            set {
+                this._valorGlosaProcedimento = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_02_01
+{
+	[Serializable]
+	[DebuggerStepThrough]
+	[DesignerCategory("code")]
+	[GeneratedCode("System.Xml", "4.0.30319.18408")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuia
+	{
+
+		private List<object> _items;
+
+		[XmlElement("itensGuia", typeof(ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia), Order=0)]
+		[XmlElement("recursoGuia", typeof(ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia), Order=0)]
+		public List<object> Items
+		{
+			get
+			{
+				return this._items;
+			}
+			set
+			{
+				this._items = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,56 @@
+namespace FENTETIA.TISS.TISS_3_02_01 {
+    using System.Xml.Serialization;
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_autorizacaoRadioDiagnosticoOncologicoRadio {
+        
+        private ct_diagnosticoOncologico _diagRadio;
+
+        private System.Nullable<dm_diagnosticoImagem> _diagnosticoImagem;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ct_diagnosticoOncologico diagRadio {
+            get {
+                return this._diagRadio;
+            }
+            set {
+                this._diagRadio = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public dm_diagnosticoImagem diagnosticoImagem {
+            get {
+                if (this._diagnosticoImagem.HasValue) {
+                    return this._diagnosticoImagem.Value;
+                }
+                else {
+                    return dm_diagnosticoImagem.Item1;
+                }
+            }
+            set {
+                this._diagnosticoImagem = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool diagnosticoImagemSpecified {
+            get {
+                return this._diagnosticoImagem.HasValue;
+            }
+            set {
+                if (!value) {
+                    this._diagnosticoImagem = null;
+                }
+            }
+        }
+    }
+}

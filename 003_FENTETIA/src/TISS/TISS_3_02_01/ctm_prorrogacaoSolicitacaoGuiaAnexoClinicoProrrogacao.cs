@@ -1,0 +1,58 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_02_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_prorrogacaoSolicitacaoGuiaAnexoClinicoProrrogacao
+    {
+
+        private ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapiaField;
+
+        private ctm_anexoSolicitacaoRadio solicitacaoRadioterapiaField;
+
+        private ctm_anexoSolicitacaoOPME solicitacaoOPMEField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapia
+        {
+            get
+            {
+                return this.solicitacaoQuimioterapiaField;
+            }
+            set
+            {
+                this.solicitacaoQuimioterapiaField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        public ctm_anexoSolicitacaoRadio solicitacaoRadioterapia
+        {
+            get
+            {
+                return this.solicitacaoRadioterapiaField;
+            }
+            set
+            {
+                this.solicitacaoRadioterapiaField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        public ctm_anexoSolicitacaoOPME solicitacaoOPME
+        {
+            get
+            {
+                return this.solicitacaoOPMEField;
+            }
+            set
+            {
+                this.solicitacaoOPMEField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_02_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_prorrogacaoSolicitacaoGuiaProcedimentosAdicionais
+    {
+
+        private ct_procedimentoDados procedimentoField;
+
+        private string quantidadeSolicitadaField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        public ct_procedimentoDados procedimento
+        {
+            get
+            {
+                return this.procedimentoField;
+            }
+            set
+            {
+                this.procedimentoField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer", Order = 1)]
+        public string quantidadeSolicitada
+        {
+            get
+            {
+                return this.quantidadeSolicitadaField;
+            }
+            set
+            {
+                this.quantidadeSolicitadaField = value;
+            }
+        }
+    }
+}

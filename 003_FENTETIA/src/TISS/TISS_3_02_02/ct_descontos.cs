@@ -1,0 +1,53 @@
+namespace FENTETIA.TISS.TISS_3_02_02
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_descontos {
+        
+        private dm_debitoCreditoIndicador _indicador;
+        private dm_debitoCreditoTipo _tipoDebitoCredito;
+        private string _descricaoDbCr;
+        private decimal _valorDbCr;
+        
+        public dm_debitoCreditoIndicador indicador {
+            get {
+                return this._indicador;
+            }
+            set {
+                this._indicador = value;
+            }
+        }
+        
+        public dm_debitoCreditoTipo tipoDebitoCredito {
+            get {
+                return this._tipoDebitoCredito;
+            }
+            set {
+                this._tipoDebitoCredito = value;
+            }
+        }
+        
+        public string descricaoDbCr {
+            get {
+                return this._descricaoDbCr;
+            }
+            set {
+                this._descricaoDbCr = value;
+            }
+        }
+        
+        public decimal valorDbCr {
+            get {
+                return this._valorDbCr;
+            }
+            set {
+                this._valorDbCr = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace FENTETIA.TISS.TISS_3_02_02 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_glosaReciboDadosContratado {
+        
+        private string _codigoPrestador;
+        
+        private string _nomePrestador;
+        
+        public string codigoPrestador {
+            get {
+                return this._codigoPrestador;
+            }
+            set {
+                this._codigoPrestador = value;
+            }
+        }
+        
+        public string nomePrestador {
+            get {
+                return this._nomePrestador;
+            }
+            set {
+                this._nomePrestador = value;
+            }
+        }
+    }
+}

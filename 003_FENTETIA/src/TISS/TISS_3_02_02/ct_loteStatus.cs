@@ -1,0 +1,78 @@
+namespace FENTETIA.TISS.TISS_3_02_02 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_loteStatus {
+        
+        private dm_statusProtocolo statusProtocoloField;
+        
+        private string numeroProtocoloField;
+        
+        private string numeroLoteField;
+        
+        private System.DateTime dataEnvioLoteField;
+        
+        private ct_valorTotal valorTotalLoteField;
+        
+        private ct_loteStatusGuiasTISS guiasTISSField;
+        
+        public dm_statusProtocolo statusProtocolo {
+            get {
+                return this.statusProtocoloField;
+            }
+            set {
+                this.statusProtocoloField = value;
+            }
+        }
+        
+        public string numeroProtocolo {
+            get {
+                return this.numeroProtocoloField;
+            }
+            set {
+                this.numeroProtocoloField = value;
+            }
+        }
+        
+        public string numeroLote {
+            get {
+                return this.numeroLoteField;
+            }
+            set {
+                this.numeroLoteField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataEnvioLote {
+            get {
+                return this.dataEnvioLoteField;
+            }
+            set {
+                this.dataEnvioLoteField = value;
+            }
+        }
+        
+        public ct_valorTotal valorTotalLote {
+            get {
+                return this.valorTotalLoteField;
+            }
+            set {
+                this.valorTotalLoteField = value;
+            }
+        }
+        
+        public ct_loteStatusGuiasTISS guiasTISS {
+            get {
+                return this.guiasTISSField;
+            }
+            set {
+                this.guiasTISSField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace FENTETIA.TISS.TISS_3_02_02 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_motivoGlosa {
+        
+        private dm_tipoGlosa _codigoGlosa;
+        
+        private string _descricaoGlosa;
+        
+        public dm_tipoGlosa codigoGlosa {
+            get {
+                return this._codigoGlosa;
+            }
+            set {
+                this._codigoGlosa = value;
+            }
+        }
+        
+        public string descricaoGlosa {
+            get {
+                return this._descricaoGlosa;
+            }
+            set {
+                this._descricaoGlosa = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,149 @@
+namespace FENTETIA.TISS.TISS_3_02_02 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_respostaGlosaItemMedico {
+        
+        private string _numeroGuiaPrestador;
+        
+        private string _numeroGuiaOperadora;
+        
+        private string _senha;
+        
+        private System.DateTime _dataRealizacao;
+        
+        private System.Nullable<System.DateTime> _dataFim;
+        
+        private ct_procedimentoDados _procRecurso;
+        
+        private dm_tipoGlosa _codGlosa;
+        
+        private decimal _valorRecursado;
+        
+        private string _justificativaPrestador;
+        
+        private decimal _valorAcatadado;
+        
+        private string _justificativaOperadora;
+        
+        public string numeroGuiaPrestador {
+            get {
+                return this._numeroGuiaPrestador;
+            }
+            set {
+                this._numeroGuiaPrestador = value;
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        public string senha {
+            get {
+                return this._senha;
+            }
+            set {
+                this._senha = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataRealizacao {
+            get {
+                return this._dataRealizacao;
+            }
+            set {
+                this._dataRealizacao = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataFim {
+            get {
+                if ((this._dataFim.HasValue == true)) {
+                    return this._dataFim.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._dataFim = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataFimSpecified {
+            get {
+                return this._dataFim.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataFim = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+        
+        public ct_procedimentoDados procRecurso {
+            get {
+                return this._procRecurso;
+            }
+            set {
+                this._procRecurso = value;
+            }
+        }
+        
+        public dm_tipoGlosa codGlosa {
+            get {
+                return this._codGlosa;
+            }
+            set {
+                this._codGlosa = value;
+            }
+        }
+        
+        public decimal valorRecursado {
+            get {
+                return this._valorRecursado;
+            }
+            set {
+                this._valorRecursado = value;
+            }
+        }
+        
+        public string justificativaPrestador {
+            get {
+                return this._justificativaPrestador;
+            }
+            set {
+                this._justificativaPrestador = value;
+            }
+        }
+        
+        public decimal valorAcatadado {
+            get {
+                return this._valorAcatadado;
+            }
+            set {
+                this._valorAcatadado = value;
+            }
+        }
+        
+        public string justificativaOperadora {
+            get {
+                return this._justificativaOperadora;
+            }
+            set {
+                this._justificativaOperadora = value;
+            }
+        }
+    }
+}

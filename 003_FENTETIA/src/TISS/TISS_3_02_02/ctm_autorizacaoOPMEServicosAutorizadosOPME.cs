@@ -1,0 +1,11 @@
+namespace FENTETIA.TISS.TISS_3_02_02 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_autorizacaoOPMEServicosAutorizadosOPME : ct_procedimentoAutorizado {
+    }
+}

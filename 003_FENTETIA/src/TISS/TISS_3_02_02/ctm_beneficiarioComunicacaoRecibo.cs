@@ -1,0 +1,42 @@
+namespace FENTETIA.TISS.TISS_3_02_02 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_beneficiarioComunicacaoRecibo {
+        
+        private dm_simNao _statusComunicacao;
+        
+        private ctm_beneficiarioComunicacao _beneficiarioComunicacao;
+        
+        private ct_motivoGlosa _mensagemErro;
+        
+        public dm_simNao statusComunicacao {
+            get {
+                return this._statusComunicacao;
+            }
+            set {
+                this._statusComunicacao = value;
+            }
+        }
+        
+        public ctm_beneficiarioComunicacao beneficiarioComunicacao {
+            get {
+                return this._beneficiarioComunicacao;
+            }
+            set {
+                this._beneficiarioComunicacao = value;
+            }
+        }
+        
+        public ct_motivoGlosa mensagemErro {
+            get {
+                return this._mensagemErro;
+            }
+            set {
+                this._mensagemErro = value;
+            }
+        }
+    }
+}

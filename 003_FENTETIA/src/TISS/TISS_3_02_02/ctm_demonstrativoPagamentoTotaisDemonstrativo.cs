@@ -1,0 +1,44 @@
+namespace FENTETIA.TISS.TISS_3_02_02
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoTotaisDemonstrativo {
+        
+        private ctm_demonstrativoPagamentoTotaisDemonstrativoTotaisBrutosDemonstrativo _totaisBrutosDemonstrativo;
+        private System.Collections.Generic.List<ct_descontos> _debitosCreditosDemonstrativo;
+        private ctm_demonstrativoPagamentoTotaisDemonstrativoTotaisLiquidosDemonstrativo _totaisLiquidosDemonstrativo;
+        
+        public ctm_demonstrativoPagamentoTotaisDemonstrativoTotaisBrutosDemonstrativo totaisBrutosDemonstrativo {
+            get {
+                return this._totaisBrutosDemonstrativo;
+            }
+            set {
+                this._totaisBrutosDemonstrativo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("debitosCreditosDemonstrativo")]
+        public System.Collections.Generic.List<ct_descontos> debitosCreditosDemonstrativo {
+            get {
+                return this._debitosCreditosDemonstrativo;
+            }
+            set {
+                this._debitosCreditosDemonstrativo = value;
+            }
+        }
+        
+        public ctm_demonstrativoPagamentoTotaisDemonstrativoTotaisLiquidosDemonstrativo totaisLiquidosDemonstrativo {
+            get {
+                return this._totaisLiquidosDemonstrativo;
+            }
+            set {
+                this._totaisLiquidosDemonstrativo = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+
+namespace FENTETIA.TISS.TISS_3_02_02 {
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class solicitacaoStatusRecursoGlosaWS {
+        
+        private cabecalhoTransacao _cabecalho;
+        
+        private ct_protocoloSolicitacaoStatus _solicitacaoStatusProtocoloRecurso;
+        
+        private string _hash;
+        
+        private SignatureType _signature;
+        
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this._cabecalho;
+            }
+            set {
+                this._cabecalho = value;
+            }
+        }
+        
+        public ct_protocoloSolicitacaoStatus solicitacaoStatusProtocoloRecurso {
+            get {
+                return this._solicitacaoStatusProtocoloRecurso;
+            }
+            set {
+                this._solicitacaoStatusProtocoloRecurso = value;
+            }
+        }
+        
+        public string hash {
+            get {
+                return this._hash;
+            }
+            set {
+                this._hash = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature {
+            get {
+                return this._signature;
+            }
+            set {
+                this._signature = value;
+            }
+        }
+    }
+}

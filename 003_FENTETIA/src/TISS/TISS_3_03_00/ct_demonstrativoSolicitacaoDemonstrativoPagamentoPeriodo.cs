@@ -1,0 +1,26 @@
+namespace FENTETIA.TISS.TISS_3_03_00 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_demonstrativoSolicitacaoDemonstrativoPagamentoPeriodo {
+        
+        private object _item;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("competencia", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("dataPagamento", typeof(System.DateTime), DataType="date")]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+}

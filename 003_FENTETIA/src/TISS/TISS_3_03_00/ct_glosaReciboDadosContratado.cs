@@ -1,0 +1,39 @@
+using System;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_03_00 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_glosaReciboDadosContratado {
+        
+        private string codigoPrestadorField;
+        
+        private string nomePrestadorField;
+        
+        /// <remarks/>
+        public string codigoPrestador {
+            get {
+                return this.codigoPrestadorField;
+            }
+            set {
+                this.codigoPrestadorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nomePrestador {
+            get {
+                return this.nomePrestadorField;
+            }
+            set {
+                this.nomePrestadorField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+
+namespace FENTETIA.TISS.TISS_3_03_00 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_anexoSolicitacaoRadioDiagnosticoOncologicoRadio {
+        
+        private ct_diagnosticoOncologico _diagRadio;
+        
+        private dm_diagnosticoImagem? _diagnosticoImagem;
+
+        public ct_diagnosticoOncologico diagRadio {
+            get {
+                return this._diagRadio;
+            }
+            set {
+                this._diagRadio = value;
+            }
+        }
+        
+        public dm_diagnosticoImagem diagnosticoImagem {
+            get {
+                return this._diagnosticoImagem ?? dm_diagnosticoImagem.Item1;
+            }
+            set {
+                this._diagnosticoImagem = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool diagnosticoImagemSpecified {
+            get {
+                return this._diagnosticoImagem != null;
+            }
+            set {
+                if ((value == false)) {
+                    this._diagnosticoImagem = null;
+                }
+            }
+        }
+    }
+}

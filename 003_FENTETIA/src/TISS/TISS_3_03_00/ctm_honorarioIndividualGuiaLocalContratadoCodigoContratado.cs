@@ -1,0 +1,41 @@
+namespace FENTETIA.TISS.TISS_3_03_00 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado {
+        
+        private string _item;
+        
+        private ItemChoiceType6 _itemElementName;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("cnpjLocalExecutante", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("codigoNaOperadora", typeof(string))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType6 ItemElementName {
+            get {
+                return this._itemElementName;
+            }
+            set {
+                this._itemElementName = value;
+            }
+        }
+    }
+}

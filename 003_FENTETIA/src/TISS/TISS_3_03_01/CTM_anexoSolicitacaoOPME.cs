@@ -1,0 +1,107 @@
+namespace FENTETIA.TISS.TISS_3_03_01 {
+    using System.Xml.Serialization;
+
+    /// <comentario>
+    /// Anexo para solicitação de OPME.
+    /// </comentario>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_anexoSolicitacaoOPME {
+        
+        private ct_anexoCabecalho _cabecalhoAnexo;
+        private ct_beneficiarioDados _dadosBeneficiario;
+        private ctm_anexoSolicitante _profissionalSolicitante;
+        private string _justificativaTecnica;
+        private string _especificacaoMaterial;
+        private System.Collections.Generic.List<ctm_anexoSolicitacaoOPMEOpmeSolicitada> _opmeSolicitadas;
+        private string _observacao;
+        
+        /// <comentario>
+        /// Cabeçalho do anexo.
+        /// </comentario>
+        public ct_anexoCabecalho cabecalhoAnexo {
+            get {
+                return this._cabecalhoAnexo;
+            }
+            set {
+                this._cabecalhoAnexo = value;
+            }
+        }
+        
+        /// <comentario>
+        /// Identificação do beneficiário .
+        /// </comentario>
+        public ct_beneficiarioDados dadosBeneficiario {
+            get {
+                return this._dadosBeneficiario;
+            }
+            set {
+                this._dadosBeneficiario = value;
+            }
+        }
+        
+        /// <comentario>
+        /// Identificação do profissional requisitante do OPME.
+        /// </comentario>
+        public ctm_anexoSolicitante profissionalSolicitante {
+            get {
+                return this._profissionalSolicitante;
+            }
+            set {
+                this._profissionalSolicitante = value;
+            }
+        }
+        
+        /// <comentario>
+        /// Justificativa técnica da solicitação.
+        /// </comentario>
+        public string justificativaTecnica {
+            get {
+                return this._justificativaTecnica;
+            }
+            set {
+                this._justificativaTecnica = value;
+            }
+        }
+        
+        /// <comentario>
+        /// Especificação detalhada do material.
+        /// </comentario>
+        public string especificacaoMaterial {
+            get {
+                return this._especificacaoMaterial;
+            }
+            set {
+                this._especificacaoMaterial = value;
+            }
+        }
+        
+        /// <comentario>
+        /// Dados das OPMEs solicitadas.
+        /// </comentario>
+        [System.Xml.Serialization.XmlArrayItemAttribute("opmeSolicitada", IsNullable=false)]
+        public System.Collections.Generic.List<ctm_anexoSolicitacaoOPMEOpmeSolicitada> opmeSolicitadas {
+            get {
+                return this._opmeSolicitadas;
+            }
+            set {
+                this._opmeSolicitadas = value;
+            }
+        }
+        
+        /// <comentario>
+        /// Informações complementares da solicitação.
+        /// </comentario>
+        public string Observacao {
+            get {
+                return this._observacao;
+            }
+            set {
+                this._observacao = value;
+            }
+        }
+    }
+}

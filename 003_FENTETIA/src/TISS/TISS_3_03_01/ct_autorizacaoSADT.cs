@@ -1,0 +1,78 @@
+#pragma warning disable 1591
+
+namespace FENTETIA.TISS.TISS_3_03_01 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_autorizacaoSADT {
+        
+        private string _numeroGuiaOperadora;
+        
+        private System.DateTime _dataAutorizacao;
+        
+        private string _senha;
+        
+        private System.DateTime? _dataValidadeSenha;
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataAutorizacao {
+            get {
+                return this._dataAutorizacao;
+            }
+            set {
+                this._dataAutorizacao = value;
+            }
+        }
+        
+        public string senha {
+            get {
+                return this._senha;
+            }
+            set {
+                this._senha = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataValidadeSenha {
+            get {
+                if ((this._dataValidadeSenha == null)) {
+                    return System.DateTime.MinValue;
+                } else {
+                    return ((System.DateTime)(this._dataValidadeSenha));
+                }
+            }
+            set {
+                this._dataValidadeSenha = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataValidadeSenhaSpecified {
+            get {
+                return this._dataValidadeSenha != null;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataValidadeSenha = null;
+                }
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

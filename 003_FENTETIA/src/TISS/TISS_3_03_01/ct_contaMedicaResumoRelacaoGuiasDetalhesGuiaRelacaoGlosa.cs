@@ -1,0 +1,30 @@
+namespace FENTETIA.TISS.TISS_3_03_01 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_contaMedicaResumoRelacaoGuiasDetalhesGuiaRelacaoGlosa {
+        private decimal _valorGlosa;
+
+        private dm_tipoGlosa _tipoGlosa;
+
+        public decimal valorGlosa {
+            get {
+                return this._valorGlosa;
+            }
+            set {
+                this._valorGlosa = value;
+            }
+        }
+
+        public dm_tipoGlosa tipoGlosa {
+            get {
+                return this._tipoGlosa;
+            }
+            set {
+                this._tipoGlosa = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,139 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+namespace FENTETIA.TISS.TISS_3_03_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_autorizacaoRadio
+    {
+        
+        private ct_autorizacaoDados _dadosAutorizacao;
+        
+        private string _numeroCarteira;
+        
+        private string _nomeBeneficiario;
+        
+        private string _numeroCNS;
+        
+        private dm_statusSolicitacao _statusSolicitacao;
+        
+        private ct_dadosComplementaresBeneficiarioRadio _dadosComplementaresBeneficiario;
+        
+        private ctm_anexoSolicitante _medicoSolicitante;
+        
+        private ctm_autorizacaoRadioDiagnosticoOncologicoRadio _diagnosticoOncologicoRadio;
+        
+        private ctm_autorizacaoRadioTratamentosAnteriores _tratamentosAnteriores;
+        
+        private string _numeroCampos;
+        
+        private string _doseCampo;
+        
+        private string _doseTotal;
+        
+        private string _nrDias;
+        
+        private System.DateTime _dtPrevistaInicio;
+        
+        private List<ct_motivoGlosa> _motivosNegativa;
+
+        public ct_autorizacaoDados dadosAutorizacao
+        {
+            get { return this._dadosAutorizacao; }
+            set { this._dadosAutorizacao = value; }
+        }
+
+        public string numeroCarteira
+        {
+            get { return this._numeroCarteira; }
+            set { this._numeroCarteira = value; }
+        }
+
+        public string nomeBeneficiario
+        {
+            get { return this._nomeBeneficiario; }
+            set { this._nomeBeneficiario = value; }
+        }
+
+        public string numeroCNS
+        {
+            get { return this._numeroCNS; }
+            set { this._numeroCNS = value; }
+        }
+
+        public dm_statusSolicitacao statusSolicitacao
+        {
+            get { return this._statusSolicitacao; }
+            set { this._statusSolicitacao = value; }
+        }
+
+        public ct_dadosComplementaresBeneficiarioRadio dadosComplementaresBeneficiario
+        {
+            get { return this._dadosComplementaresBeneficiario; }
+            set { this._dadosComplementaresBeneficiario = value; }
+        }
+
+        public ctm_anexoSolicitante medicoSolicitante
+        {
+            get { return this._medicoSolicitante; }
+            set { this._medicoSolicitante = value; }
+        }
+
+        public ctm_autorizacaoRadioDiagnosticoOncologicoRadio diagnosticoOncologicoRadio
+        {
+            get { return this._diagnosticoOncologicoRadio; }
+            set { this._diagnosticoOncologicoRadio = value; }
+        }
+
+        public ctm_autorizacaoRadioTratamentosAnteriores tratamentosAnteriores
+        {
+            get { return this._tratamentosAnteriores; }
+            set { this._tratamentosAnteriores = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string numeroCampos
+        {
+            get { return this._numeroCampos; }
+            set { this._numeroCampos = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string doseCampo
+        {
+            get { return this._doseCampo; }
+            set { this._doseCampo = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string doseTotal
+        {
+            get { return this._doseTotal; }
+            set { this._doseTotal = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string nrDias
+        {
+            get { return this._nrDias; }
+            set { this._nrDias = value; }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dtPrevistaInicio
+        {
+            get { return this._dtPrevistaInicio; }
+            set { this._dtPrevistaInicio = value; }
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("motivoNegativa", IsNullable=false)]
+        public List<ct_motivoGlosa> motivosNegativa
+        {
+            get { return this._motivosNegativa; }
+            set { this._motivosNegativa = value; }
+        }
+    }
+}

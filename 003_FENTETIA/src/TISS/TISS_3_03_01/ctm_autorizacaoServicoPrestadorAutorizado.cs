@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+namespace FENTETIA.TISS.TISS_3_03_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_autorizacaoServicoPrestadorAutorizado
+    {
+        
+        private ct_contratadoDados _dadosContratado;
+        
+        private string _cnesContratado;
+
+        public ct_contratadoDados dadosContratado
+        {
+            get { return this._dadosContratado; }
+            set { this._dadosContratado = value; }
+        }
+
+        public string cnesContratado
+        {
+            get { return this._cnesContratado; }
+            set { this._cnesContratado = value; }
+        }
+    }
+}

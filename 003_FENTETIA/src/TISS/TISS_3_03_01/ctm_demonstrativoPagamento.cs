@@ -1,0 +1,71 @@
+namespace FENTETIA.TISS.TISS_3_03_01 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamento {
+        
+        private ct_demonstrativoCabecalho _cabecalhoDemonstrativo;
+        
+        private ctm_demonstrativoPagamentoDadosContratado _dadosContratado;
+        
+        private System.Collections.Generic.List<ctm_demonstrativoPagamentoPagamentosPorData> _pagamentos;
+        
+        private ctm_demonstrativoPagamentoTotaisDemonstrativo _totaisDemonstrativo;
+        
+        private string _observacao;
+        
+        /// <remarks/>
+        public ct_demonstrativoCabecalho cabecalhoDemonstrativo {
+            get {
+                return this._cabecalhoDemonstrativo;
+            }
+            set {
+                this._cabecalhoDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoDadosContratado dadosContratado {
+            get {
+                return this._dadosContratado;
+            }
+            set {
+                this._dadosContratado = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("pagamentosPorData", IsNullable=false)]
+        public System.Collections.Generic.List<ctm_demonstrativoPagamentoPagamentosPorData> pagamentos {
+            get {
+                return this._pagamentos;
+            }
+            set {
+                this._pagamentos = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoTotaisDemonstrativo totaisDemonstrativo {
+            get {
+                return this._totaisDemonstrativo;
+            }
+            set {
+                this._totaisDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this._observacao;
+            }
+            set {
+                this._observacao = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+namespace FENTETIA.TISS.TISS_3_03_01 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoPagamentosPorData {
+        
+        private ct_pagamentoDados _dadosPagamento;
+        
+        private System.Collections.Generic.List<ct_dadosResumoDemonstrativo> _dadosResumo;
+        
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData _totaisBrutosPorData;
+        
+        private System.Collections.Generic.List<ct_descontos> _debitosCreditosPorData;
+        
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData _totaisLiquidosPorData;
+        
+        /// <remarks/>
+        public ct_pagamentoDados dadosPagamento {
+            get {
+                return this._dadosPagamento;
+            }
+            set {
+                this._dadosPagamento = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("relacaoProtocolos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_dadosResumoDemonstrativo> dadosResumo {
+            get {
+                return this._dadosResumo;
+            }
+            set {
+                this._dadosResumo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData totaisBrutosPorData {
+            get {
+                return this._totaisBrutosPorData;
+            }
+            set {
+                this._totaisBrutosPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("debitosCreditos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_descontos> debitosCreditosPorData {
+            get {
+                return this._debitosCreditosPorData;
+            }
+            set {
+                this._debitosCreditosPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData totaisLiquidosPorData {
+            get {
+                return this._totaisLiquidosPorData;
+            }
+            set {
+                this._totaisLiquidosPorData = value;
+            }
+        }
+    }
+}

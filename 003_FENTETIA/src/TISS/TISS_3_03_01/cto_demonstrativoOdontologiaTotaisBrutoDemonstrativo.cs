@@ -1,0 +1,70 @@
+namespace FENTETIA.TISS.TISS_3_03_01 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo {
+        
+        private decimal _valorInformadoPorDemonstrativoData;
+        
+        private decimal _valorlProcessadoPorDemonstrativo;
+        
+        private decimal _valorlGlosaPorDemonstrativo;
+        
+        private decimal _valoFranquiaPorDemonstrativo;
+        
+        private decimal _valorLiberadoPorDemonstrativo;
+        
+        /// <remarks/>
+        public decimal valorInformadoPorDemonstrativoData {
+            get {
+                return this._valorInformadoPorDemonstrativoData;
+            }
+            set {
+                this._valorInformadoPorDemonstrativoData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorlProcessadoPorDemonstrativo {
+            get {
+                return this._valorlProcessadoPorDemonstrativo;
+            }
+            set {
+                this._valorlProcessadoPorDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorlGlosaPorDemonstrativo {
+            get {
+                return this._valorlGlosaPorDemonstrativo;
+            }
+            set {
+                this._valorlGlosaPorDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valoFranquiaPorDemonstrativo {
+            get {
+                return this._valoFranquiaPorDemonstrativo;
+            }
+            set {
+                this._valoFranquiaPorDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorLiberadoPorDemonstrativo {
+            get {
+                return this._valorLiberadoPorDemonstrativo;
+            }
+            set {
+                this._valorLiberadoPorDemonstrativo = value;
+            }
+        }
+    }
+}

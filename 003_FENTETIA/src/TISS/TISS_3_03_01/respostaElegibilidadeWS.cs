@@ -1,0 +1,57 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_03_01
+{
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class respostaElegibilidadeWS {
+        
+        private cabecalhoTransacao _cabecalho;
+        
+        private ct_respostaElegibilidade _respostaElegibilidade;
+        
+        private string _hash;
+        
+        private Signature _signatures;
+        
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this._cabecalho;
+            }
+            set {
+                this._cabecalho = value;
+            }
+        }
+        
+        public ct_respostaElegibilidade respostaElegibilidade {
+            get {
+                return this._respostaElegibilidade;
+            }
+            set {
+                this._respostaElegibilidade = value;
+            }
+        }
+        
+        public string hash {
+            get {
+                return this._hash;
+            }
+            set {
+                this._hash = value;
+            }
+        }
+        
+        public Signature Signatures {
+            get {
+                return this._signatures;
+            }
+            set {
+                this._signatures = value;
+            }
+        }
+    }
+}

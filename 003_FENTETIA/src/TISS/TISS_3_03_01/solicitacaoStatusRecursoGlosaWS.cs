@@ -1,0 +1,57 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_03_01
+{
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class solicitacaoStatusRecursoGlosaWS {
+        
+        private cabecalhoTransacao _cabecalho;
+        
+        private ct_protocoloSolicitacaoStatus _solicitacaoStatusProtocoloRecurso;
+        
+        private string _hash;
+        
+        private Signature _signature;
+        
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this._cabecalho;
+            }
+            set {
+                this._cabecalho = value;
+            }
+        }
+        
+        public ct_protocoloSolicitacaoStatus solicitacaoStatusProtocoloRecurso {
+            get {
+                return this._solicitacaoStatusProtocoloRecurso;
+            }
+            set {
+                this._solicitacaoStatusProtocoloRecurso = value;
+            }
+        }
+        
+        public string hash {
+            get {
+                return this._hash;
+            }
+            set {
+                this._hash = value;
+            }
+        }
+        
+        public Signature Signature {
+            get {
+                return this._signature;
+            }
+            set {
+                this._signature = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1172 @@
+namespace FENTETIA.TISS.TISS_3_03_02 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_spsadtSolicitacaoGuiaProcedimentosSolicitados {
+        
+        private ct_procedimentoDados procedimentoField;
+        
+        private string quantidadeSolicitadaField;
+        
+        public ct_procedimentoDados procedimento {
+            get {
+                return this.procedimentoField;
+            }
+            set {
+                this.procedimentoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string quantidadeSolicitada {
+            get {
+                return this.quantidadeSolicitadaField;
+            }
+            set {
+                this.quantidadeSolicitadaField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_spsadtSolicitacaoGuiaDadosExecutante {
+        
+        private string codigonaOperadoraField;
+        
+        private string nomeContratadoField;
+        
+        private string cNESField;
+        
+        public string codigonaOperadora {
+            get {
+                return this.codigonaOperadoraField;
+            }
+            set {
+                this.codigonaOperadoraField = value;
+            }
+        }
+        
+        public string nomeContratado {
+            get {
+                return this.nomeContratadoField;
+            }
+            set {
+                this.nomeContratadoField = value;
+            }
+        }
+        
+        public string CNES {
+            get {
+                return this.cNESField;
+            }
+            set {
+                this.cNESField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_spsadtSolicitacaoGuiaAnexoClinico {
+        
+        private ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapiaField;
+        
+        private ctm_anexoSolicitacaoRadio solicitacaoRadioterapiaField;
+        
+        private ctm_anexoSolicitacaoOPME solicitacaoOPMEField;
+        
+        public ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapia {
+            get {
+                return this.solicitacaoQuimioterapiaField;
+            }
+            set {
+                this.solicitacaoQuimioterapiaField = value;
+            }
+        }
+        
+        public ctm_anexoSolicitacaoRadio solicitacaoRadioterapia {
+            get {
+                return this.solicitacaoRadioterapiaField;
+            }
+            set {
+                this.solicitacaoRadioterapiaField = value;
+            }
+        }
+        
+        public ctm_anexoSolicitacaoOPME solicitacaoOPME {
+            get {
+                return this.solicitacaoOPMEField;
+            }
+            set {
+                this.solicitacaoOPMEField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ct_solicitacaoProcedimento))]
+    public class ctm_solicitacaoLote {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoInternacao", typeof(ctm_internacaoSolicitacaoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoOdontologia", typeof(cto_odontoSolicitacaoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoProrrogacao", typeof(ctm_prorrogacaoSolicitacaoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoSP-SADT", typeof(ctm_spsadtSolicitacaoGuia))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_solicitacaoProcedimento : ctm_solicitacaoLote {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_protocoloSolicitacaoStatus {
+        
+        private ct_contratadoDados dadosPrestadorField;
+        
+        private string numeroProtocoloField;
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this.dadosPrestadorField;
+            }
+            set {
+                this.dadosPrestadorField = value;
+            }
+        }
+        
+        public string numeroProtocolo {
+            get {
+                return this.numeroProtocoloField;
+            }
+            set {
+                this.numeroProtocoloField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_demonstrativoSolicitacao {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("demonstrativoAnalise", typeof(ct_demonstrativoSolicitacaoDemonstrativoAnalise))]
+        [System.Xml.Serialization.XmlElementAttribute("demonstrativoPagamento", typeof(ct_demonstrativoSolicitacaoDemonstrativoPagamento))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_demonstrativoSolicitacaoDemonstrativoAnalise {
+        
+        private ct_contratadoDados dadosPrestadorField;
+        
+        private System.DateTime dataSolicitacaoField;
+        
+        private System.Collections.Generic.List<string> protocolosField;
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this.dadosPrestadorField;
+            }
+            set {
+                this.dadosPrestadorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataSolicitacao {
+            get {
+                return this.dataSolicitacaoField;
+            }
+            set {
+                this.dataSolicitacaoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("numeroProtocolo", IsNullable=false)]
+        public System.Collections.Generic.List<string> protocolos {
+            get {
+                return this.protocolosField;
+            }
+            set {
+                this.protocolosField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_demonstrativoSolicitacaoDemonstrativoPagamento {
+        
+        private ct_contratadoDados dadosPrestadorField;
+        
+        private System.DateTime dataSolicitacaoField;
+        
+        private dm_tipoDemonstrativoPagamento tipoDemonstrativoField;
+        
+        private ct_demonstrativoSolicitacaoDemonstrativoPagamentoPeriodo periodoField;
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this.dadosPrestadorField;
+            }
+            set {
+                this.dadosPrestadorField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataSolicitacao {
+            get {
+                return this.dataSolicitacaoField;
+            }
+            set {
+                this.dataSolicitacaoField = value;
+            }
+        }
+        
+        public dm_tipoDemonstrativoPagamento tipoDemonstrativo {
+            get {
+                return this.tipoDemonstrativoField;
+            }
+            set {
+                this.tipoDemonstrativoField = value;
+            }
+        }
+        
+        public ct_demonstrativoSolicitacaoDemonstrativoPagamentoPeriodo periodo {
+            get {
+                return this.periodoField;
+            }
+            set {
+                this.periodoField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_demonstrativoSolicitacaoDemonstrativoPagamentoPeriodo {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("competencia", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("dataPagamento", typeof(System.DateTime), DataType="date")]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_anexoLote {
+        
+        private string numeroLoteField;
+        
+        private ct_anexoLoteAnexosGuiasTISS anexosGuiasTISSField;
+        
+        public string numeroLote {
+            get {
+                return this.numeroLoteField;
+            }
+            set {
+                this.numeroLoteField = value;
+            }
+        }
+        
+        public ct_anexoLoteAnexosGuiasTISS AnexosGuiasTISS {
+            get {
+                return this.anexosGuiasTISSField;
+            }
+            set {
+                this.anexosGuiasTISSField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_anexoLoteAnexosGuiasTISS {
+        
+        private System.Collections.Generic.List<object> itemsField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoOPME", typeof(ctm_anexoSolicitacaoOPME))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoQuimio", typeof(ctm_anexoSolicitacaoQuimio))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoRadio", typeof(ctm_anexoSolicitacaoRadio))]
+        public System.Collections.Generic.List<object> Items {
+            get {
+                return this.itemsField;
+            }
+            set {
+                this.itemsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_anexoSituacaoInicialnaGTO {
+        
+        private string numeroGuiaAnexoField;
+        
+        private string numeroGuiaReferenciadaField;
+        
+        private string numeroGuiaOperadoraField;
+        
+        private cto_anexoSituacaoInicialnaGTOCt_situacaoInicial ct_situacaoInicialField;
+        
+        public string numeroGuiaAnexo {
+            get {
+                return this.numeroGuiaAnexoField;
+            }
+            set {
+                this.numeroGuiaAnexoField = value;
+            }
+        }
+        
+        public string numeroGuiaReferenciada {
+            get {
+                return this.numeroGuiaReferenciadaField;
+            }
+            set {
+                this.numeroGuiaReferenciadaField = value;
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this.numeroGuiaOperadoraField;
+            }
+            set {
+                this.numeroGuiaOperadoraField = value;
+            }
+        }
+        
+        public cto_anexoSituacaoInicialnaGTOCt_situacaoInicial ct_situacaoInicial {
+            get {
+                return this.ct_situacaoInicialField;
+            }
+            set {
+                this.ct_situacaoInicialField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_anexoSituacaoInicialnaGTOCt_situacaoInicial {
+        
+        private System.Collections.Generic.List<ct_situacaoClinicaDentes> situacaoClinicaField;
+        
+        private System.Nullable<bool> doencaPeriodontalField;
+        
+        private System.Nullable<bool> alteracaoTecidoMoleField;
+        
+        private string observacaoField;
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("dentes", IsNullable=false)]
+        public System.Collections.Generic.List<ct_situacaoClinicaDentes> situacaoClinica {
+            get {
+                return this.situacaoClinicaField;
+            }
+            set {
+                this.situacaoClinicaField = value;
+            }
+        }
+        
+        public bool doencaPeriodontal {
+            get {
+                return this.doencaPeriodontalField.GetValueOrDefault();
+            }
+            set {
+                this.doencaPeriodontalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool doencaPeriodontalSpecified {
+            get {
+                return this.doencaPeriodontalField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.doencaPeriodontalField = null;
+                }
+            }
+        }
+        
+        public bool alteracaoTecidoMole {
+            get {
+                return this.alteracaoTecidoMoleField.GetValueOrDefault();
+            }
+            set {
+                this.alteracaoTecidoMoleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool alteracaoTecidoMoleSpecified {
+            get {
+                return this.alteracaoTecidoMoleField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.alteracaoTecidoMoleField = null;
+                }
+            }
+        }
+        
+        public string observacao {
+            get {
+                return this.observacaoField;
+            }
+            set {
+                this.observacaoField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_guiaOdontologia {
+        
+        private string registroANSField;
+        
+        private string numeroGuiaPrestadorField;
+        
+        private string numeroGuiaPrincipalField;
+        
+        private System.Nullable<System.DateTime> dataAutorizacaoField;
+        
+        private string senhaAutorizacaoField;
+        
+        private System.Nullable<System.DateTime> validadeSenhaField;
+        
+        private string numeroGuiaOperadoraField;
+        
+        private ct_beneficiarioDados dadosBeneficiarioField;
+        
+        private string planoBeneficiarioField;
+        
+        private string nomeEmpresaField;
+        
+        private string numeroTelefoneField;
+        
+        private string nomeTitularField;
+        
+        private cto_guiaOdontologiaDadosProfissionaisResponsaveis dadosProfissionaisResponsaveisField;
+        
+        private System.Collections.Generic.List<cto_guiaOdontologiaProcedimentosExecutados> procedimentosExecutadosField;
+        
+        private System.Nullable<System.DateTime> dataTerminoTratField;
+        
+        private dm_tipoAtendimentoOdonto tipoAtendimentoField;
+        
+        private dm_tipoFaturamentoOdonto tipoFaturamentoField;
+        
+        private System.Nullable<decimal> qtdTotalUSField;
+        
+        private decimal valorTotalProcField;
+        
+        private System.Nullable<decimal> valorTotalFranquiaField;
+        
+        private string observacaoField;
+        
+        private cto_anexoSituacaoInicialnaGTO odontoInicialField;
+        
+        private Signature assinaturaDigitalGuiaField;
+        
+        public string registroANS {
+            get {
+                return this.registroANSField;
+            }
+            set {
+                this.registroANSField = value;
+            }
+        }
+        
+        public string numeroGuiaPrestador {
+            get {
+                return this.numeroGuiaPrestadorField;
+            }
+            set {
+                this.numeroGuiaPrestadorField = value;
+            }
+        }
+        
+        public string numeroGuiaPrincipal {
+            get {
+                return this.numeroGuiaPrincipalField;
+            }
+            set {
+                this.numeroGuiaPrincipalField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataAutorizacao {
+            get {
+                return this.dataAutorizacaoField.GetValueOrDefault();
+            }
+            set {
+                this.dataAutorizacaoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataAutorizacaoSpecified {
+            get {
+                return this.dataAutorizacaoField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.dataAutorizacaoField = null;
+                }
+            }
+        }
+        
+        public string senhaAutorizacao {
+            get {
+                return this.senhaAutorizacaoField;
+            }
+            set {
+                this.senhaAutorizacaoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime validadeSenha {
+            get {
+                return this.validadeSenhaField.GetValueOrDefault();
+            }
+            set {
+                this.validadeSenhaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool validadeSenhaSpecified {
+            get {
+                return this.validadeSenhaField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.validadeSenhaField = null;
+                }
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this.numeroGuiaOperadoraField;
+            }
+            set {
+                this.numeroGuiaOperadoraField = value;
+            }
+        }
+        
+        public ct_beneficiarioDados dadosBeneficiario {
+            get {
+                return this.dadosBeneficiarioField;
+            }
+            set {
+                this.dadosBeneficiarioField = value;
+            }
+        }
+        
+        public string planoBeneficiario {
+            get {
+                return this.planoBeneficiarioField;
+            }
+            set {
+                this.planoBeneficiarioField = value;
+            }
+        }
+        
+        public string nomeEmpresa {
+            get {
+                return this.nomeEmpresaField;
+            }
+            set {
+                this.nomeEmpresaField = value;
+            }
+        }
+        
+        public string numeroTelefone {
+            get {
+                return this.numeroTelefoneField;
+            }
+            set {
+                this.numeroTelefoneField = value;
+            }
+        }
+        
+        public string nomeTitular {
+            get {
+                return this.nomeTitularField;
+            }
+            set {
+                this.nomeTitularField = value;
+            }
+        }
+        
+        public cto_guiaOdontologiaDadosProfissionaisResponsaveis dadosProfissionaisResponsaveis {
+            get {
+                return this.dadosProfissionaisResponsaveisField;
+            }
+            set {
+                this.dadosProfissionaisResponsaveisField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("procedimentosExecutados")]
+        public System.Collections.Generic.List<cto_guiaOdontologiaProcedimentosExecutados> procedimentosExecutados {
+            get {
+                return this.procedimentosExecutadosField;
+            }
+            set {
+                this.procedimentosExecutadosField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataTerminoTrat {
+            get {
+                return this.dataTerminoTratField.GetValueOrDefault();
+            }
+            set {
+                this.dataTerminoTratField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataTerminoTratSpecified {
+            get {
+                return this.dataTerminoTratField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.dataTerminoTratField = null;
+                }
+            }
+        }
+        
+        public dm_tipoAtendimentoOdonto tipoAtendimento {
+            get {
+                return this.tipoAtendimentoField;
+            }
+            set {
+                this.tipoAtendimentoField = value;
+            }
+        }
+        
+        public dm_tipoFaturamentoOdonto tipoFaturamento {
+            get {
+                return this.tipoFaturamentoField;
+            }
+            set {
+                this.tipoFaturamentoField = value;
+            }
+        }
+        
+        public decimal qtdTotalUS {
+            get {
+                return this.qtdTotalUSField.GetValueOrDefault();
+            }
+            set {
+                this.qtdTotalUSField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool qtdTotalUSSpecified {
+            get {
+                return this.qtdTotalUSField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.qtdTotalUSField = null;
+                }
+            }
+        }
+        
+        public decimal valorTotalProc {
+            get {
+                return this.valorTotalProcField;
+            }
+            set {
+                this.valorTotalProcField = value;
+            }
+        }
+        
+        public decimal valorTotalFranquia {
+            get {
+                return this.valorTotalFranquiaField.GetValueOrDefault();
+            }
+            set {
+                this.valorTotalFranquiaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorTotalFranquiaSpecified {
+            get {
+                return this.valorTotalFranquiaField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.valorTotalFranquiaField = null;
+                }
+            }
+        }
+        
+        public string observacao {
+            get {
+                return this.observacaoField;
+            }
+            set {
+                this.observacaoField = value;
+            }
+        }
+        
+        public cto_anexoSituacaoInicialnaGTO odontoInicial {
+            get {
+                return this.odontoInicialField;
+            }
+            set {
+                this.odontoInicialField = value;
+            }
+        }
+        
+        public Signature assinaturaDigitalGuia {
+            get {
+                return this.assinaturaDigitalGuiaField;
+            }
+            set {
+                this.assinaturaDigitalGuiaField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
+        
+        private string nomeProfSolicField;
+        
+        private string croSolicField;
+        
+        private System.Nullable<dm_UF> ufSolicField;
+        
+        private System.Nullable<dm_CBOS> cbosSolicField;
+        
+        private string codigoProfExecField;
+        
+        private string nomeProfExecField;
+        
+        private string croExecField;
+        
+        private dm_UF ufExecField;
+        
+        private string cnesExecField;
+        
+        private string nomeProfExec2Field;
+        
+        private string croExec2Field;
+        
+        private System.Nullable<dm_UF> ufExec2Field;
+        
+        private dm_CBOS cbosExec2Field;
+        
+        public string nomeProfSolic {
+            get {
+                return this.nomeProfSolicField;
+            }
+            set {
+                this.nomeProfSolicField = value;
+            }
+        }
+        
+        public string croSolic {
+            get {
+                return this.croSolicField;
+            }
+            set {
+                this.croSolicField = value;
+            }
+        }
+        
+        public dm_UF ufSolic {
+            get {
+                return this.ufSolicField.HasValue ? this.ufSolicField.Value : dm_UF.Item11;
+            }
+            set {
+                this.ufSolicField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ufSolicSpecified {
+            get {
+                return this.ufSolicField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.ufSolicField = null;
+                }
+            }
+        }
+        
+        public dm_CBOS cbosSolic {
+            get {
+                return this.cbosSolicField.HasValue ? this.cbosSolicField.Value : dm_CBOS.Item201115;
+            }
+            set {
+                this.cbosSolicField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cbosSolicSpecified {
+            get {
+                return this.cbosSolicField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.cbosSolicField = null;
+                }
+            }
+        }
+        
+        public string codigoProfExec {
+            get {
+                return this.codigoProfExecField;
+            }
+            set {
+                this.codigoProfExecField = value;
+            }
+        }
+        
+        public string nomeProfExec {
+            get {
+                return this.nomeProfExecField;
+            }
+            set {
+                this.nomeProfExecField = value;
+            }
+        }
+        
+        public string croExec {
+            get {
+                return this.croExecField;
+            }
+            set {
+                this.croExecField = value;
+            }
+        }
+        
+        public dm_UF ufExec {
+            get {
+                return this.ufExecField;
+            }
+            set {
+                this.ufExecField = value;
+            }
+        }
+        
+        public string cnesExec {
+            get {
+                return this.cnesExecField;
+            }
+            set {
+                this.cnesExecField = value;
+            }
+        }
+        
+        public string nomeProfExec2 {
+            get {
+                return this.nomeProfExec2Field;
+            }
+            set {
+                this.nomeProfExec2Field = value;
+            }
+        }
+        
+        public string croExec2 {
+            get {
+                return this.croExec2Field;
+            }
+            set {
+                this.croExec2Field = value;
+            }
+        }
+        
+        public dm_UF ufExec2 {
+            get {
+                return this.ufExec2Field.HasValue ? this.ufExec2Field.Value : dm_UF.Item11;
+            }
+            set {
+                this.ufExec2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ufExec2Specified {
+            get {
+                return this.ufExec2Field.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.ufExec2Field = null;
+                }
+            }
+        }
+        
+        public dm_CBOS cbosExec2 {
+            get {
+                return this.cbosExec2Field;
+            }
+            set {
+                this.cbosExec2Field = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_guiaOdontologiaProcedimentosExecutados {
+        
+        private ct_procedimentoDados procSolicField;
+        
+        private cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao denteRegiaoField;
+        
+        private string denteFaceField;
+        
+        private string qtdProcField;
+        
+        private System.Nullable<decimal> qtdUSField;
+        
+        private decimal valorProcField;
+        
+        private System.Nullable<decimal> valorFranquiaField;
+        
+        private bool autorizadoField;
+        
+        private System.DateTime dataRealizacaoField;
+        
+        public ct_procedimentoDados procSolic {
+            get {
+                return this.procSolicField;
+            }
+            set {
+                this.procSolicField = value;
+            }
+        }
+        
+        public cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao denteRegiao {
+            get {
+                return this.denteRegiaoField;
+            }
+            set {
+                this.denteRegiaoField = value;
+            }
+        }
+        
+        public string denteFace {
+            get {
+                return this.denteFaceField;
+            }
+            set {
+                this.denteFaceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string qtdProc {
+            get {
+                return this.qtdProcField;
+            }
+            set {
+                this.qtdProcField = value;
+            }
+        }
+        
+        public decimal qtdUS {
+            get {
+                return this.qtdUSField.GetValueOrDefault();
+            }
+            set {
+                this.qtdUSField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool qtdUSSpecified {
+            get {
+                return this.qtdUSField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.qtdUSField = null;
+                }
+            }
+        }
+        
+        public decimal valorProc {
+            get {
+                return this.valorProcField;
+            }
+            set {
+                this.valorProcField = value;
+            }
+        }
+        
+        public decimal valorFranquia {
+            get {
+                return this.valorFranquiaField.GetValueOrDefault();
+            }
+            set {
+                this.valorFranquiaField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorFranquiaSpecified {
+            get {
+                return this.valorFranquiaField.HasValue;
+            }
+            set {
+                if (!value) {
+                    this.valorFranquiaField = null;
+                }
+            }
+        }
+        
+        public bool autorizado {
+            get {
+                return this.autorizadoField;
+            }
+            set {
+                this.autorizadoField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataRealizacao {
+            get {
+                return this.dataRealizacaoField;
+            }
+            set {
+                this.dataRealizacaoField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
+        
+        private object itemField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class Signature : SignatureType {
+    }
+}

@@ -1,0 +1,50 @@
+namespace FENTETIA.TISS.TISS_3_03_02 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_guiaCancelamentoRecibo {
+        
+        private string _registroANS;
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private System.Collections.Generic.List<ct_guiaCancelamentoReciboDadosGuia> _guiasCanceladas;
+        
+        /// <remarks/>
+        public string registroANS {
+            get {
+                return this._registroANS;
+            }
+            set {
+                this._registroANS = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("dadosGuia", IsNullable=false)]
+        public System.Collections.Generic.List<ct_guiaCancelamentoReciboDadosGuia> guiasCanceladas {
+            get {
+                return this._guiasCanceladas;
+            }
+            set {
+                this._guiasCanceladas = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_03_02
+{
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    public class ctm_spsadtGuiaDadosExecutante
+    {
+        
+        private ct_contratadoDados contratadoExecutanteField;
+        
+        private string cNESField;
+        
+        public ct_contratadoDados contratadoExecutante
+        {
+            get
+            {
+                return this.contratadoExecutanteField;
+            }
+            set
+            {
+                this.contratadoExecutanteField = value;
+            }
+        }
+        
+        public string CNES
+        {
+            get
+            {
+                return this.cNESField;
+            }
+            set
+            {
+                this.cNESField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace FENTETIA.TISS.TISS_3_03_03 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_autorizacaoInternacao {
+        
+        private string _numeroGuiaOperadora;
+        
+        private System.DateTime _dataAutorizacao;
+        
+        private string _senha;
+        
+        private System.Nullable<System.DateTime> _dataValidadeSenha;
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataAutorizacao {
+            get {
+                return this._dataAutorizacao;
+            }
+            set {
+                this._dataAutorizacao = value;
+            }
+        }
+        
+        public string senha {
+            get {
+                return this._senha;
+            }
+            set {
+                this._senha = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataValidadeSenha {
+            get {
+                if ((this._dataValidadeSenha.HasValue == true)) {
+                    return this._dataValidadeSenha.Value;
+                }
+                else {
+                    return new System.DateTime();
+                }
+            }
+            set {
+                this._dataValidadeSenha = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataValidadeSenhaSpecified {
+            get {
+                return this._dataValidadeSenha.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataValidadeSenha = new System.Nullable<System.DateTime>();
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,91 @@
+using System.Collections.Generic;
+namespace FENTETIA.TISS.TISS_3_03_03 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_contaMedicaResumo {
+        private string _numeroLotePrestador;
+        private string _numeroProtocolo;
+        private System.DateTime _dataProtocolo;
+        private ct_motivoGlosa _glosaProtocolo;
+        private dm_statusProtocolo _situacaoProtocolo;
+        private List<ct_contaMedicaResumoRelacaoGuias> _relacaoGuias;
+        private decimal _valorInformadoProtocolo;
+        private decimal _valorProcessadoProtocolo;
+        private decimal _valorLiberadoProtocolo;
+        private decimal? _valorGlosaProtocolo;
+
+        public string numeroLotePrestador {
+            get { return this._numeroLotePrestador; }
+            set { this._numeroLotePrestador = value; }
+        }
+
+        public string numeroProtocolo {
+            get { return this._numeroProtocolo; }
+            set { this._numeroProtocolo = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime dataProtocolo {
+            get { return this._dataProtocolo; }
+            set { this._dataProtocolo = value; }
+        }
+
+        public ct_motivoGlosa GlosaProtocolo {
+            get { return this._glosaProtocolo; }
+            set { this._glosaProtocolo = value; }
+        }
+
+        public dm_statusProtocolo situacaoProtocolo {
+            get { return this._situacaoProtocolo; }
+            set { this._situacaoProtocolo = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("relacaoGuias")]
+        public List<ct_contaMedicaResumoRelacaoGuias> relacaoGuias {
+            get {
+                return this._relacaoGuias;
+            }
+            set {
+                this._relacaoGuias = value;
+            }
+        }
+
+        public decimal valorInformadoProtocolo {
+            get { return this._valorInformadoProtocolo; }
+            set { this._valorInformadoProtocolo = value; }
+        }
+
+        public decimal valorProcessadoProtocolo {
+            get { return this._valorProcessadoProtocolo; }
+            set { this._valorProcessadoProtocolo = value; }
+        }
+
+        public decimal valorLiberadoProtocolo {
+            get { return this._valorLiberadoProtocolo; }
+            set { this._valorLiberadoProtocolo = value; }
+        }
+
+        public decimal valorGlosaProtocolo {
+            get {
+                return this._valorGlosaProtocolo.HasValue ? this._valorGlosaProtocolo.Value : decimal.Zero;
+            }
+            set {
+                this._valorGlosaProtocolo = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorGlosaProtocoloSpecified {
+            get {
+                return this._valorGlosaProtocolo.HasValue ? true : false;
+            }
+            set {
+                if ((value == false))
+                    this._valorGlosaProtocolo = null;
+            }
+        }
+    }
+}

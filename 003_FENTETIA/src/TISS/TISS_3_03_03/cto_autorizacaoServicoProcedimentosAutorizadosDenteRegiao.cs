@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+namespace FENTETIA.TISS.TISS_3_03_03
+{
+    /// <summary>
+    /// Seleção entre:
+    /// • codDente – informação do identificador do dente OU
+    /// • codRegiao – informação da identificação da região.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_autorizacaoServicoProcedimentosAutorizadosDenteRegiao {
+        
+        private object _item;
+
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1141 @@
+namespace FENTETIA.TISS.TISS_3_04_00 {
+
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoQuimioDiagnosticoOncologicoQuimioterapia {
+        
+        private ct_diagnosticoOncologico _diagQuimio;
+        
+        private dm_tumor _tumor;
+        
+        private dm_nodulo _nodulo;
+        
+        private dm_metastase _metastase;
+        
+        private dm_tipoQuimioterapia _tipoQuimioterapia;
+        
+        private string _planoTerapeutico;
+        
+        public ct_diagnosticoOncologico diagQuimio {
+            get {
+                return this._diagQuimio;
+            }
+            set {
+                this._diagQuimio = value;
+            }
+        }
+        
+        public dm_tumor tumor {
+            get {
+                return this._tumor;
+            }
+            set {
+                this._tumor = value;
+            }
+        }
+        
+        public dm_nodulo nodulo {
+            get {
+                return this._nodulo;
+            }
+            set {
+                this._nodulo = value;
+            }
+        }
+        
+        public dm_metastase metastase {
+            get {
+                return this._metastase;
+            }
+            set {
+                this._metastase = value;
+            }
+        }
+        
+        public dm_tipoQuimioterapia tipoQuimioterapia {
+            get {
+                return this._tipoQuimioterapia;
+            }
+            set {
+                this._tipoQuimioterapia = value;
+            }
+        }
+        
+        public string planoTerapeutico {
+            get {
+                return this._planoTerapeutico;
+            }
+            set {
+                this._planoTerapeutico = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoQuimioTratamentosAnteriores {
+        
+        private string _cirurgia;
+        
+        private System.Nullable<System.DateTime> _datacirurgia;
+        
+        private string _areaIrradiada;
+        
+        private System.Nullable<System.DateTime> _dataIrradiacao;
+        
+        public string cirurgia {
+            get {
+                return this._cirurgia;
+            }
+            set {
+                this._cirurgia = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime datacirurgia {
+            get {
+                if ((this._datacirurgia.HasValue == true)) {
+                    return this._datacirurgia.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._datacirurgia = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool datacirurgiaSpecified {
+            get {
+                return this._datacirurgia.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._datacirurgia = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+        
+        public string areaIrradiada {
+            get {
+                return this._areaIrradiada;
+            }
+            set {
+                this._areaIrradiada = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataIrradiacao {
+            get {
+                if ((this._dataIrradiacao.HasValue == true)) {
+                    return this._dataIrradiacao.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._dataIrradiacao = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataIrradiacaoSpecified {
+            get {
+                return this._dataIrradiacao.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataIrradiacao = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoRadio {
+        
+        private ct_autorizacaoDados _dadosAutorizacao;
+        
+        private string _numeroCarteira;
+        
+        private string _nomeBeneficiario;
+        
+        private string _numeroCNS;
+        
+        private dm_statusSolicitacao _statusSolicitacao;
+        
+        private ct_dadosComplementaresBeneficiarioRadio _dadosComplementaresBeneficiario;
+        
+        private ctm_anexoSolicitante _medicoSolicitante;
+        
+        private ctm_autorizacaoRadioDiagnosticoOncologicoRadio _diagnosticoOncologicoRadio;
+        
+        private ctm_autorizacaoRadioTratamentosAnteriores _tratamentosAnteriores;
+        
+        private string _numeroCampos;
+        
+        private string _doseCampo;
+        
+        private string _doseTotal;
+        
+        private string _nrDias;
+        
+        private System.DateTime _dtPrevistaInicio;
+        
+        private System.Collections.Generic.List<ct_motivoGlosa> _motivosNegativa;
+        
+        public ct_autorizacaoDados dadosAutorizacao {
+            get {
+                return this._dadosAutorizacao;
+            }
+            set {
+                this._dadosAutorizacao = value;
+            }
+        }
+        
+        public string numeroCarteira {
+            get {
+                return this._numeroCarteira;
+            }
+            set {
+                this._numeroCarteira = value;
+            }
+        }
+        
+        public string nomeBeneficiario {
+            get {
+                return this._nomeBeneficiario;
+            }
+            set {
+                this._nomeBeneficiario = value;
+            }
+        }
+        
+        public string numeroCNS {
+            get {
+                return this._numeroCNS;
+            }
+            set {
+                this._numeroCNS = value;
+            }
+        }
+        
+        public dm_statusSolicitacao statusSolicitacao {
+            get {
+                return this._statusSolicitacao;
+            }
+            set {
+                this._statusSolicitacao = value;
+            }
+        }
+        
+        public ct_dadosComplementaresBeneficiarioRadio dadosComplementaresBeneficiario {
+            get {
+                return this._dadosComplementaresBeneficiario;
+            }
+            set {
+                this._dadosComplementaresBeneficiario = value;
+            }
+        }
+        
+        public ctm_anexoSolicitante medicoSolicitante {
+            get {
+                return this._medicoSolicitante;
+            }
+            set {
+                this._medicoSolicitante = value;
+            }
+        }
+        
+        public ctm_autorizacaoRadioDiagnosticoOncologicoRadio diagnosticoOncologicoRadio {
+            get {
+                return this._diagnosticoOncologicoRadio;
+            }
+            set {
+                this._diagnosticoOncologicoRadio = value;
+            }
+        }
+        
+        public ctm_autorizacaoRadioTratamentosAnteriores tratamentosAnteriores {
+            get {
+                return this._tratamentosAnteriores;
+            }
+            set {
+                this._tratamentosAnteriores = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string numeroCampos {
+            get {
+                return this._numeroCampos;
+            }
+            set {
+                this._numeroCampos = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string doseCampo {
+            get {
+                return this._doseCampo;
+            }
+            set {
+                this._doseCampo = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string doseTotal {
+            get {
+                return this._doseTotal;
+            }
+            set {
+                this._doseTotal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string nrDias {
+            get {
+                return this._nrDias;
+            }
+            set {
+                this._nrDias = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dtPrevistaInicio {
+            get {
+                return this._dtPrevistaInicio;
+            }
+            set {
+                this._dtPrevistaInicio = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("motivoNegativa", IsNullable=false)]
+        public System.Collections.Generic.List<ct_motivoGlosa> motivosNegativa {
+            get {
+                return this._motivosNegativa;
+            }
+            set {
+                this._motivosNegativa = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoRadioDiagnosticoOncologicoRadio {
+        
+        private ct_diagnosticoOncologico _diagRadio;
+        
+        private System.Nullable<dm_diagnosticoImagem> _diagnosticoImagem;
+        
+        public ct_diagnosticoOncologico diagRadio {
+            get {
+                return this._diagRadio;
+            }
+            set {
+                this._diagRadio = value;
+            }
+        }
+        
+        public dm_diagnosticoImagem diagnosticoImagem {
+            get {
+                if ((this._diagnosticoImagem.HasValue == true)) {
+                    return this._diagnosticoImagem.Value;
+                }
+                else {
+                    return dm_diagnosticoImagem.Item1;
+                }
+            }
+            set {
+                this._diagnosticoImagem = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool diagnosticoImagemSpecified {
+            get {
+                return this._diagnosticoImagem.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._diagnosticoImagem = default(System.Nullable<dm_diagnosticoImagem>);
+                }
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoRadioTratamentosAnteriores {
+        
+        private string _cirurgia;
+        
+        private System.Nullable<System.DateTime> _datacirurgia;
+        
+        private string _quimioterapia;
+        
+        private System.Nullable<System.DateTime> _dataQuimioterapia;
+        
+        public string cirurgia {
+            get {
+                return this._cirurgia;
+            }
+            set {
+                this._cirurgia = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime datacirurgia {
+            get {
+                if ((this._datacirurgia.HasValue == true)) {
+                    return this._datacirurgia.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._datacirurgia = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool datacirurgiaSpecified {
+            get {
+                return this._datacirurgia.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._datacirurgia = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+        
+        public string quimioterapia {
+            get {
+                return this._quimioterapia;
+            }
+            set {
+                this._quimioterapia = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataQuimioterapia {
+            get {
+                if ((this._dataQuimioterapia.HasValue == true)) {
+                    return this._dataQuimioterapia.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._dataQuimioterapia = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataQuimioterapiaSpecified {
+            get {
+                return this._dataQuimioterapia.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataQuimioterapia = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoInternacao {
+        
+        private ctm_autorizacaoServico _autorizacaoDosServicos;
+        
+        private System.Nullable<System.DateTime> _dataProvavelAdmissao;
+        
+        private string _qtdDiariasAutorizadas;
+        
+        private System.Nullable<dm_tipoAcomodacao> _tipoAcomodacaoAutorizada;
+        
+        public ctm_autorizacaoServico autorizacaoDosServicos {
+            get {
+                return this._autorizacaoDosServicos;
+            }
+            set {
+                this._autorizacaoDosServicos = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataProvavelAdmissao {
+            get {
+                if ((this._dataProvavelAdmissao.HasValue == true)) {
+                    return this._dataProvavelAdmissao.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._dataProvavelAdmissao = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataProvavelAdmissaoSpecified {
+            get {
+                return this._dataProvavelAdmissao.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataProvavelAdmissao = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string qtdDiariasAutorizadas {
+            get {
+                return this._qtdDiariasAutorizadas;
+            }
+            set {
+                this._qtdDiariasAutorizadas = value;
+            }
+        }
+        
+        public dm_tipoAcomodacao tipoAcomodacaoAutorizada {
+            get {
+                if ((this._tipoAcomodacaoAutorizada.HasValue == true)) {
+                    return this._tipoAcomodacaoAutorizada.Value;
+                }
+                else {
+                    return dm_tipoAcomodacao.Item02;
+                }
+            }
+            set {
+                this._tipoAcomodacaoAutorizada = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoAcomodacaoAutorizadaSpecified {
+            get {
+                return this._tipoAcomodacaoAutorizada.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._tipoAcomodacaoAutorizada = default(System.Nullable<dm_tipoAcomodacao>);
+                }
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_situacaoAutorizacao {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("autorizacaoInternacao", typeof(ctm_autorizacaoInternacao))]
+        [System.Xml.Serialization.XmlElementAttribute("autorizacaoProrrogacao", typeof(ctm_autorizacaoProrrogacao))]
+        [System.Xml.Serialization.XmlElementAttribute("autorizacaoServico", typeof(ctm_autorizacaoServico))]
+        [System.Xml.Serialization.XmlElementAttribute("autorizacaoServicoOdonto", typeof(cto_autorizacaoServico))]
+        [System.Xml.Serialization.XmlElementAttribute("mensagemErro", typeof(ct_motivoGlosa))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_loteAnexoStatus {
+        
+        private dm_statusProtocolo _statusProtocolo;
+        
+        private string _numeroProtocolo;
+        
+        private string _numeroLote;
+        
+        private System.DateTime _dataEnvioLote;
+        
+        private ct_loteAnexoStatusAnexosClinicos _anexosClinicos;
+        
+        public dm_statusProtocolo statusProtocolo {
+            get {
+                return this._statusProtocolo;
+            }
+            set {
+                this._statusProtocolo = value;
+            }
+        }
+        
+        public string numeroProtocolo {
+            get {
+                return this._numeroProtocolo;
+            }
+            set {
+                this._numeroProtocolo = value;
+            }
+        }
+        
+        public string numeroLote {
+            get {
+                return this._numeroLote;
+            }
+            set {
+                this._numeroLote = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataEnvioLote {
+            get {
+                return this._dataEnvioLote;
+            }
+            set {
+                this._dataEnvioLote = value;
+            }
+        }
+        
+        public ct_loteAnexoStatusAnexosClinicos anexosClinicos {
+            get {
+                return this._anexosClinicos;
+            }
+            set {
+                this._anexosClinicos = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_loteAnexoStatusAnexosClinicos {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("anexoOPME", typeof(ctm_autorizacaoOPME))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoQuimio", typeof(ctm_autorizacaoQuimio))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoRadio", typeof(ctm_autorizacaoRadio))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoOPME {
+        
+        private ct_autorizacaoDados _dadosAutorizacao;
+        
+        private ct_beneficiarioDados _dadosBeneficiario;
+        
+        private dm_statusSolicitacao _statusSolicitacao;
+        
+        private System.Collections.Generic.List<ct_motivoGlosa> _motivosNegativa;
+        
+        private ct_contratadoDados _prestadorAutorizado;
+        
+        private System.Collections.Generic.List<ctm_autorizacaoOPMEServicosAutorizadosOPME> _servicosAutorizadosOPME;
+        
+        public ct_autorizacaoDados dadosAutorizacao {
+            get {
+                return this._dadosAutorizacao;
+            }
+            set {
+                this._dadosAutorizacao = value;
+            }
+        }
+        
+        public ct_beneficiarioDados dadosBeneficiario {
+            get {
+                return this._dadosBeneficiario;
+            }
+            set {
+                this._dadosBeneficiario = value;
+            }
+        }
+        
+        public dm_statusSolicitacao statusSolicitacao {
+            get {
+                return this._statusSolicitacao;
+            }
+            set {
+                this._statusSolicitacao = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("motivoNegativa", IsNullable=false)]
+        public System.Collections.Generic.List<ct_motivoGlosa> motivosNegativa {
+            get {
+                return this._motivosNegativa;
+            }
+            set {
+                this._motivosNegativa = value;
+            }
+        }
+        
+        public ct_contratadoDados prestadorAutorizado {
+            get {
+                return this._prestadorAutorizado;
+            }
+            set {
+                this._prestadorAutorizado = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("servicosAutorizadosOPME")]
+        public System.Collections.Generic.List<ctm_autorizacaoOPMEServicosAutorizadosOPME> servicosAutorizadosOPME {
+            get {
+                return this._servicosAutorizadosOPME;
+            }
+            set {
+                this._servicosAutorizadosOPME = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_autorizacaoOPMEServicosAutorizadosOPME : ct_procedimentoAutorizado {
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_protocoloAnexoStatus {
+        
+        private string _identificacaoOperadora;
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private ct_protocoloAnexoStatusLoteAnexo _loteAnexo;
+        
+        public string identificacaoOperadora {
+            get {
+                return this._identificacaoOperadora;
+            }
+            set {
+                this._identificacaoOperadora = value;
+            }
+        }
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        public ct_protocoloAnexoStatusLoteAnexo loteAnexo {
+            get {
+                return this._loteAnexo;
+            }
+            set {
+                this._loteAnexo = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_protocoloAnexoStatusLoteAnexo {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("detalheLoteAnexo", typeof(ct_loteAnexoStatus))]
+        [System.Xml.Serialization.XmlElementAttribute("mensagemErro", typeof(ct_motivoGlosa))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_loteStatus {
+        
+        private dm_statusProtocolo _statusProtocolo;
+        
+        private string _numeroProtocolo;
+        
+        private string _numeroLote;
+        
+        private System.DateTime _dataEnvioLote;
+        
+        private ct_valorTotal _valorTotalLote;
+        
+        private ct_loteStatusGuiasTISS _guiasTISS;
+        
+        public dm_statusProtocolo statusProtocolo {
+            get {
+                return this._statusProtocolo;
+            }
+            set {
+                this._statusProtocolo = value;
+            }
+        }
+        
+        public string numeroProtocolo {
+            get {
+                return this._numeroProtocolo;
+            }
+            set {
+                this._numeroProtocolo = value;
+            }
+        }
+        
+        public string numeroLote {
+            get {
+                return this._numeroLote;
+            }
+            set {
+                this._numeroLote = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataEnvioLote {
+            get {
+                return this._dataEnvioLote;
+            }
+            set {
+                this._dataEnvioLote = value;
+            }
+        }
+        
+        public ct_valorTotal valorTotalLote {
+            get {
+                return this._valorTotalLote;
+            }
+            set {
+                this._valorTotalLote = value;
+            }
+        }
+        
+        public ct_loteStatusGuiasTISS guiasTISS {
+            get {
+                return this._guiasTISS;
+            }
+            set {
+                this._guiasTISS = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_valorTotal {
+        
+        private decimal _valorProcessado;
+        
+        private decimal _valorGlosa;
+        
+        private decimal _valorLiberado;
+        
+        public decimal valorProcessado {
+            get {
+                return this._valorProcessado;
+            }
+            set {
+                this._valorProcessado = value;
+            }
+        }
+        
+        public decimal valorGlosa {
+            get {
+                return this._valorGlosa;
+            }
+            set {
+                this._valorGlosa = value;
+            }
+        }
+        
+        public decimal valorLiberado {
+            get {
+                return this._valorLiberado;
+            }
+            set {
+                this._valorLiberado = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_loteStatusGuiasTISS {
+        
+        private System.Collections.Generic.List<object> _items;
+        
+        [System.Xml.Serialization.XmlElementAttribute("guiasMedicas", typeof(ct_loteStatusGuiasTISSGuiasMedicas))]
+        [System.Xml.Serialization.XmlElementAttribute("guiasOdonto", typeof(ct_loteStatusGuiasTISSGuiasOdonto))]
+        public System.Collections.Generic.List<object> Items {
+            get {
+                return this._items;
+            }
+            set {
+                this._items = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_loteStatusGuiasTISSGuiasMedicas {
+        
+        private ct_guiaDados _guias;
+        
+        public ct_guiaDados guias {
+            get {
+                return this._guias;
+            }
+            set {
+                this._guias = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_guiaDados {
+        
+        private string _numeroGuiaPrestador;
+        
+        private string _numeroGuiaOperadora;
+        
+        private System.Nullable<dm_ausenciaCodValidacao> _ausenciaCodValidacao;
+        
+        private string _codValidacao;
+        
+        private ct_beneficiarioDados _dadosBeneficiario;
+        
+        private System.Nullable<System.DateTime> _dataRealizacao;
+        
+        private ct_valorTotal _vlInformadoGuia;
+        
+        private System.Collections.Generic.List<ct_motivoGlosa> _glosaGuia;
+        
+        private System.Collections.Generic.List<ct_guiaDadosProcedimentoRealizado> _procedimentosRealizados;
+        
+        public string numeroGuiaPrestador {
+            get {
+                return this._numeroGuiaPrestador;
+            }
+            set {
+                this._numeroGuiaPrestador = value;
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        public dm_ausenciaCodValidacao ausenciaCodValidacao {
+            get {
+                if ((this._ausenciaCodValidacao.HasValue == true)) {
+                    return this._ausenciaCodValidacao.Value;
+                }
+                else {
+                    return dm_ausenciaCodValidacao.Item01;
+                }
+            }
+            set {
+                this._ausenciaCodValidacao = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ausenciaCodValidacaoSpecified {
+            get {
+                return this._ausenciaCodValidacao.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._ausenciaCodValidacao = default(System.Nullable<dm_ausenciaCodValidacao>);
+                }
+            }
+        }
+        
+        public string codValidacao {
+            get {
+                return this._codValidacao;
+            }
+            set {
+                this._codValidacao = value;
+            }
+        }
+        
+        public ct_beneficiarioDados dadosBeneficiario {
+            get {
+                return this._dadosBeneficiario;
+            }
+            set {
+                this._dadosBeneficiario = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataRealizacao {
+            get {
+                if ((this._dataRealizacao.HasValue == true)) {
+                    return this._dataRealizacao.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._dataRealizacao = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataRealizacaoSpecified {
+            get {
+                return this._dataRealizacao.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataRealizacao = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+        
+        public ct_valorTotal vlInformadoGuia {
+            get {
+                return this._vlInformadoGuia;
+            }
+            set {
+                this._vlInformadoGuia = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("motivoGlosa", IsNullable=false)]
+        public System.Collections.Generic.List<ct_motivoGlosa> glosaGuia {
+            get {
+                return this._glosaGuia;
+            }
+            set {
+                this._glosaGuia = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("procedimentoRealizado", IsNullable=false)]
+        public System.Collections.Generic.List<ct_guiaDadosProcedimentoRealizado> procedimentosRealizados {
+            get {
+                return this._procedimentosRealizados;
+            }
+            set {
+                this._procedimentosRealizados = value;
+            }
+        }
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_guiaDadosProcedimentoRealizado : ct_procedimentoExecutado {
+        
+        private ct_guiaDadosProcedimentoRealizadoGlosasProcedimento _glosasProcedimento;
+        
+        public ct_guiaDadosProcedimentoRealizadoGlosasProcedimento glosasProcedimento {
+            get {
+                return this._glosasProcedimento;
+            }
+            set {
+                this._glosasProcedimento = value;
+            }
+        }
+    }
+}

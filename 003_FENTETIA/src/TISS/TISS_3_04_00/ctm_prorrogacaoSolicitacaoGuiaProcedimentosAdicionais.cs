@@ -1,0 +1,32 @@
+namespace FENTETIA.TISS.TISS_3_04_00 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_prorrogacaoSolicitacaoGuiaProcedimentosAdicionais {
+        
+        private ct_procedimentoDados _procedimento;
+        
+        private string _quantidadeSolicitada;
+
+        public ct_procedimentoDados procedimento {
+            get {
+                return this._procedimento;
+            }
+            set {
+                this._procedimento = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string quantidadeSolicitada {
+            get {
+                return this._quantidadeSolicitada;
+            }
+            set {
+                this._quantidadeSolicitada = value;
+            }
+        }
+    }
+}

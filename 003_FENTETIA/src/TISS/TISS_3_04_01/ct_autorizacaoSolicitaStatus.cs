@@ -1,0 +1,54 @@
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_autorizacaoSolicitaStatus {
+        
+        private ct_guiaCabecalho _identificacaoSolicitacao;
+        
+        private ct_beneficiarioDados _dadosBeneficiario;
+        
+        private ct_contratadoDados _dadosContratado;
+
+        public ct_guiaCabecalho identificacaoSolicitacao
+        {
+            get
+            {
+                return this._identificacaoSolicitacao;
+            }
+            set
+            {
+                this._identificacaoSolicitacao = value;
+            }
+        }
+
+        public ct_beneficiarioDados dadosBeneficiario
+        {
+            get
+            {
+                return this._dadosBeneficiario;
+            }
+            set
+            {
+                this._dadosBeneficiario = value;
+            }
+        }
+
+        public ct_contratadoDados dadosContratado
+        {
+            get
+            {
+                return this._dadosContratado;
+            }
+            set
+            {
+                this._dadosContratado = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_motivoGlosa
+    {
+        private dm_tipoGlosa _codigoGlosa;
+        
+        private string _descricaoGlosa;
+
+        
+        public dm_tipoGlosa codigoGlosa
+        {
+            get { return _codigoGlosa; }
+            set { _codigoGlosa = value; }
+        }
+
+        
+        public string descricaoGlosa
+        {
+            get { return _descricaoGlosa; }
+            set { _descricaoGlosa = value; }
+        }
+    }
+}

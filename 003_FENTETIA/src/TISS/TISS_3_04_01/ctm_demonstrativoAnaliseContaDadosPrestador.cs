@@ -1,0 +1,37 @@
+namespace FENTETIA.TISS.TISS_3_04_01 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoAnaliseContaDadosPrestador {
+        
+        private ct_contratadoDados _dadosContratado;
+        
+        private string _cNES;
+        
+        /// <remarks/>
+        public ct_contratadoDados dadosContratado {
+            get {
+                return this._dadosContratado;
+            }
+            set {
+                this._dadosContratado = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CNES {
+            get {
+                return this._cNES;
+            }
+            set {
+                this._cNES = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace FENTETIA.TISS.TISS_3_04_01 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoTotaisDemonstrativoTotaisLiquidosDemonstrativo {
+        
+        private decimal _totalDebitosDemonstrativo;
+        
+        private decimal _totalCreditosdemonstrativo;
+        
+        private decimal _valorLiberadoDemonstrativo;
+        
+        /// <remarks/>
+        public decimal totalDebitosDemonstrativo {
+            get {
+                return this._totalDebitosDemonstrativo;
+            }
+            set {
+                this._totalDebitosDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal totalCreditosdemonstrativo {
+            get {
+                return this._totalCreditosdemonstrativo;
+            }
+            set {
+                this._totalCreditosdemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorLiberadoDemonstrativo {
+            get {
+                return this._valorLiberadoDemonstrativo;
+            }
+            set {
+                this._valorLiberadoDemonstrativo = value;
+            }
+        }
+    }
+}

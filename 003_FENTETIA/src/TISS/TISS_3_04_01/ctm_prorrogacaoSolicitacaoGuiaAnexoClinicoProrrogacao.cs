@@ -1,0 +1,51 @@
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_prorrogacaoSolicitacaoGuiaAnexoClinicoProrrogacao
+    {
+
+        private ctm_anexoSolicitacaoQuimio _solicitacaoQuimioterapia;
+        private ctm_anexoSolicitacaoRadio _solicitacaoRadioterapia;
+        private ctm_anexoSolicitacaoOPME _solicitacaoOPME;
+
+        public ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapia
+        {
+            get
+            {
+                return this._solicitacaoQuimioterapia;
+            }
+            set
+            {
+                this._solicitacaoQuimioterapia = value;
+            }
+        }
+
+        public ctm_anexoSolicitacaoRadio solicitacaoRadioterapia
+        {
+            get
+            {
+                return this._solicitacaoRadioterapia;
+            }
+            set
+            {
+                this._solicitacaoRadioterapia = value;
+            }
+        }
+
+        public ctm_anexoSolicitacaoOPME solicitacaoOPME
+        {
+            get
+            {
+                return this._solicitacaoOPME;
+            }
+            set
+            {
+                this._solicitacaoOPME = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_prorrogacaoSolicitacaoGuiaProcedimentosAdicionais
+    {
+
+        private ct_procedimentoDados _procedimento;
+        private string _quantidadeSolicitada;
+
+        public ct_procedimentoDados procedimento
+        {
+            get
+            {
+                return this._procedimento;
+            }
+            set
+            {
+                this._procedimento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
+        public string quantidadeSolicitada
+        {
+            get
+            {
+                return this._quantidadeSolicitada;
+            }
+            set
+            {
+                this._quantidadeSolicitada = value;
+            }
+        }
+    }
+}

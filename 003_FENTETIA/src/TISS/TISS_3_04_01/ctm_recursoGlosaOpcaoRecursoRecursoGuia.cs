@@ -1,0 +1,60 @@
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_recursoGlosaOpcaoRecursoRecursoGuia {
+        
+        private string _numeroGuiaOrigem;
+        
+        private string _numeroGuiaOperadora;
+        
+        private string _senha;
+        
+        private ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuia _opcaoRecursoGuia;
+        
+        public string numeroGuiaOrigem {
+            get {
+                return this._numeroGuiaOrigem;
+            }
+            set {
+                this._numeroGuiaOrigem = value;
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        public string senha {
+            get {
+                return this._senha;
+            }
+            set {
+                this._senha = value;
+            }
+        }
+        
+        public ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuia opcaoRecursoGuia {
+            get {
+                return this._opcaoRecursoGuia;
+            }
+            set {
+                this._opcaoRecursoGuia = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,250 @@
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_odontoSolicitacaoGuiaDadosProfissionaisResponsaveis
+    {
+
+        private string _nomeProfSolic;
+        private string _croSolic;
+        private dm_UF? _ufSolic;
+        private dm_CBOS? _cbosSolic;
+        private string _codigoProfExec;
+        private string _nomeProfExec;
+        private string _croExec;
+        private dm_UF _ufExec;
+        private string _cnesExec;
+        private string _nomeProfExec2;
+        private string _croExec2;
+        private dm_UF? _ufExec2;
+        private dm_CBOS _cbosExec2;
+
+        public string nomeProfSolic
+        {
+            get
+            {
+                return this._nomeProfSolic;
+            }
+            set
+            {
+                this._nomeProfSolic = value;
+            }
+        }
+
+        public string croSolic
+        {
+            get
+            {
+                return this._croSolic;
+            }
+            set
+            {
+                this._croSolic = value;
+            }
+        }
+
+        public dm_UF ufSolic
+        {
+            get
+            {
+                if ((this._ufSolic.HasValue == true))
+                {
+                    return this._ufSolic.Value;
+                }
+                else
+                {
+                    return dm_UF.Item11;
+                }
+            }
+            set
+            {
+                this._ufSolic = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ufSolicSpecified
+        {
+            get
+            {
+                return this._ufSolic.HasValue;
+            }
+            set
+            {
+                if ((value == false))
+                {
+                    this._ufSolic = null;
+                }
+            }
+        }
+
+        public dm_CBOS cbosSolic
+        {
+            get
+            {
+                if ((this._cbosSolic.HasValue == true))
+                {
+                    return this._cbosSolic.Value;
+                }
+                else
+                {
+                    return dm_CBOS.Item201115;
+                }
+            }
+            set
+            {
+                this._cbosSolic = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cbosSolicSpecified
+        {
+            get
+            {
+                return this._cbosSolic.HasValue;
+            }
+            set
+            {
+                if ((value == false))
+                {
+                    this._cbosSolic = null;
+                }
+            }
+        }
+
+        public string codigoProfExec
+        {
+            get
+            {
+                return this._codigoProfExec;
+            }
+            set
+            {
+                this._codigoProfExec = value;
+            }
+        }
+
+        public string nomeProfExec
+        {
+            get
+            {
+                return this._nomeProfExec;
+            }
+            set
+            {
+                this._nomeProfExec = value;
+            }
+        }
+
+        public string croExec
+        {
+            get
+            {
+                return this._croExec;
+            }
+            set
+            {
+                this._croExec = value;
+            }
+        }
+
+        public dm_UF ufExec
+        {
+            get
+            {
+                return this._ufExec;
+            }
+            set
+            {
+                this._ufExec = value;
+            }
+        }
+
+        public string cnesExec
+        {
+            get
+            {
+                return this._cnesExec;
+            }
+            set
+            {
+                this._cnesExec = value;
+            }
+        }
+
+        public string nomeProfExec2
+        {
+            get
+            {
+                return this._nomeProfExec2;
+            }
+            set
+            {
+                this._nomeProfExec2 = value;
+            }
+        }
+
+        public string croExec2
+        {
+            get
+            {
+                return this._croExec2;
+            }
+            set
+            {
+                this._croExec2 = value;
+            }
+        }
+
+        public dm_UF ufExec2
+        {
+            get
+            {
+                if ((this._ufExec2.HasValue == true))
+                {
+                    return this._ufExec2.Value;
+                }
+                else
+                {
+                    return dm_UF.Item11;
+                }
+            }
+            set
+            {
+                this._ufExec2 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ufExec2Specified
+        {
+            get
+            {
+                return this._ufExec2.HasValue;
+            }
+            set
+            {
+                if ((value == false))
+                {
+                    this._ufExec2 = null;
+                }
+            }
+        }
+
+        public dm_CBOS cbosExec2
+        {
+            get
+            {
+                return this._cbosExec2;
+            }
+            set
+            {
+                this._cbosExec2 = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using Newtonsoft.Json;
+using FENTETIA.Fendarix.Comuns.Fabricas;
+using FENTETIA.Fendarix.TISS_3_04_01.Infra;
+using System;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_04_01
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]
+    public partial class protocoloRecebimentoWS {
+        
+        private cabecalhoTransacao _cabecalho;
+        
+        private ct_recebimentoLote _recebimentoLote;
+        
+        private string _hash;
+        
+        private Signature _signature;
+
+        public mensagemTISS ConverterParaMensagemTiss()
+        {
+            mensagemTISS v = new mensagemTISS();
+            v.cabecalho = this.cabecalho;
+            v.Item = new operadoraPrestador()
+            {
+                Item = this.recebimentoLote,
+                ItemElementName = ItemChoiceType3.recebimentoLote
+            };
+            FENTETIA.Fendarix.TISS_3_04_01.Comuns.ErroTiss t;
+            string sms;
+            if (Util.SerializarTISS(v, out sms, out t, null) == false)
+                throw new Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");
+
+            v.epilogo = new epilogo();
+            v.epilogo.hash = FabricaHashTiss.ObterInstancia(true).GerarHash(sms);
+
+            return v;
+        }
+
+
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this._cabecalho;
+            }
+            set {
+                this._cabecalho = value;
+            }
+        }
+        
+        public ct_recebimentoLote recebimentoLote {
+            get {
+                return this._recebimentoLote;
+            }
+            set {
+                this._recebimentoLote = value;
+            }
+        }
+        
+        public string hash {
+            get {
+                return this._hash;
+            }
+            set {
+                this._hash = value;
+            }
+        }
+        
+        public Signature Signature {
+            get {
+                return this._signature;
+            }
+            set {
+                this._signature = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace FENTETIA.TISS.TISS_3_05_00 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_dadosComplementaresBeneficiarioRadio {
+        
+        private string _idade;
+        
+        private dm_sexo _sexo;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string idade {
+            get {
+                return this._idade;
+            }
+            set {
+                this._idade = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_sexo sexo {
+            get {
+                return this._sexo;
+            }
+            set {
+                this._sexo = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace FENTETIA.TISS.TISS_3_05_00 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_demonstrativoAnaliseContaDadosPrestador {
+        
+        private ct_contratadoDados _dadosContratado;
+        
+        private string _cNES;
+
+        public ct_contratadoDados dadosContratado {
+            get {
+                return this._dadosContratado;
+            }
+            set {
+                this._dadosContratado = value;
+            }
+        }
+        
+        public string CNES {
+            get {
+                return this._cNES;
+            }
+            set {
+                this._cNES = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace FENTETIA.TISS.TISS_3_05_00 {
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_demonstrativoAnaliseContaDadosProtocolo : ct_contaMedicaResumo {
+    }
+}

@@ -1,0 +1,48 @@
+namespace FENTETIA.TISS.TISS_3_05_00 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_internacaoSolicitacaoGuiaAnexoClinico {
+        
+        private ctm_anexoSolicitacaoQuimio _solicitacaoQuimioterapia;
+        
+        private ctm_anexoSolicitacaoRadio _solicitacaoRadioterapia;
+        
+        private ctm_anexoSolicitacaoOPME _solicitacaoOPME;
+        
+        /// <remarks/>
+        public ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapia {
+            get {
+                return this._solicitacaoQuimioterapia;
+            }
+            set {
+                this._solicitacaoQuimioterapia = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_anexoSolicitacaoRadio solicitacaoRadioterapia {
+            get {
+                return this._solicitacaoRadioterapia;
+            }
+            set {
+                this._solicitacaoRadioterapia = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_anexoSolicitacaoOPME solicitacaoOPME {
+            get {
+                return this._solicitacaoOPME;
+            }
+            set {
+                this._solicitacaoOPME = value;
+            }
+        }
+    }
+}

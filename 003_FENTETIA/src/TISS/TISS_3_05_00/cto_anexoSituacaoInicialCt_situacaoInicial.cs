@@ -1,0 +1,62 @@
+namespace FENTETIA.TISS.TISS_3_05_00 {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_anexoSituacaoInicialCt_situacaoInicial {
+        
+        private System.Collections.Generic.List<ct_situacaoClinicaDentes> _situacaoClinica;
+        
+        private bool _doencaPeriodontal;
+        
+        private bool _alteracaoTecidoMole;
+        
+        private string _observacao;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("dentes", IsNullable=false)]
+        public System.Collections.Generic.List<ct_situacaoClinicaDentes> situacaoClinica {
+            get {
+                return this._situacaoClinica;
+            }
+            set {
+                this._situacaoClinica = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool doencaPeriodontal {
+            get {
+                return this._doencaPeriodontal;
+            }
+            set {
+                this._doencaPeriodontal = value;
+            }
+        }
+        
+        /// <remarks/>
+        public bool alteracaoTecidoMole {
+            get {
+                return this._alteracaoTecidoMole;
+            }
+            set {
+                this._alteracaoTecidoMole = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this._observacao;
+            }
+            set {
+                this._observacao = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace FENTETIA.TISS.TISS_3_05_00 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class epilogo {
+        
+        private string _hash;
+        
+        public string hash {
+            get {
+                return this._hash;
+            }
+            set {
+                this._hash = value;
+            }
+        }
+    }
+}

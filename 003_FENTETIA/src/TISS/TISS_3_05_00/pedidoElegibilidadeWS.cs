@@ -1,0 +1,61 @@
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_3_05_00
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]
+    public partial class pedidoElegibilidadeWS {
+        
+        private cabecalhoTransacao _cabecalho;
+        
+        private ct_elegibilidadeVerifica _pedidoElegibilidade;
+        
+        private string _hash;
+        
+        private Signature _signature;
+
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this._cabecalho;
+            }
+            set {
+                this._cabecalho = value;
+            }
+        }
+
+        public ct_elegibilidadeVerifica pedidoElegibilidade {
+            get {
+                return this._pedidoElegibilidade;
+            }
+            set {
+                this._pedidoElegibilidade = value;
+            }
+        }
+
+        public string hash {
+            get {
+                return this._hash;
+            }
+            set {
+                this._hash = value;
+            }
+        }
+
+        public Signature Signature {
+            get {
+                return this._signature;
+            }
+            set {
+                this._signature = value;
+            }
+        }
+    }
+}

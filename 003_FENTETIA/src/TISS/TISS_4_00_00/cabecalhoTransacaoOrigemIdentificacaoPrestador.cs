@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_4_00_00 {
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cabecalhoTransacaoOrigemIdentificacaoPrestador : ct_prestadorIdentificacao {
+    }
+}

@@ -1,0 +1,84 @@
+namespace FENTETIA.TISS.TISS_4_00_00 {
+    using System.Xml.Serialization;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ct_respostaRecursoItemOdonto {
+        
+        private string _numeroGuiaPrestador;
+        
+        private string _numeroGuiaOperadora;
+        
+        private string _senha;
+        
+        private System.Collections.Generic.List<ct_respostaRecursoItemOdontoRecursoProcedimento> _recursoProcedimento;
+        
+        public string numeroGuiaPrestador {
+            get {
+                return this._numeroGuiaPrestador;
+            }
+            set {
+                this._numeroGuiaPrestador = value;
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        public string senha {
+            get {
+                return this._senha;
+            }
+            set {
+                this._senha = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("recursoProcedimento")]
+        public System.Collections.Generic.List<ct_respostaRecursoItemOdontoRecursoProcedimento> recursoProcedimento {
+            get {
+                return this._recursoProcedimento;
+            }
+            set {
+                this._recursoProcedimento = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroGuiaPrestadorSpecified {
+            get {
+                return !object.Equals(this._numeroGuiaPrestador, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroGuiaOperadoraSpecified {
+            get {
+                return !object.Equals(this._numeroGuiaOperadora, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool senhaSpecified {
+            get {
+                return !object.Equals(this._senha, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool recursoProcedimentoSpecified {
+            get {
+                return !object.Equals(this._recursoProcedimento, null);
+            }
+        }
+    }
+}

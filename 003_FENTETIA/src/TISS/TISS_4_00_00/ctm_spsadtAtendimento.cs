@@ -1,0 +1,134 @@
+namespace FENTETIA.TISS.TISS_4_00_00 {
+    using System.Xml.Serialization;
+    
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="ctm_sp-sadtAtendimento", Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class ctm_spsadtAtendimento {
+        
+        private dm_tipoAtendimento _tipoAtendimento;
+        
+        private dm_indicadorAcidente _indicacaoAcidente;
+        
+        private dm_tipoConsulta _tipoConsulta;
+
+        private bool tipoConsultaFieldSpecified;
+
+        private dm_motivoSaidaObito _motivoEncerramento;
+
+        private bool motivoEncerramentoFieldSpecified;
+
+        private dm_regimeAtendimento _regimeAtendimento;
+        
+        private dm_saudeOcupacional _saudeOcupacional;
+
+        private bool saudeOcupacionalFieldSpecified;
+        
+        public dm_tipoAtendimento tipoAtendimento {
+            get {
+                return this._tipoAtendimento;
+            }
+            set {
+                this._tipoAtendimento = value;
+            }
+        }
+        
+        public dm_indicadorAcidente indicacaoAcidente {
+            get {
+                return this._indicacaoAcidente;
+            }
+            set {
+                this._indicacaoAcidente = value;
+            }
+        }
+        
+        public dm_tipoConsulta tipoConsulta {
+            get {
+                return this._tipoConsulta;
+            }
+            set {
+                this._tipoConsulta = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoConsultaSpecified {
+            get {
+                return this.tipoConsultaFieldSpecified;
+            }
+            set {
+                this.tipoConsultaFieldSpecified = value;
+            }
+        }
+
+        public dm_motivoSaidaObito motivoEncerramento {
+            get {
+                return this._motivoEncerramento;
+            }
+            set {
+                this._motivoEncerramento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool motivoEncerramentoSpecified {
+            get {
+                return this.motivoEncerramentoFieldSpecified;
+            }
+            set {
+                this.motivoEncerramentoFieldSpecified = value;
+            }
+        }
+
+        public dm_regimeAtendimento regimeAtendimento {
+            get {
+                return this._regimeAtendimento;
+            }
+            set {
+                this._regimeAtendimento = value;
+            }
+        }
+        
+        public dm_saudeOcupacional saudeOcupacional {
+            get {
+                return this._saudeOcupacional;
+            }
+            set {
+                this._saudeOcupacional = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool saudeOcupacionalSpecified {
+            get {
+                return this.saudeOcupacionalFieldSpecified;
+            }
+            set {
+                this.saudeOcupacionalFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoAtendimentoSpecified {
+            get {
+                return !object.Equals(this._tipoAtendimento, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool indicacaoAcidenteSpecified {
+            get {
+                return !object.Equals(this._indicacaoAcidente, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool regimeAtendimentoSpecified {
+            get {
+                return !object.Equals(this._regimeAtendimento, null);
+            }
+        }
+    }
+}

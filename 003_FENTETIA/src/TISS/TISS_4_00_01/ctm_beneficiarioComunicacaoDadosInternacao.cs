@@ -1,0 +1,34 @@
+namespace FENTETIA.TISS.TISS_4_00_01 {
+    using System;
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_beneficiarioComunicacaoDadosInternacao {
+        private object _item;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("motivoEncerramento", typeof(dm_motivoSaida))]
+        [System.Xml.Serialization.XmlElementAttribute("tipoInternacao", typeof(dm_tipoInternacao))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+    }
+}

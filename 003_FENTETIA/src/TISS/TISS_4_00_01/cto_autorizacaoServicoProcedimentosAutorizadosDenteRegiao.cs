@@ -1,0 +1,36 @@
+#pragma warning disable 1591
+
+namespace FENTETIA.TISS.TISS_4_00_01 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_autorizacaoServicoProcedimentosAutorizadosDenteRegiao {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+ 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

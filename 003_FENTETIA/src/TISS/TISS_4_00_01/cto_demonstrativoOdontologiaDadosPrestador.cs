@@ -1,0 +1,48 @@
+namespace FENTETIA.TISS.TISS_4_00_01 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPrestador {
+        
+        private string _codigoPrestador;
+        
+        private cto_demonstrativoOdontologiaDadosPrestadorCpfCNPJContratado _cpfCNPJContratado;
+        
+        public string codigoPrestador {
+            get {
+                return this._codigoPrestador;
+            }
+            set {
+                this._codigoPrestador = value;
+            }
+        }
+        
+        public cto_demonstrativoOdontologiaDadosPrestadorCpfCNPJContratado cpfCNPJContratado {
+            get {
+                return this._cpfCNPJContratado;
+            }
+            set {
+                this._cpfCNPJContratado = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool codigoPrestadorSpecified {
+            get {
+                return !object.Equals(this._codigoPrestador, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool cpfCNPJContratadoSpecified {
+            get {
+                return !object.Equals(this._cpfCNPJContratado, null);
+            }
+        }
+    }
+}

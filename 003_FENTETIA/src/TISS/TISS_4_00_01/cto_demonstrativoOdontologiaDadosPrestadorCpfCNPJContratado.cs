@@ -1,0 +1,52 @@
+namespace FENTETIA.TISS.TISS_4_00_01 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPrestadorCpfCNPJContratado {
+        
+        private string _item;
+        
+        private ItemChoiceType2 _itemElementName;
+
+        [System.Xml.Serialization.XmlElementAttribute("cnpjPrestador")]
+        [System.Xml.Serialization.XmlElementAttribute("cpfContratado")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public ItemChoiceType2 ItemElementName {
+            get {
+                return this._itemElementName;
+            }
+            set {
+                this._itemElementName = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool ItemElementNameSpecified {
+            get {
+                return !object.Equals(this._itemElementName, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_4_01_00
+{
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_prestadorIdentificacao
+    {
+
+        private string _item;
+
+        private ItemChoiceType _itemElementName;
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("CNPJ")]
+        [System.Xml.Serialization.XmlElementAttribute("CPF")]
+        [System.Xml.Serialization.XmlElementAttribute("codigoPrestadorNaOperadora")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item
+        {
+            get
+            {
+                return this._item;
+            }
+            set
+            {
+                this._item = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType ItemElementName
+        {
+            get
+            {
+                return this._itemElementName;
+            }
+            set
+            {
+                this._itemElementName = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified
+        {
+            get
+            {
+                return !object.Equals(this._item, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemElementNameSpecified
+        {
+            get
+            {
+                return !object.Equals(this._itemElementName, null);
+            }
+        }
+    }
+}

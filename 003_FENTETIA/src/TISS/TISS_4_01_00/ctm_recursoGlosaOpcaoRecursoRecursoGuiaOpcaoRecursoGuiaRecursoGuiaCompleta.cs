@@ -1,0 +1,46 @@
+namespace FENTETIA.TISS.TISS_4_01_00 {
+    using System.Xml.Serialization;
+    
+    
+    #pragma warning disable 1591
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaRecursoGuiaCompleta {
+        
+        private dm_tipoGlosa _codGlosaGuia;
+        
+        private string _justificativaGuia;
+        public dm_tipoGlosa codGlosaGuia {
+            get {
+                return this._codGlosaGuia;
+            }
+            set {
+                this._codGlosaGuia = value;
+            }
+        }
+        public string justificativaGuia {
+            get {
+                return this._justificativaGuia;
+            }
+            set {
+                this._justificativaGuia = value;
+            }
+        }
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool codGlosaGuiaSpecified {
+            get {
+                return !object.Equals(this._codGlosaGuia, null);
+            }
+        }
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool justificativaGuiaSpecified {
+            get {
+                return !object.Equals(this._justificativaGuia, null);
+            }
+        }
+    }
+}

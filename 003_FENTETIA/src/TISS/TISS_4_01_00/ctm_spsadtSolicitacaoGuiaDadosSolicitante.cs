@@ -1,0 +1,65 @@
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_4_01_00 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_spsadtSolicitacaoGuiaDadosSolicitante {
+        
+        private ct_contratadoDados _contratadoSolicitante;
+        
+        private string _nomeContratadoSolicitante;
+        
+        private ct_contratadoProfissionalDados _profissionalSolicitante;
+        
+        public ct_contratadoDados contratadoSolicitante {
+            get {
+                return this._contratadoSolicitante;
+            }
+            set {
+                this._contratadoSolicitante = value;
+            }
+        }
+        
+        public string nomeContratadoSolicitante {
+            get {
+                return this._nomeContratadoSolicitante;
+            }
+            set {
+                this._nomeContratadoSolicitante = value;
+            }
+        }
+        
+        public ct_contratadoProfissionalDados profissionalSolicitante {
+            get {
+                return this._profissionalSolicitante;
+            }
+            set {
+                this._profissionalSolicitante = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool contratadoSolicitanteSpecified {
+            get {
+                return !object.Equals(this._contratadoSolicitante, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nomeContratadoSolicitanteSpecified {
+            get {
+                return !object.Equals(this._nomeContratadoSolicitante, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool profissionalSolicitanteSpecified {
+            get {
+                return !object.Equals(this._profissionalSolicitante, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace FENTETIA.TISS.TISS_4_01_00 {
+    using System.Xml.Serialization;
+    
+    
+    #pragma warning disable 1591
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_recursoGlosaOdontoOpcaoRecursoRecursoGuiaRecursoProcedimentoDenteRegiao {
+        
+        private object _item;
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,113 @@
+using System;
+using System.Xml.Serialization;
+
+namespace FENTETIA.TISS.TISS_4_01_00
+{
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas", IsNullable = false)]
+    public class solicitacaoDemonstrativoRetornoWS
+    {
+
+        private cabecalhoTransacao _cabecalho;
+
+        private ct_demonstrativoSolicitacao _solicitacaoDemonstrativoRetorno;
+
+        private string _hash;
+
+        private Signature _signature;
+
+        /// <remarks/>
+        public cabecalhoTransacao cabecalho
+        {
+            get
+            {
+                return this._cabecalho;
+            }
+            set
+            {
+                this._cabecalho = value;
+            }
+        }
+
+        /// <remarks/>
+        public ct_demonstrativoSolicitacao solicitacaoDemonstrativoRetorno
+        {
+            get
+            {
+                return this._solicitacaoDemonstrativoRetorno;
+            }
+            set
+            {
+                this._solicitacaoDemonstrativoRetorno = value;
+            }
+        }
+
+        /// <remarks/>
+        public string hash
+        {
+            get
+            {
+                return this._hash;
+            }
+            set
+            {
+                this._hash = value;
+            }
+        }
+
+        /// <remarks/>
+        public Signature Signature
+        {
+            get
+            {
+                return this._signature;
+            }
+            set
+            {
+                this._signature = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cabecalhoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._cabecalho, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool solicitacaoDemonstrativoRetornoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._solicitacaoDemonstrativoRetorno, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hashSpecified
+        {
+            get
+            {
+                return !object.Equals(this._hash, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool SignatureSpecified
+        {
+            get
+            {
+                return !object.Equals(this._signature, null);
+            }
+        }
+    }
+}

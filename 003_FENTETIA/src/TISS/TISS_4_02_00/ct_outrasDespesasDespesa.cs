@@ -1,0 +1,97 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace FENTETIA.TISS.TISS_4_02_00 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_outrasDespesasDespesa {
+        
+        private string _sequencialItem;
+        
+        private dm_outrasDespesas _codigoDespesa;
+        
+        private ct_procedimentoExecutadoOutras _servicosExecutados;
+        
+        private string _itemVinculado;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string sequencialItem {
+            get {
+                return this._sequencialItem;
+            }
+            set {
+                this._sequencialItem = value;
+            }
+        }
+        
+        public dm_outrasDespesas codigoDespesa {
+            get {
+                return this._codigoDespesa;
+            }
+            set {
+                this._codigoDespesa = value;
+            }
+        }
+        
+        public ct_procedimentoExecutadoOutras servicosExecutados {
+            get {
+                return this._servicosExecutados;
+            }
+            set {
+                this._servicosExecutados = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string itemVinculado {
+            get {
+                return this._itemVinculado;
+            }
+            set {
+                this._itemVinculado = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool sequencialItemSpecified {
+			get {
+				if (System.Object.Equals(this._sequencialItem, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool codigoDespesaSpecified {
+			get {
+				if (System.Object.Equals(this._codigoDespesa, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool servicosExecutadosSpecified {
+			get {
+				if (System.Object.Equals(this._servicosExecutados, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool itemVinculadoSpecified {
+			get {
+				if (System.Object.Equals(this._itemVinculado, null))
+					return false;
+				return true;
+			}
+		}
+	}
+}

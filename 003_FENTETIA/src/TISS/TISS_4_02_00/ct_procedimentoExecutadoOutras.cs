@@ -1,0 +1,302 @@
+using System;
+using System.Diagnostics;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace FENTETIA.TISS.TISS_4_02_00 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_procedimentoExecutadoOutras {
+        
+        private System.DateTime _dataExecucao;
+        
+        private string _horaInicial;
+        
+        private bool horaInicialFieldSpecified;
+        
+        private string _horaFinal;
+        
+        private bool horaFinalFieldSpecified;
+        
+        private dm_tabela _codigoTabela;
+        
+        private string _codigoProcedimento;
+        
+        private decimal _quantidadeExecutada;
+        
+        private dm_unidadeMedida _unidadeMedida;
+        
+        private decimal _reducaoAcrescimo;
+        
+        private decimal _valorUnitario;
+        
+        private decimal _valorTotal;
+        
+        private string _descricaoProcedimento;
+        
+        private string _registroANVISA;
+        
+        private string _codigoRefFabricante;
+        
+        private string _autorizacaoFuncionamento;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataExecucao {
+            get {
+                return this._dataExecucao;
+            }
+            set {
+                this._dataExecucao = value;
+            }
+        }
+        
+        public string horaInicial {
+            get {
+                return this._horaInicial;
+            }
+            set {
+                this._horaInicial = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaInicialSpecified {
+            get {
+                return this.horaInicialFieldSpecified;
+            }
+            set {
+                this.horaInicialFieldSpecified = value;
+            }
+        }
+        
+        public string horaFinal {
+            get {
+                return this._horaFinal;
+            }
+            set {
+                this._horaFinal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaFinalSpecified {
+            get {
+                return this.horaFinalFieldSpecified;
+            }
+            set {
+                this.horaFinalFieldSpecified = value;
+            }
+        }
+        
+        public dm_tabela codigoTabela {
+            get {
+                return this._codigoTabela;
+            }
+            set {
+                this._codigoTabela = value;
+            }
+        }
+        
+        public string codigoProcedimento {
+            get {
+                return this._codigoProcedimento;
+            }
+            set {
+                this._codigoProcedimento = value;
+            }
+        }
+        
+        public decimal quantidadeExecutada {
+            get {
+                return this._quantidadeExecutada;
+            }
+            set {
+                this._quantidadeExecutada = value;
+            }
+        }
+        
+        public dm_unidadeMedida unidadeMedida {
+            get {
+                return this._unidadeMedida;
+            }
+            set {
+                this._unidadeMedida = value;
+            }
+        }
+        
+        public decimal reducaoAcrescimo {
+            get {
+                return this._reducaoAcrescimo;
+            }
+            set {
+                this._reducaoAcrescimo = value;
+            }
+        }
+        
+        public decimal valorUnitario {
+            get {
+                return this._valorUnitario;
+            }
+            set {
+                this._valorUnitario = value;
+            }
+        }
+        
+        public decimal valorTotal {
+            get {
+                return this._valorTotal;
+            }
+            set {
+                this._valorTotal = value;
+            }
+        }
+        
+        public string descricaoProcedimento {
+            get {
+                return this._descricaoProcedimento;
+            }
+            set {
+                this._descricaoProcedimento = value;
+            }
+        }
+        
+        public string registroANVISA {
+            get {
+                return this._registroANVISA;
+            }
+            set {
+                this._registroANVISA = value;
+            }
+        }
+        
+        public string codigoRefFabricante {
+            get {
+                return this._codigoRefFabricante;
+            }
+            set {
+                this._codigoRefFabricante = value;
+            }
+        }
+        
+        public string autorizacaoFuncionamento {
+            get {
+                return this._autorizacaoFuncionamento;
+            }
+            set {
+                this._autorizacaoFuncionamento = value;
+            }
+        }
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool dataExecucaoSpecified {
+			get {
+				if (System.Object.Equals(this._dataExecucao, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool codigoTabelaSpecified {
+			get {
+				if (System.Object.Equals(this._codigoTabela, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool codigoProcedimentoSpecified {
+			get {
+				if (System.Object.Equals(this._codigoProcedimento, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool quantidadeExecutadaSpecified {
+			get {
+				if (System.Object.Equals(this._quantidadeExecutada, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool unidadeMedidaSpecified {
+			get {
+				if (System.Object.Equals(this._unidadeMedida, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool reducaoAcrescimoSpecified {
+			get {
+				if (System.Object.Equals(this._reducaoAcrescimo, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool valorUnitarioSpecified {
+			get {
+				if (System.Object.Equals(this._valorUnitario, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool valorTotalSpecified {
+			get {
+				if (System.Object.Equals(this._valorTotal, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool descricaoProcedimentoSpecified {
+			get {
+				if (System.Object.Equals(this._descricaoProcedimento, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool registroANVISASpecified {
+			get {
+				if (System.Object.Equals(this._registroANVISA, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool codigoRefFabricanteSpecified {
+			get {
+				if (System.Object.Equals(this._codigoRefFabricante, null))
+					return false;
+				return true;
+			}
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool autorizacaoFuncionamentoSpecified {
+			get {
+				if (System.Object.Equals(this._autorizacaoFuncionamento, null))
+					return false;
+				return true;
+			}
+		}
+	}
+}

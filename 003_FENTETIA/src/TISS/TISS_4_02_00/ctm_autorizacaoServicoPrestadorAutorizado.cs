@@ -1,0 +1,67 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+
+namespace FENTETIA.TISS.TISS_4_02_00
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_autorizacaoServicoPrestadorAutorizado
+    {
+
+        private ct_contratadoDados _dadosContratado;
+
+        private string _cnesContratado;
+
+        /// <remarks/>
+        public ct_contratadoDados dadosContratado
+        {
+            get
+            {
+                return this._dadosContratado;
+            }
+            set
+            {
+                this._dadosContratado = value;
+            }
+        }
+
+        /// <remarks/>
+        public string cnesContratado
+        {
+            get
+            {
+                return this._cnesContratado;
+            }
+            set
+            {
+                this._cnesContratado = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosContratadoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._dadosContratado, null);
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cnesContratadoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._cnesContratado, null);
+            }
+        }
+    }
+}

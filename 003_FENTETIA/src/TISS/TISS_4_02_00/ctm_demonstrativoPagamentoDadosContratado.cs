@@ -1,0 +1,57 @@
+namespace FENTETIA.TISS.TISS_4_02_00 {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_demonstrativoPagamentoDadosContratado {
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private string _cNES;
+        
+        public ct_contratadoDados dadosPrestador
+        {
+            get
+            {
+                return this._dadosPrestador;
+            }
+            set
+            {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        public string CNES
+        {
+            get
+            {
+                return this._cNES;
+            }
+            set
+            {
+                this._cNES = value;
+            }
+        }
+    
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPrestadorSpecified
+        {
+            get
+            {
+                return !object.Equals(this._dadosPrestador, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CNESSpecified
+        {
+            get
+            {
+                return !object.Equals(this._cNES, null);
+            }
+        }
+    }
+}

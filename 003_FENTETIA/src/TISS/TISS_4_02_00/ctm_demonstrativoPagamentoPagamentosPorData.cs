@@ -1,0 +1,128 @@
+namespace FENTETIA.TISS.TISS_4_02_00 {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ctm_demonstrativoPagamentoPagamentosPorData {
+        
+        private ct_pagamentoDados _dadosPagamento;
+        
+        private System.Collections.Generic.List<ct_dadosResumoDemonstrativo> _dadosResumo;
+        
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData _totaisBrutosPorData;
+
+        private System.Collections.Generic.List<ct_descontos> _debitosCreditosPorData;
+        
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData _totaisLiquidosPorData;
+        
+        public ct_pagamentoDados dadosPagamento
+        {
+            get
+            {
+                return this._dadosPagamento;
+            }
+            set
+            {
+                this._dadosPagamento = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("relacaoProtocolos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_dadosResumoDemonstrativo> dadosResumo
+        {
+            get
+            {
+                return this._dadosResumo;
+            }
+            set
+            {
+                this._dadosResumo = value;
+            }
+        }
+        
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData totaisBrutosPorData
+        {
+            get
+            {
+                return this._totaisBrutosPorData;
+            }
+            set
+            {
+                this._totaisBrutosPorData = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("debitosCreditos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_descontos> debitosCreditosPorData
+        {
+            get
+            {
+                return this._debitosCreditosPorData;
+            }
+            set
+            {
+                this._debitosCreditosPorData = value;
+            }
+        }
+        
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData totaisLiquidosPorData
+        {
+            get
+            {
+                return this._totaisLiquidosPorData;
+            }
+            set
+            {
+                this._totaisLiquidosPorData = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPagamentoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._dadosPagamento, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosResumoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._dadosResumo, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool totaisBrutosPorDataSpecified
+        {
+            get
+            {
+                return !object.Equals(this._totaisBrutosPorData, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool debitosCreditosPorDataSpecified
+        {
+            get
+            {
+                return !object.Equals(this._debitosCreditosPorData, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool totaisLiquidosPorDataSpecified
+        {
+            get
+            {
+                return !object.Equals(this._totaisLiquidosPorData, null);
+            }
+        }
+    }
+}

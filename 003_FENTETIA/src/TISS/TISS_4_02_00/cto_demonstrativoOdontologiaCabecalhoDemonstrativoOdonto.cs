@@ -1,0 +1,99 @@
+namespace FENTETIA.TISS.TISS_4_02_00 {
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaCabecalhoDemonstrativoOdonto {
+        
+        private string _registroANS;
+        
+        private string _numeroDemonstrativo;
+        
+        private string _nomeOperadora;
+        
+        private string _cnpjOper;
+        
+        private cto_demonstrativoOdontologiaCabecalhoDemonstrativoOdontoPeriodoProc _periodoProc;
+
+        public string registroANS {
+            get {
+                return this._registroANS;
+            }
+            set {
+                this._registroANS = value;
+            }
+        }
+
+        public string numeroDemonstrativo {
+            get {
+                return this._numeroDemonstrativo;
+            }
+            set {
+                this._numeroDemonstrativo = value;
+            }
+        }
+
+        public string nomeOperadora {
+            get {
+                return this._nomeOperadora;
+            }
+            set {
+                this._nomeOperadora = value;
+            }
+        }
+
+        public string cnpjOper {
+            get {
+                return this._cnpjOper;
+            }
+            set {
+                this._cnpjOper = value;
+            }
+        }
+
+        public cto_demonstrativoOdontologiaCabecalhoDemonstrativoOdontoPeriodoProc periodoProc {
+            get {
+                return this._periodoProc;
+            }
+            set {
+                this._periodoProc = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool registroANSSpecified {
+            get {
+                return !object.Equals(this._registroANS, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroDemonstrativoSpecified {
+            get {
+                return !object.Equals(this._numeroDemonstrativo, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nomeOperadoraSpecified {
+            get {
+                return !object.Equals(this._nomeOperadora, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool cnpjOperSpecified {
+            get {
+                return !object.Equals(this._cnpjOper, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool periodoProcSpecified {
+            get {
+                return !object.Equals(this._periodoProc, null);
+            }
+        }
+    }
+}

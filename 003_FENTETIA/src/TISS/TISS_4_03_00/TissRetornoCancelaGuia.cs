@@ -1,0 +1,342 @@
+namespace FENTETIA.TISS.TISS_4_03_00 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoRecibo {
+        
+        private string _registroANS;
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private ct_guiaCancelamentoReciboRetornoStatus _retornoStatus;
+        
+        public string registroANS {
+            get {
+                return this._registroANS;
+            }
+            set {
+                this._registroANS = value;
+            }
+        }
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        public ct_guiaCancelamentoReciboRetornoStatus retornoStatus {
+            get {
+                return this._retornoStatus;
+            }
+            set {
+                this._retornoStatus = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool registroANSSpecified
+        {
+            get
+            {
+                return !object.Equals(this._registroANS, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPrestadorSpecified
+        {
+            get
+            {
+                return !object.Equals(this._dadosPrestador, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool retornoStatusSpecified
+        {
+            get
+            {
+                return !object.Equals(this._retornoStatus, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoReciboRetornoStatus {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("guiasCanceladas", typeof(ct_guiaCancelamentoReciboRetornoStatusGuiasCanceladas))]
+        [System.Xml.Serialization.XmlElementAttribute("loteCancelado", typeof(ct_guiaCancelamentoReciboRetornoStatusLoteCancelado))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified
+        {
+            get
+            {
+                return !object.Equals(this._item, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoReciboRetornoStatusGuiasCanceladas {
+        
+        private System.Collections.Generic.List<ct_guiaCancelamentoReciboRetornoStatusGuiasCanceladasDadosGuia> _dadosGuia;
+        
+        [System.Xml.Serialization.XmlElementAttribute("dadosGuia")]
+        public System.Collections.Generic.List<ct_guiaCancelamentoReciboRetornoStatusGuiasCanceladasDadosGuia> dadosGuia {
+            get {
+                return this._dadosGuia;
+            }
+            set {
+                this._dadosGuia = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosGuiaSpecified
+        {
+            get
+            {
+                return !object.Equals(this._dadosGuia, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoReciboRetornoStatusGuiasCanceladasDadosGuia {
+        
+        private dm_tipoGuia _tipoGuia;
+        
+        private string _numeroGuiaPrestador;
+        
+        private string _numeroGuiaOperadora;
+        
+        private string _numeroProtocolo;
+        
+        private dm_statusCancelamento _statusCancelamento;
+        
+        public dm_tipoGuia tipoGuia {
+            get {
+                return this._tipoGuia;
+            }
+            set {
+                this._tipoGuia = value;
+            }
+        }
+        
+        public string numeroGuiaPrestador {
+            get {
+                return this._numeroGuiaPrestador;
+            }
+            set {
+                this._numeroGuiaPrestador = value;
+            }
+        }
+        
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+        
+        public string numeroProtocolo {
+            get {
+                return this._numeroProtocolo;
+            }
+            set {
+                this._numeroProtocolo = value;
+            }
+        }
+        
+        public dm_statusCancelamento statusCancelamento {
+            get {
+                return this._statusCancelamento;
+            }
+            set {
+                this._statusCancelamento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoGuiaSpecified
+        {
+            get
+            {
+                return !object.Equals(this._tipoGuia, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroGuiaPrestadorSpecified
+        {
+            get
+            {
+                return !object.Equals(this._numeroGuiaPrestador, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroGuiaOperadoraSpecified
+        {
+            get
+            {
+                return !object.Equals(this._numeroGuiaOperadora, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroProtocoloSpecified
+        {
+            get
+            {
+                return !object.Equals(this._numeroProtocolo, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusCancelamentoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._statusCancelamento, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoReciboRetornoStatusLoteCancelado {
+        
+        private string _numeroLote;
+        
+        private string _numeroprotocolo;
+        
+        private dm_statusCancelamento _statusCancelamento;
+        
+        public string numeroLote {
+            get {
+                return this._numeroLote;
+            }
+            set {
+                this._numeroLote = value;
+            }
+        }
+        
+        public string numeroprotocolo {
+            get {
+                return this._numeroprotocolo;
+            }
+            set {
+                this._numeroprotocolo = value;
+            }
+        }
+        
+        public dm_statusCancelamento statusCancelamento {
+            get {
+                return this._statusCancelamento;
+            }
+            set {
+                this._statusCancelamento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroLoteSpecified
+        {
+            get
+            {
+                return !object.Equals(this._numeroLote, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroprotocoloSpecified
+        {
+            get
+            {
+                return !object.Equals(this._numeroprotocolo, null);
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusCancelamentoSpecified
+        {
+            get
+            {
+                return !object.Equals(this._statusCancelamento, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_reciboCancelaGuia {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("mensagemErro", typeof(ct_motivoGlosa))]
+        [System.Xml.Serialization.XmlElementAttribute("reciboCancelaGuia", typeof(ct_guiaCancelamentoRecibo))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified
+        {
+            get
+            {
+                return !object.Equals(this._item, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,94 @@
+namespace FENTETIA.TISS.TISS_4_03_00 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_protocoloStatus {
+        
+        private string _identificacaoOperadora;
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private ct_protocoloStatusLote _lote;
+        
+        public string identificacaoOperadora {
+            get {
+                return this._identificacaoOperadora;
+            }
+            set {
+                this._identificacaoOperadora = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool identificacaoOperadoraSpecified {
+            get {
+                return !object.Equals(this._identificacaoOperadora, null);
+            }
+        }
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPrestadorSpecified {
+            get {
+                return !object.Equals(this._dadosPrestador, null);
+            }
+        }
+        
+        public ct_protocoloStatusLote lote {
+            get {
+                return this._lote;
+            }
+            set {
+                this._lote = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool loteSpecified {
+            get {
+                return !object.Equals(this._lote, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_protocoloStatusLote {
+        
+        private object _item;
+        
+        [System.Xml.Serialization.XmlElementAttribute("detalheLote", typeof(ct_loteStatus))]
+        [System.Xml.Serialization.XmlElementAttribute("mensagemErro", typeof(ct_motivoGlosa))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+    }
+}

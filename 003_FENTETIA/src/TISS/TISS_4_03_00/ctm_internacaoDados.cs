@@ -1,0 +1,265 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace FENTETIA.TISS.TISS_4_03_00 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_internacaoDados {
+        
+        private dm_caraterAtendimento _caraterAtendimento;
+        
+        private dm_tipoFaturamento _tipoFaturamento;
+        
+        private System.DateTime _dataInicioFaturamento;
+        
+        private string _horaInicioFaturamento;
+        
+        private System.DateTime _dataFinalFaturamento;
+        
+        private string _horaFinalFaturamento;
+        
+        private dm_tipoInternacao _tipoInternacao;
+        
+        private dm_regimeInternacao _regimeInternacao;
+        
+        private System.Collections.Generic.List<ctm_internacaoDadosDeclaracoes> _declaracoes;
+        
+        public dm_caraterAtendimento caraterAtendimento {
+            get {
+                return this._caraterAtendimento;
+            }
+            set {
+                this._caraterAtendimento = value;
+            }
+        }
+        
+        public dm_tipoFaturamento tipoFaturamento {
+            get {
+                return this._tipoFaturamento;
+            }
+            set {
+                this._tipoFaturamento = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataInicioFaturamento {
+            get {
+                return this._dataInicioFaturamento;
+            }
+            set {
+                this._dataInicioFaturamento = value;
+            }
+        }
+        
+        public string horaInicioFaturamento {
+            get {
+                return this._horaInicioFaturamento;
+            }
+            set {
+                this._horaInicioFaturamento = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataFinalFaturamento {
+            get {
+                return this._dataFinalFaturamento;
+            }
+            set {
+                this._dataFinalFaturamento = value;
+            }
+        }
+
+        public string horaFinalFaturamento {
+            get {
+                return this._horaFinalFaturamento;
+            }
+            set {
+                this._horaFinalFaturamento = value;
+            }
+        }
+
+        public dm_tipoInternacao tipoInternacao {
+            get {
+                return this._tipoInternacao;
+            }
+            set {
+                this._tipoInternacao = value;
+            }
+        }
+
+        public dm_regimeInternacao regimeInternacao {
+            get {
+                return this._regimeInternacao;
+            }
+            set {
+                this._regimeInternacao = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("declaracoes")]
+        public System.Collections.Generic.List<ctm_internacaoDadosDeclaracoes> declaracoes {
+            get {
+                return this._declaracoes;
+            }
+            set {
+                this._declaracoes = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool caraterAtendimentoSpecified {
+            get {
+                return !object.Equals(this._caraterAtendimento, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoFaturamentoSpecified {
+            get {
+                return !object.Equals(this._tipoFaturamento, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataInicioFaturamentoSpecified {
+            get {
+                return !object.Equals(this._dataInicioFaturamento, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaInicioFaturamentoSpecified {
+            get {
+                return !object.Equals(this._horaInicioFaturamento, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataFinalFaturamentoSpecified {
+            get {
+                return !object.Equals(this._dataFinalFaturamento, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaFinalFaturamentoSpecified {
+            get {
+                return !object.Equals(this._horaFinalFaturamento, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoInternacaoSpecified {
+            get {
+                return !object.Equals(this._tipoInternacao, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool regimeInternacaoSpecified {
+            get {
+                return !object.Equals(this._regimeInternacao, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool declaracoesSpecified {
+            get {
+                return !object.Equals(this._declaracoes, null);
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_internacaoDadosDeclaracoes {
+        
+        private string _declaracaoNascido;
+        
+        private string _diagnosticoObito;
+
+        private string _declaracaoObito;
+
+        private dm_simNao _indicadorDORN;
+        
+        private bool indicadorDORNFieldSpecified;
+        
+        public string declaracaoNascido {
+            get {
+                return this._declaracaoNascido;
+            }
+            set {
+                this._declaracaoNascido = value;
+            }
+        }
+        
+        public string diagnosticoObito {
+            get {
+                return this._diagnosticoObito;
+            }
+            set {
+                this._diagnosticoObito = value;
+            }
+        }
+        
+        public string declaracaoObito {
+            get {
+                return this._declaracaoObito;
+            }
+            set {
+                this._declaracaoObito = value;
+            }
+        }
+        
+        public dm_simNao indicadorDORN {
+            get {
+                return this._indicadorDORN;
+            }
+            set {
+                this._indicadorDORN = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool indicadorDORNSpecified {
+            get {
+                return this.indicadorDORNFieldSpecified;
+            }
+            set {
+                this.indicadorDORNFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool declaracaoNascidoSpecified {
+            get {
+                return !object.Equals(this._declaracaoNascido, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool diagnosticoObitoSpecified {
+            get {
+                return !object.Equals(this._diagnosticoObito, null);
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool declaracaoObitoSpecified {
+            get {
+                return !object.Equals(this._declaracaoObito, null);
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel;
+
+namespace Dominio.Utils
+{
+    /// <summary>
+    /// How a batch is sent.
+    /// </summary>
+    public enum TipoEnvioLote
+    {
+        [Description("WEBSERVICE")]
+        WEBSERVICE = 1,
+
+        [Description("ARQUIVO")]
+        ARQUIVO = 2
+    }
+}
