@@ -1,6 +1,7 @@
 using System;
+using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Protocol row in a payment date.
@@ -10,6 +11,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
         public DateTime DataProtocolo { get; set; }
         public string NumeroProtocolo { get; set; }
         public string NumeroLote { get; set; }
+        public List<GuiaDoLote> GuiasDoLote { get; set; }
         public decimal ValorInformado { get; set; }
         public decimal ValorProcessado { get; set; }
         public decimal ValorLiberado { get; set; }

@@ -1,4 +1,4 @@
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Insurer's answer for an appeal of a whole form.
@@ -14,6 +14,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
         /// Acceptance is text, not bool.
         /// </summary>
         public string RecursoGuiaAcatado { get; set; }
+        public string JustificativaOPSnaoAcatadoGuia { get; set; }
 
     }
 }

@@ -1,6 +1,6 @@
 using System;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Insurer's answer for one appealed item.
@@ -11,6 +11,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
         public string NumeroGuiaOperadora { get; set; }
         public string Senha { get; set; }
         public DateTime DataRealizacao { get; set; }
+        public short SequencialItem { get; set; }
         /// <summary>
         /// Null when the item has no end date.
         /// </summary>

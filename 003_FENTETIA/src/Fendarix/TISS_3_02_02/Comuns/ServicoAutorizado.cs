@@ -1,13 +1,14 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Authorized service in a reply, covering both requested and authorized amounts.
     /// </summary>
     public class ServicoAutorizado
     {
+        public Int16 SequencialItem { get; set; }
         public string CodigoTabela { get; set; }
         public string CodigoProcedimento { get; set; }
         public string DescricaoProcedimento { get; set; }

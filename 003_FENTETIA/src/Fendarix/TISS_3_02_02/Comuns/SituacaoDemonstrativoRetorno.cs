@@ -1,6 +1,6 @@
 using System;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Status of a requested statement.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Internal form of a hospitalisation request; string fields hold enum codes parsed only when
@@ -13,6 +13,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
     {
         public String RegistroANS { get; set; }
         public String NumeroGuiaPrestador { get; set; }
+        public String AusenciaCodValidacao { get; set; }
+        public String CodValidacao { get; set; }
+        public String TipoEtapaAutorizacao { get; set; }
+        public String TipoIdent { get; set; }
         public String NumeroCarteira { get; set; }
         public String AtendimentoRN { get; set; }
         public String NomeBeneficiario { get; set; }

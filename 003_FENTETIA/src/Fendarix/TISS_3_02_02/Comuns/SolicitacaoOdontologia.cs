@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using FENTETIA.Fendarix.TISS_3_02_02.Contratos.Validacao;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Internal form of a dental request; nullable fields may be absent from the message.
@@ -13,6 +12,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
     {
         public String RegistroANS { get; set; }
         public String NumeroGuiaPrestador { get; set; }
+        public String AusenciaCodValidacao { get; set; }
+        public String CodValidacao { get; set; }
+        public String TipoIdent { get; set; }
         public String NumeroGuiaPrincipal { get; set; }
         public String NumeroCarteira { get; set; }
         public String NomeBeneficiario { get; set; }

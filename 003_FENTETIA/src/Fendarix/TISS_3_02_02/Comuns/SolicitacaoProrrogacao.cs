@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Internal form of a request to extend a hospitalisation.
@@ -15,6 +15,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Comuns
         public String NrGuiaReferenciada { get; set; }
         public String NumeroCarteira { get; set; }
         public String NomeBeneficiario { get; set; }
+        public String TipoIdent { get; set; }
         /// <summary>
         /// Named Identificacao here, unlike IdentificadorBeneficiario on the other request types.
         /// </summary>

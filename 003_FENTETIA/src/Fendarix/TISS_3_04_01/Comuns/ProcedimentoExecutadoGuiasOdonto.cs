@@ -1,6 +1,6 @@
 using System;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Dental procedure done on a dental form, with a bool authorization flag and a required

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Dental procedure as processed by the insurer, with its denial reasons and the denied amount.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// Payment data for one batch protocol. Both numbers are strings here, while the appeal

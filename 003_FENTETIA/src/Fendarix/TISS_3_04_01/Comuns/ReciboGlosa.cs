@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// Receipt for an appeal against denied charges, holding the insurer's decision at protocol

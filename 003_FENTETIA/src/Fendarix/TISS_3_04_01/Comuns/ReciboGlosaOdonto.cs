@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// Dental counterpart of ReciboGlosa. It uses TipoRecurso instead of TipoOpcaoRecurso and has

@@ -1,6 +1,6 @@
 using System;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Status of an appeal protocol, showing when it was sent and received and its current

@@ -1,4 +1,4 @@
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// A single form entry in an appeal receipt, with a form-level answer and item-level answers.

@@ -1,4 +1,4 @@
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// Whole-form appeal, given as a denial code plus the provider's justification.

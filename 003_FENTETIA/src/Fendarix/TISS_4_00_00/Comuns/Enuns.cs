@@ -1,4 +1,4 @@
-namespace FENTETIA.Fendarix.TISS_4_00_00.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// TipoCancelamentoSolicitacao is declared first, which does not affect the numbering of the
@@ -315,6 +315,7 @@ namespace FENTETIA.Fendarix.TISS_4_00_00.Comuns
     public enum TipoSolicitacao
     {
         Envio,
-        Resposta
+        Resposta,
+        Prestador
     }
 }

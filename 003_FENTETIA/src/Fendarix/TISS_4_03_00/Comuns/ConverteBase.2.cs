@@ -380,9 +380,9 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 
             try
             {
-                // ObjetoTISS serializes just the converted batch, with no header and no hash. The
+                // XmlSoap serializes just the converted batch, with no header and no hash. The
                 // other mode builds the full message first.
-                if (tipoConversao == TipoConversao.ObjetoTISS)
+                if (tipoConversao == TipoConversao.XmlSoap)
                 {
                     object anexoWS = null;
 

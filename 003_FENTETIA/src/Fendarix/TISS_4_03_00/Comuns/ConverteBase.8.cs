@@ -2,22 +2,17 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Reflection;
-using TISS = FENTETIA.TISS.TISS_4_03_00;
 using Util = FENTETIA.Fendarix.TISS_4_03_00.Infra.Util;
 
 namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
+    using TISS = FENTETIA.TISS.TISS_4_03_00;
+
     /// <summary>
     /// Trás funcionalidades comuns de conversão.
     /// </summary>
-    public abstract class ConverteBase
+    public abstract partial class ConverteBase
     {
-        /// <summary>
-        /// Converter overloads that ConverterGenerico can reach. A derived class must fill this
-        /// before calling it, or the Single lookup throws and the call returns a generic failure.
-        /// </summary>
-        protected MethodInfo[] metodosClasse;
-
         /// <summary>
         /// Realiza a conversão da classe ctm_anexoSolicitacaoRadio em AnexoSolicitacaoRadio.
         /// </summary>

@@ -8,6 +8,8 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
     /// </summary>
     public class ProcedimentoAutorizadoOdonto
     {
+        public const DenteRegiao TpDente = Comuns.DenteRegiao.CodDente;
+
         public short SequencialItem { get; set; }
         public string CodigoTabela { get; set; }
         public string CodigoProcedimento { get; set; }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FENTETIA.TISS.TISS_4_03_00;
 using Temp = FENTETIA.Fendarix.TISS_4_03_00;
-using TISS = FENTETIA.TISS.TISS_4_03_00;
 using System.Reflection;
 using FENTETIA.Fendarix.Comuns.Interfaces;
 using FENTETIA.Fendarix.Comuns.Fabricas;
@@ -11,6 +10,8 @@ using FENTETIA.Fendarix.Comuns.Excecoes;
 
 namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
 {
+    using TISS = FENTETIA.TISS.TISS_4_03_00;
+
     public class ConverteLoteGuias : Comuns.ConverteBase
     {
         /// <summary>

@@ -3,7 +3,6 @@ using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 using FENTETIA.Fendarix.Comuns.Fabricas;
 using FENTETIA.TISS.TISS_4_03_00;
 using FENTETIA.Fendarix.TISS_4_03_00.Infra;
-using FENTETIA.Comum;
 using FENTETIA.Fendarix.Comuns.Interfaces;
 
 namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias

@@ -404,7 +404,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoProcedimento
                 }
                 solicitacaoTiss.dadosContratadoSolicitante.Item = solicitacao.DadoContratadoSolicitante;
 
-                solicitacaoTiss.nomeContratadoSolicitante = solicitacao.NomeContratadoSolicitante;
+                solicitacaoTiss.nomeContratadoSolicitante = solicitacao.NomeContratado;
 
                 solicitacaoTiss.dadosProfissionalSolicitante = new ct_contratadoProfissionalDados();
                 solicitacaoTiss.dadosProfissionalSolicitante.nomeProfissional = solicitacao.NomeProfissional;
@@ -1088,7 +1088,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoProcedimento
                 }
                 prorrogacao.DadoContratadoSolicitante = prorrogacaoTiss.dadosContratadoSolicitante.Item;
 
-                prorrogacao.NomeContratadoSolicitante = prorrogacaoTiss.nomeContratadoSolicitante;
+                prorrogacao.NomeContratado = prorrogacaoTiss.nomeContratadoSolicitante;
 
                 prorrogacao.NomeProfissional = prorrogacaoTiss.dadosProfissionalSolicitante.nomeProfissional;
                 prorrogacao.ConselhoProfissional = Util.ReplaceItem(prorrogacaoTiss.dadosProfissionalSolicitante.conselhoProfissional);

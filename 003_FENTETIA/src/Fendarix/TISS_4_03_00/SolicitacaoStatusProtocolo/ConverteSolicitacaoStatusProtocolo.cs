@@ -688,13 +688,13 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusProtocolo
                                     if (procedimentoRealizado.HoraInicial != null)
                                     {
                                         procTiss.horaInicialSpecified = true;
-                                        procTiss.horaInicial = (DateTime)procedimentoRealizado.HoraInicial;
+                                        procTiss.horaInicial = procedimentoRealizado.HoraInicial;
                                     }
 
                                     if (procedimentoRealizado.HoraFinal != null)
                                     {
                                         procTiss.horaFinalSpecified = true;
-                                        procTiss.horaFinal = (DateTime)procedimentoRealizado.HoraFinal;
+                                        procTiss.horaFinal = procedimentoRealizado.HoraFinal;
                                     }
 
                                     procTiss.procedimento = new TISS.TISS_4_03_00.ct_procedimentoDados();

@@ -326,7 +326,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusRecursoGlosa
                                     // The tooth/region choice is told apart only by the runtime
                                     // type. Anything other than dm_dente is recorded as Regiao.
                                     recursoProcedimento.TipoDenteRegiao = 
-                                        itemDenteRegiao.GetType() == typeof(dm_dente) ? TipoDenteRegiao.Dente : TipoDenteRegiao.Regiao;
+                                        itemDenteRegiao.GetType() == typeof(dm_dente) ? TipoDenteRegiao.CodDente : TipoDenteRegiao.CodRegiao;
 
                                     // The enum value is stored in its exchange text form via
                                     // Util.ReplaceItem. The reverse path parses it back into
@@ -725,7 +725,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusRecursoGlosa
                                 {
                                     recurso.denteRegiao = new ct_respostaRecursoItemOdontoRecursoProcedimentoDenteRegiao();
 
-                                    if (recursoProc.TipoDenteRegiao == TipoDenteRegiao.Dente)
+                                    if (recursoProc.TipoDenteRegiao == TipoDenteRegiao.CodDente)
                                     {
                                         recurso.denteRegiao.Item = Util.ParseEnum<dm_dente>(recurso, "denteRegiao.Item", recursoProc.DenteRegiao);
                                     }

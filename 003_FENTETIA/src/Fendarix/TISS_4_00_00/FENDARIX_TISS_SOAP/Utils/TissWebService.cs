@@ -1,4 +1,4 @@
-namespace FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.Utils
+namespace FENTETIA.Fendarix.TISS_4_03_00.FENDARIX_TISS_SOAP.Utils
 {
     /// <summary>
     /// PeltaRia is 0 and is the default value.
