@@ -1,4 +1,4 @@
-using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_3_02_00.Dominios {

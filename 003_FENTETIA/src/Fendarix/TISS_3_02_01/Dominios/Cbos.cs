@@ -1,7 +1,7 @@
 namespace FENTETIA.Fendarix.TISS_3_02_01.Dominios
 {
     using System.Collections.Generic;
-    using FENTETIA.Fendarix.TISS_3_02_01.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Holds the occupation codes for these billing forms as code and description pairs. Lista and

@@ -1,9 +1,10 @@
 using System.Collections.Generic;
-using FENTETIA.Fendarix.TISS_3_03_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
 // ReSharper disable once CheckNamespace
 namespace FENTETIA.Fendarix.TISS_3_03_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Surgical technique table with codes "1" to "3".

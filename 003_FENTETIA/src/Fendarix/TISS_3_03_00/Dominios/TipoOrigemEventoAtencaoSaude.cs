@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using FENTETIA.Fendarix.TISS_3_03_00.Comuns;
-using Value = FENTETIA.Fendarix.TISS_3_03_00.Comuns.Dominio;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
+using Value = FENTETIA.Fendarix.TISS_4_03_00.Comuns.Dominio;
 
 namespace FENTETIA.Fendarix.TISS_3_03_00.Dominios
 {

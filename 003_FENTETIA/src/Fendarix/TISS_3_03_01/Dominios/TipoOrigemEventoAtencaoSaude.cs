@@ -1,5 +1,6 @@
 namespace FENTETIA.Fendarix.TISS_3_03_01.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Each closed DominioBase type has its own static fields, so this list is kept apart from
     /// every other domain's list.

@@ -1,5 +1,6 @@
 namespace FENTETIA.Fendarix.TISS_3_03_01.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     public class TipoSaidaSadt : Comuns.DominioBase<TipoSaidaSadt>
     {
 

@@ -1,5 +1,6 @@
 namespace FENTETIA.Fendarix.TISS_3_03_01.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Codigo is the numeric state code, and its first digit gives the region: 1 North, 2
     /// Northeast, 3 Southeast, 4 South, 5 Center-West. Termo holds the two-letter abbreviation.

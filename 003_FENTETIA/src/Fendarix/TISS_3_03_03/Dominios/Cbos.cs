@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_3_03_03.Dominios
 {
-    using Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Reference table of six-digit occupation codes. Entries go into the Lista inherited from

@@ -1,8 +1,9 @@
 using System.Collections.Generic;
-using FENTETIA.Fendarix.TISS_3_04_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
 namespace FENTETIA.Fendarix.TISS_3_04_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 	/// <summary>
 	/// These codes match TipoSaidaSadt for "1" to "5". Death ("6") exists only in the SADT table,
 	/// so a SADT exit of "6" has no consultation equivalent.

@@ -1,8 +1,9 @@
 using System.Collections.Generic;
-using FENTETIA.Fendarix.TISS_3_04_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
 namespace FENTETIA.Fendarix.TISS_3_04_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 	public class TipoTransacao : DominioBase<TipoTransacao>
 	{
 		/// <summary>

@@ -1,6 +1,6 @@
 using System.Collections.Generic; 
 using System.Xml.Serialization; 
-using FENTETIA.Fendarix.TISS_4_00_00.Comuns; 
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns; 
 using System.Xml.XPath; 
 
 namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     public class TipoConsultaEletronica : Comuns.DominioBase<TipoConsultaEletronica>
     {
         public TipoConsultaEletronica() : base()

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// States with this list's own codes, which differ from the codes in UF: São Paulo is "28" here
     /// and "35" in UF. Termo, the two-letter abbreviation, is the same in both lists.

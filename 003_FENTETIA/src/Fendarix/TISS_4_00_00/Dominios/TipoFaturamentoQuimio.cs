@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Chemotherapy billing types 1 to 6. The same codes appear in TipoFaturamentoSadtExame and
     /// TipoFaturamentoSadtMaterialMedicamento, but their descriptions are not identical.

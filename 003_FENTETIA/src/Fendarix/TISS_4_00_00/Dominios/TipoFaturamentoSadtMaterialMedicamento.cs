@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Materials and medicines billing types. Code 4 has the same text as in TipoFaturamentoQuimio,
     /// while TipoFaturamentoSadtExame marks code 4 as unused, so one code means different things

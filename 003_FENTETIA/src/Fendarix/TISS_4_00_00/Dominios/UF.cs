@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Federative units with two-digit numeric codes. Termo is the two-letter abbreviation shared
     /// with TipoEstadoAutorizador, whose codes differ.

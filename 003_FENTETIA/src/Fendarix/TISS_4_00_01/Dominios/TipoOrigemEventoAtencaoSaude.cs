@@ -1,7 +1,7 @@
 namespace FENTETIA.Fendarix.TISS_4_00_01.Dominios
 {
     using System.Collections.Generic;
-    using FENTETIA.Fendarix.TISS_4_00_01.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Where a care event came from. Codes are the strings "1" to "4" and are compared as text.

@@ -1,7 +1,7 @@
 namespace FENTETIA.Fendarix.TISS_4_00_01.Dominios
 {
     using System.Collections.Generic;
-    using FENTETIA.Fendarix.TISS_4_00_01.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Chemotherapy line. Code "4" covers every line after the third, so a fifth line also maps to

@@ -1,7 +1,7 @@
 namespace FENTETIA.Fendarix.TISS_4_00_01.Dominios
 {
     using System.Collections.Generic;
-    using FENTETIA.Fendarix.TISS_4_00_01.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// How a consultation ends. Codes "1" to "5" match TipoSaidaConsulta and TipoSaidaSadt entry

@@ -1,7 +1,7 @@
 namespace FENTETIA.Fendarix.TISS_4_00_01.Dominios
 {
     using System.Collections.Generic;
-    using FENTETIA.Fendarix.TISS_4_00_01.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Holds the single kind MONITORAMENTO, apart from TipoTransacao. As there, the entry has a

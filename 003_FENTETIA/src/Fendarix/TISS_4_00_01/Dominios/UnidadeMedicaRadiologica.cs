@@ -1,7 +1,7 @@
 namespace FENTETIA.Fendarix.TISS_4_00_01.Dominios
 {
     using System.Collections.Generic;
-    using FENTETIA.Fendarix.TISS_4_00_01.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Radiation dose units. 1 Gy equals 100 cGy, so the same dose reads 2 under "046" and 200

@@ -1,7 +1,7 @@
 #region Imports
 
 using System.Collections.Generic;
-using FENTETIA.Fendarix.TISS_4_01_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
 #endregion
 

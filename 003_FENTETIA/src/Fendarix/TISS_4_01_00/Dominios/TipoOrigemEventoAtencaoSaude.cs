@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_01_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Fixed table of where a health-care event came from. Codes "1" to "4" are strings, and "4" is
     /// a refund to the beneficiary rather than a network.

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_01_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Exam outcome table: the five consultation outcomes plus "6" for death.
     /// </summary>

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_01_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Transaction type names. Codigo stays unset on every entry, so any lookup has to go by the
     /// Descricao text, such as "ENVIO_LOTE_GUIAS".

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_01_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Single-entry table. Like TipoTransacao, it sets only Descricao.
     /// </summary>

@@ -2,11 +2,12 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_01_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// State table. Codigo is the two-digit code, Termo the two-letter abbreviation and Descricao
     /// the full name. For example, "35" gives São Paulo and "SP".
     /// </summary>
-    public class UF : TISS_4_01_00.Comuns.DominioBase<UF>
+    public class UF : Comuns.DominioBase<UF>
     {
         public UF()
         {

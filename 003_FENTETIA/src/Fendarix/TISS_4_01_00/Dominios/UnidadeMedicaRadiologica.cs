@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_01_00.Dominios
 {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
     /// <summary>
     /// Radiation dose units, where Termo is a one-letter form. Since 1 Gy is 100 cGy, a 2 Gy dose
     /// reads 200 under "047".

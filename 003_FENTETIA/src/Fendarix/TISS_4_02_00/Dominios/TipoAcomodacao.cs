@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_02_00.Dominios {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     /// <summary>
     /// Accommodation codes are two-digit strings with gaps (no 01, 03–08, 23, 24, 34, 35, 42, 54,

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 namespace FENTETIA.Fendarix.TISS_4_02_00.Dominios {
+    using Comuns = FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
     public class TipoAtendimentoOdontologico : Comuns.DominioBase<TipoAtendimentoOdontologico> {
 
