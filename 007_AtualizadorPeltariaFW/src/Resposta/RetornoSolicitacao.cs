@@ -1,4 +1,3 @@
-using Atualizador_Peltaria_FW.Criptografia;
 using Atualizador_Peltaria_FW.Encrypts;
 using Atualizador_Peltaria_FW.Envio.Parametros;
 using Atualizador_Peltaria_FW.Reuso;

@@ -12,6 +12,8 @@ namespace Atualizador_Peltaria_FW.Reuso
         /// Same description as value 0, so map by value, not description.
         /// </summary>
         [Description("ATUALIZACAO")]
-        ATUALIZACAO_SEM_LOG = 2
+        ATUALIZACAO_SEM_LOG = 2,
+        VERIFICAR = 3,
+        DOWNLOAD = 4
     }
 }

@@ -4,8 +4,6 @@ using System.Security.Cryptography;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Xml.Serialization;
-using Atualizador_Peltaria_FW.Criptografia;
-using Atualizador_Peltaria_FW.Patterns;
 using Atualizador_Peltaria_FW.Reuso;
 using Atualizador_Peltaria_FW.Utils;
 
