@@ -3,8 +3,10 @@ namespace Dominio.Models
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-    using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
+#if FENTETIA
+    // The status list stands in FENTETIA's 4.03.00 Dominios only.
+    using FENTETIA.Fendarix.TISS_4_03_00.Dominios;
+#endif
 
 
     /// <summary>
@@ -98,6 +100,7 @@ namespace Dominio.Models
             }
         }
 
+#if FENTETIA
         public string sSituacaoProtocoloDescricao
         {
             get
@@ -114,5 +117,6 @@ namespace Dominio.Models
                 return situacao.Descricao;
             }
         }
+#endif
     }
 }

@@ -1,7 +1,6 @@
 using Dominio.Models;
 using Newtonsoft.Json;
 using System;
-using FENDARIX.TISS;
 
 namespace Dominio.Models
 {

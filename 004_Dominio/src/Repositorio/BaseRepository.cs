@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Reflection;
 using Newtonsoft.Json;
-using Dominio.Contexto;
-using Data.Repositories;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 
@@ -107,7 +106,7 @@ namespace Dominio.Repositorio
 
                 // A null result is skipped because Entry cannot be called on null.
                 if (lEntidadeRetorno != null)
-                    db.Entry(lEntidadeRetorno).State = System.Data.EntityState.Detached;
+                    db.Entry(lEntidadeRetorno).State = System.Data.Entity.EntityState.Detached;
                 return lEntidadeRetorno;
             }
             catch (System.Data.Entity.Validation.DbEntityValidationException DBEX)
@@ -118,6 +117,27 @@ namespace Dominio.Repositorio
             {
                 throw new Exception(ex.Message);
             }
+        }
+
+        /// <summary>
+        /// Finds the row with the given entity's key (the key members of the model).
+        /// </summary>
+        public virtual T FindByEntity(T entity)
+        {
+            var keyMembers = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext
+                .CreateObjectSet<T>().EntitySet.ElementType.KeyMembers;
+            return db.Set<T>().Find(keyMembers.Select(k => typeof(T).GetProperty(k.Name).GetValue(entity, null)).ToArray());
+        }
+
+        /// <summary>
+        /// As FindByEntity, with the result detached from the context.
+        /// </summary>
+        public virtual T FindWithoutSessionByEntity(T Entity)
+        {
+            T lEntidadeRetorno = FindByEntity(Entity);
+            if (lEntidadeRetorno != null)
+                db.Entry(lEntidadeRetorno).State = System.Data.Entity.EntityState.Detached;
+            return lEntidadeRetorno;
         }
 
         public List<T> List(Expression<Func<T, bool>> expression)
@@ -178,7 +198,7 @@ namespace Dominio.Repositorio
                 // and both messages are joined when that also fails.
                 try
                 {
-                    db.Entry(entity).State = System.Data.EntityState.Deleted;
+                    db.Entry(entity).State = System.Data.Entity.EntityState.Deleted;
                     db.SaveChanges();
                 }
                 catch (Exception ex2)
@@ -214,7 +234,7 @@ namespace Dominio.Repositorio
                 // Attach followed by Modified marks every column as changed, so the whole row is
                 // written, including properties left at their default values.
                 db.Set<T>().Attach(entity);
-                db.Entry(entity).State = System.Data.EntityState.Modified;
+                db.Entry(entity).State = System.Data.Entity.EntityState.Modified;
                 db.SaveChanges();
             }
             catch (System.Data.Entity.Validation.DbEntityValidationException DBEX)

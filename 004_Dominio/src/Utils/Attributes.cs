@@ -1,10 +1,8 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using Dominio.Entidades;
 using Dominio.Enuns;
 using Dominio.Utils.Extensoes;
 using System.Data.SqlClient;
-using System.Data.EntityClient;
 using System.Linq.Expressions;
 
 namespace Dominio.Utils

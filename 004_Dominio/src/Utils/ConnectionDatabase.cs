@@ -1,6 +1,6 @@
 using System.Linq;
 using System.Xml.Linq;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using System.Configuration;
 using System.Data.SqlClient;
 using System;

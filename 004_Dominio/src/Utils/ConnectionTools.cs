@@ -1,10 +1,9 @@
 using System;
 using System.Data.Entity;
 using System.Data.Entity.Validation;
-using Dominio.Entidades;
 using System.Configuration;
 using System.Data.SqlClient;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using Dominio.Utils;
 
 namespace Dominio.Utils

@@ -2,8 +2,9 @@ using Dominio.Utils.DTO;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Linq;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Reflection;
 
@@ -202,7 +203,7 @@ namespace Dominio.Utils.Extensoes
         /// <param name="_parametros"></param>
         /// <param name="expressionQueries"></param>
         /// <returns></returns>
-        public static List<T> GetServerSideItensWindowsForms<T>(PagingParameters _parametros, Expression<Func<T, bool>>[] expressionQueries = null)
+        public static List<T> GetServerSideItensWindowsForms<T>(this PagingParameters _parametros, Expression<Func<T, bool>>[] expressionQueries = null)
                 where T : class
         {
             IQueryable<T> consulta = null;
@@ -596,7 +597,7 @@ namespace Dominio.Utils.Extensoes
             {
 
                 MethodCallExpression methodCallExpression = null;
-                var leftSideProperty = Expression.Property(pe, _parametros.ColumnSearch);
+                Expression leftSideProperty = Expression.Property(pe, _parametros.ColumnSearch);
                 if ((pi != null) && ((pi.PropertyType == typeof(int)) || (pi.PropertyType == typeof(decimal) || (pi.PropertyType == typeof(int?)) || (pi.PropertyType == typeof(double)))))
                 {
                     // Numeric columns are first turned into text by SqlFunctions.StringConvert, so
@@ -712,6 +713,36 @@ namespace Dominio.Utils.Extensoes
                 throw new Exception(string.Format("Tipo de propriedade não suportada {0}", property.Type));
             }
             return Expression.Call(nextMethodExpression, typeof(string).GetMethod("ToLower", Type.EmptyTypes));
+        }
+    
+
+        /// <summary>
+        /// Sorts descending by the named property (System.Linq.Dynamic.Core has only the ascending
+        /// OrderBy(string); its ordering text takes the direction).
+        /// </summary>
+        public static IQueryable<T> OrderByDescending<T>(this IQueryable<T> source, string propriedade)
+        {
+            return source.OrderBy(propriedade + " descending");
+        }
+
+        /// <summary>
+        /// The messages of the exception and of its inner exceptions, one a line, with each
+        /// entity validation error when it is a DbEntityValidationException.
+        /// </summary>
+        public static string MensagemDetalhada(this Exception ex)
+        {
+            var mensagem = new System.Text.StringBuilder();
+            for (var e = ex; e != null; e = e.InnerException)
+            {
+                mensagem.AppendLine(e.Message);
+                var validacao = e as System.Data.Entity.Validation.DbEntityValidationException;
+                if (validacao == null)
+                    continue;
+                foreach (var entidade in validacao.EntityValidationErrors)
+                    foreach (var erro in entidade.ValidationErrors)
+                        mensagem.AppendLine(string.Format("{0}.{1}: {2}", entidade.Entry.Entity.GetType().Name, erro.PropertyName, erro.ErrorMessage));
+            }
+            return mensagem.ToString().TrimEnd();
         }
     }
 }
