@@ -195,7 +195,7 @@ namespace Atualizador_Peltaria_APP.Forms
             {
                 switch (_resposta.status)
                 {
-                    case StatusRetornoAtualizacao.ok:
+                    case StatusRetornoAtualizacao.SUCESSO:
                         lcgDetalhesAtualizacao.Visibility = LayoutVisibility.Always;
                         lbInformacoesSolicitacao.Text = _resposta.mensagemResposta;
                         txtNomeAplicativoAtualizacao.Text = SolicitacaoAplicativo.aplicativoInstaladoStatic.ToDescription();
@@ -203,7 +203,7 @@ namespace Atualizador_Peltaria_APP.Forms
                         txtInformacoesAplicativo.Text = _resposta.descricaoAtualizacao;
                         gcDownload.Visibility = LayoutVisibility.Always;
                         break;
-                    case StatusRetornoAtualizacao.erro:
+                    case StatusRetornoAtualizacao.ERRO:
                         lbInformacoesSolicitacao.Text = _resposta.motivoErroSolicitacao;
                         lcgDetalhesAtualizacao.Visibility = LayoutVisibility.Never;
                         gcDownload.Visibility = LayoutVisibility.Never;
@@ -225,14 +225,14 @@ namespace Atualizador_Peltaria_APP.Forms
             {
                 switch (_resposta.status)
                 {
-                    case StatusRetornoAtualizacao.ok:
+                    case StatusRetornoAtualizacao.SUCESSO:
                         setText.Invoke(lbInformacoesSolicitacao, _resposta.mensagemResposta);
                         setText.Invoke(txtNomeAplicativoAtualizacao, SolicitacaoAplicativo.aplicativoInstaladoStatic.ToDescription());
                         setText.Invoke(txtVersaoAplicativoAtualizacao, _resposta.numeroVersaoAtualizada);
                         setText.Invoke(txtInformacoesAplicativo, _resposta.descricaoAtualizacao);
                         setButtonVisible.Invoke(btnIniciarDownload, true);
                         break;
-                    case StatusRetornoAtualizacao.erro:
+                    case StatusRetornoAtualizacao.ERRO:
                         setText.Invoke(lbInformacoesSolicitacao, _resposta.motivoErroSolicitacao);
                         setText.Invoke(txtNomeAplicativoAtualizacao, string.Empty);
                         setText.Invoke(txtVersaoAplicativoAtualizacao, string.Empty);

@@ -202,7 +202,7 @@ namespace Atualizador_Peltaria_APP.Utils
         private bool CheckInternetConnection() {
             bool PingeResult = false;
             Ping ping = new Ping();
-            string host = "google.com";
+            string host = new Uri(downloadURL).Host;
             byte[] buffer = new byte[32];// Create a buffer of 32 bytes of data to be transmitted.
             int timeout = 4000; // Wait 4 seconds for a reply.
             PingOptions pingOptions = new PingOptions();
