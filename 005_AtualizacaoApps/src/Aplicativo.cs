@@ -13,6 +13,10 @@ using System.Web.Script.Serialization;
 using AtualizacaoApps.DTO;
 using AtualizacaoApps.Util;
 using System.Net;
+using FendarixConsumoAPI.DTO;
+using DownloadFile = Atualizador_Peltaria_APP.Utils.DownloadFile;
+using DownloadEvents = Atualizador_Peltaria_APP.Utils.DownloadEvents;
+using SystemType = Atualizador_Peltaria_APP.Utils.SystemType;
 
 namespace AtualizacaoApps
 {
@@ -185,7 +189,7 @@ namespace AtualizacaoApps
                 AtualizacaoForm.Visible = false;
 
                 //inicianliza valores
-                String partition = Path.GetPathRoot(Environment.SystemDirectory).Replace(":\\", "").Trim();
+                String partition = Path.GetPathRoot(Environment.SystemDirectory + Path.DirectorySeparatorChar).Replace(":\\", "").Replace("/", "").Trim();
                 configuration = BuscarConfiguracao();
 
                 if (URL == null)
@@ -568,7 +572,7 @@ namespace AtualizacaoApps
             catch { }
         }
 
-        public TemproConsumoAPI.DTO.ObjetoRetorno<Boolean> VerificarPrestador(string registroANS, string numeroPrestador, WebProxy proxy, string url, String identificacaoApp)
+        public FendarixConsumoAPI.DTO.ObjetoRetorno<Boolean> VerificarPrestador(string registroANS, string numeroPrestador, WebProxy proxy, string url, String identificacaoApp)
         {
             LNO_ListaNegraOperadoras_DTO dto = new LNO_ListaNegraOperadoras_DTO(proxy, url);
             return dto.VerificarPrestador(registroANS, numeroPrestador, identificacaoApp);
