@@ -14,6 +14,13 @@ namespace FENTETIA.Tests
         // XmlSerializer refuses a root whose graph holds a choice enum without a member for one of its
         // elements, or two types under one XML type name; each version's roots must all pass.
         [Theory]
+        [InlineData("TISS_3_02_01")]
+        [InlineData("TISS_3_02_02")]
+        [InlineData("TISS_3_03_01")]
+        [InlineData("TISS_3_03_03")]
+        [InlineData("TISS_4_00_00")]
+        [InlineData("TISS_4_00_01")]
+        [InlineData("TISS_4_01_00")]
         [InlineData("TISS_4_03_00")]
         public void XmlSerializer_aceita_cada_raiz_da_versao(string versao)
         {

@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_3_02_00 {
+    using ct_procedimentoExecutadoHonorIndivProfissionais = FENTETIA.TISS.TISS_3_02_01.ct_procedimentoExecutadoHonorIndivProfissionais;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18033")]

@@ -858,7 +858,7 @@ namespace FENTETIA.TISS.TISS_3_02_01 {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public FENTETIA.TISS.TISS_3_02_01.dm_tipoQuimioterapia tipoQuimioterapia {
+        public dm_tipoQuimioterapia tipoQuimioterapia {
             get {
                 return this._tipoQuimioterapia;
             }

@@ -1,6 +1,11 @@
 using System;
 
 namespace FENTETIA.TISS.TISS_3_02_01 {
+    using cabecalhoTransacaoOrigemIdentificacaoPrestador = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigemIdentificacaoPrestador;
+    using ct_prestadorIdentificacao = FENTETIA.TISS.TISS_4_00_00.ct_prestadorIdentificacao;
+    using cabecalhoTransacaoDestino = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoDestino;
+    using cabecalhoTransacaoOrigem = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigem;
+    using ct_loginSenha = FENTETIA.TISS.TISS_4_00_00.ct_loginSenha;
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]

@@ -350,6 +350,11 @@ namespace FENTETIA.TISS.TISS_3_02_01 {
     }
 }
 namespace FENTETIA.TISS.TISS_3_02_00 {
+    using cabecalhoTransacaoOrigemIdentificacaoPrestador = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigemIdentificacaoPrestador;
+    using ct_prestadorIdentificacao = FENTETIA.TISS.TISS_4_00_00.ct_prestadorIdentificacao;
+    using cabecalhoTransacaoDestino = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoDestino;
+    using cabecalhoTransacaoOrigem = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigem;
+    using ct_loginSenha = FENTETIA.TISS.TISS_4_00_00.ct_loginSenha;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18033")]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
@@ -515,9 +520,9 @@ namespace FENTETIA.TISS.TISS_3_02_00 {
 
             mensagemTISS.Item = new FENTETIA.TISS.TISS_3_02_00.operadoraPrestador() { Item = recebimentoLote, ItemElementName = ItemChoiceType3.recebimentoLote };
 
-            FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erroTiss;
+            FENTETIA.Fendarix.TISS_4_03_00.Comuns.ErroTiss erroTiss;
             string xml;
-            if (!FENTETIA.Fendarix.TISS_3_02_00.Infra.Util.SerializarTISS(mensagemTISS, out xml, out erroTiss, null))
+            if (!FENTETIA.Fendarix.TISS_4_03_00.Infra.Util.SerializarTISS(mensagemTISS, out xml, out erroTiss, null))
                 throw new System.Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");
 
             #region Inclui Epilogo (foi removido do XML para evitar cálculo de hash com erro)

@@ -32,8 +32,8 @@ namespace FENTETIA.TISS.TISS_3_02_01 {
                               };
 
             string xmlTiss;
-            FENTETIA.Fendarix.TISS_3_02_01.Comuns.ErroTiss erroTiss;
-            if (!FENTETIA.Fendarix.TISS_3_02_01.Infra.Util.SerializarTISS(retorno, out xmlTiss, out erroTiss, null))
+            FENTETIA.Fendarix.TISS_4_03_00.Comuns.ErroTiss erroTiss;
+            if (!FENTETIA.Fendarix.TISS_4_03_00.Infra.Util.SerializarTISS(retorno, out xmlTiss, out erroTiss, null))
             {
                 throw new Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");
             }

@@ -1,5 +1,8 @@
 using System.Xml.Serialization;
 namespace FENTETIA.TISS.TISS_3_02_02 {
+    using ct_elegibilidadeVerifica = FENTETIA.TISS.TISS_4_00_00.ct_elegibilidadeVerifica;
+    using ct_guiaCancelamento = FENTETIA.TISS.TISS_4_00_00.ct_guiaCancelamento;
+    using ctm_honorarioIndividualGuia = FENTETIA.TISS.TISS_4_00_01.ctm_honorarioIndividualGuia;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]

@@ -1,5 +1,6 @@
 namespace FENTETIA.TISS.TISS_3_02_02
 {
+    using ct_contaMedicaResumoRelacaoGuiasDetalhesGuia = FENTETIA.TISS.TISS_3_03_01.ct_contaMedicaResumoRelacaoGuiasDetalhesGuia;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]

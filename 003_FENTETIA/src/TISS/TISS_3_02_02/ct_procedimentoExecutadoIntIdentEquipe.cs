@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_3_02_02 {
+    using ct_identEquipe = FENTETIA.TISS.TISS_3_02_01.ct_identEquipe;
     using System.Xml.Serialization;
 
 

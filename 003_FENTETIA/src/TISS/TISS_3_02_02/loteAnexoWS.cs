@@ -1,6 +1,7 @@
 using System;
 
 namespace FENTETIA.TISS.TISS_3_02_02 {
+    using cabecalhoTransacao = FENTETIA.TISS.TISS_3_02_01.cabecalhoTransacao;
 
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]

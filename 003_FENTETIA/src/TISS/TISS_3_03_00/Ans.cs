@@ -3,10 +3,15 @@ using System.Xml.Serialization;
 using System;
 using System.Xml;
 using FENTETIA.Fendarix.Comuns.Fabricas;
-using FENTETIA.Fendarix.TISS_3_03_00.Comuns;
-using FENTETIA.Fendarix.TISS_3_03_00.Infra;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Infra;
 
 namespace FENTETIA.TISS.TISS_3_03_00 {
+    using cabecalhoTransacaoOrigemIdentificacaoPrestador = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigemIdentificacaoPrestador;
+    using ct_prestadorIdentificacao = FENTETIA.TISS.TISS_4_00_00.ct_prestadorIdentificacao;
+    using cabecalhoTransacaoDestino = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoDestino;
+    using cabecalhoTransacaoOrigem = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigem;
+    using ct_loginSenha = FENTETIA.TISS.TISS_4_00_00.ct_loginSenha;
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.SerializableAttribute()]

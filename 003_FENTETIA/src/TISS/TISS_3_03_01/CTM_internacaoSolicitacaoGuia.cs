@@ -1,4 +1,8 @@
 namespace FENTETIA.TISS.TISS_3_03_01 {
+    using ctm_internacaoSolicitacaoGuiaDadosHospitalSolicitado = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaDadosHospitalSolicitado;
+    using ctm_internacaoSolicitacaoGuiaDadosInternacao = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaDadosInternacao;
+    using ctm_internacaoSolicitacaoGuiaHipotesesDiagnosticas = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaHipotesesDiagnosticas;
+    using ctm_internacaoSolicitacaoGuiaIdentificacaoSolicitante = FENTETIA.TISS.TISS_4_00_00.ctm_internacaoSolicitacaoGuiaIdentificacaoSolicitante;
     using System.Xml.Serialization;
 
     /// <comentario>

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 namespace FENTETIA.TISS.TISS_3_03_01
 {
+    using ct_identEquipe = FENTETIA.TISS.TISS_3_03_02.ct_identEquipe;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace FENTETIA.TISS.TISS_3_03_01 {
+    using ctm_honorarioIndividualGuia = FENTETIA.TISS.TISS_4_00_01.ctm_honorarioIndividualGuia;
     using System.Xml.Serialization;
     
     

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 
 namespace FENTETIA.TISS.TISS_3_03_01
 {
+    using cabecalhoTransacao = FENTETIA.TISS.TISS_3_03_02.cabecalhoTransacao;
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IsNullable=false)]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]

@@ -1,10 +1,15 @@
 using System;
 using System.Xml.Serialization;
 
-using FENTETIA.Fendarix.TISS_3_03_02.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
 namespace FENTETIA.TISS.TISS_3_03_02
 {
+    using cabecalhoTransacaoOrigemIdentificacaoPrestador = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigemIdentificacaoPrestador;
+    using ct_prestadorIdentificacao = FENTETIA.TISS.TISS_4_00_00.ct_prestadorIdentificacao;
+    using cabecalhoTransacaoDestino = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoDestino;
+    using cabecalhoTransacaoOrigem = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigem;
+    using ct_loginSenha = FENTETIA.TISS.TISS_4_00_00.ct_loginSenha;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
     [System.SerializableAttribute()]

@@ -1,4 +1,7 @@
 namespace FENTETIA.TISS.TISS_3_03_02 {
+    using ct_descontos = FENTETIA.TISS.TISS_3_03_03.ct_descontos;
+    using cto_demonstrativoOdontologiaDadosPagamentoPorData = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorData;
+    using cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

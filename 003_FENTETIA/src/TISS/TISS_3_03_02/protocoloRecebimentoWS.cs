@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
-using FENTETIA.Fendarix.TISS_3_03_02.Comuns;
-using FENTETIA.Fendarix.TISS_3_03_02.Infra;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Infra;
 using FENTETIA.Fendarix.Comuns.Fabricas;
 
 namespace FENTETIA.TISS.TISS_3_03_02 {

@@ -1,4 +1,8 @@
 namespace FENTETIA.TISS.TISS_3_03_02 {
+    using ct_demonstrativoCabecalho = FENTETIA.TISS.TISS_3_03_03.ct_demonstrativoCabecalho;
+    using ct_descontos = FENTETIA.TISS.TISS_3_03_03.ct_descontos;
+    using ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuia = FENTETIA.TISS.TISS_3_03_03.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuia;
+    using ctm_demonstrativoPagamento = FENTETIA.TISS.TISS_3_03_03.ctm_demonstrativoPagamento;
     using System.Xml.Serialization;
     
     

@@ -1,4 +1,10 @@
 namespace FENTETIA.TISS.TISS_3_03_03 {
+    using ct_procedimentoDados = FENTETIA.TISS.TISS_3_03_02.ct_procedimentoDados;
+    using ctm_internacaoSolicitacaoGuiaDadosHospitalSolicitado = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaDadosHospitalSolicitado;
+    using ctm_internacaoSolicitacaoGuiaDadosInternacao = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaDadosInternacao;
+    using ctm_internacaoSolicitacaoGuiaHipotesesDiagnosticas = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaHipotesesDiagnosticas;
+    using ctm_internacaoSolicitacaoGuiaIdentificacaoSolicitante = FENTETIA.TISS.TISS_4_00_00.ctm_internacaoSolicitacaoGuiaIdentificacaoSolicitante;
+    using ctm_internacaoSolicitacaoGuiaProcedimentosSolicitados = FENTETIA.TISS.TISS_3_03_02.ctm_internacaoSolicitacaoGuiaProcedimentosSolicitados;
     using System.Xml.Serialization;
     
     

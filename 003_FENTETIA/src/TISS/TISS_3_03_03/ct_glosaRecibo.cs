@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_3_03_03 {
+    using ct_contratadoDados = FENTETIA.TISS.TISS_3_03_02.ct_contratadoDados;
     using System.Xml.Serialization;
 
     /// <remarks/>

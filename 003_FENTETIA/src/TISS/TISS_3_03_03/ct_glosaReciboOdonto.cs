@@ -1,4 +1,6 @@
 namespace FENTETIA.TISS.TISS_3_03_03 {
+    using ct_respostaRecursoGuiaOdonto = FENTETIA.TISS.TISS_3_03_02.ct_respostaRecursoGuiaOdonto;
+    using ct_respostaRecursoItemOdonto = FENTETIA.TISS.TISS_3_03_02.ct_respostaRecursoItemOdonto;
     using System.Xml.Serialization;
 
     /// <remarks/>

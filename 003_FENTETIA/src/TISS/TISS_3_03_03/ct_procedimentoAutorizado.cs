@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 namespace FENTETIA.TISS.TISS_3_03_03
 {
+    using ct_procedimentoDados = FENTETIA.TISS.TISS_3_03_02.ct_procedimentoDados;
     /// <summary>
     /// Define a informação dos procedimentos solicitados pertencentes à tabela de 
     /// TUSS ou tabela própria da operadora.

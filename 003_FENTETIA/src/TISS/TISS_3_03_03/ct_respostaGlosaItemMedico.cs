@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_3_03_03 {
+    using ct_procedimentoDados = FENTETIA.TISS.TISS_3_03_02.ct_procedimentoDados;
     using System.Xml.Serialization;
 
     /// <remarks/>

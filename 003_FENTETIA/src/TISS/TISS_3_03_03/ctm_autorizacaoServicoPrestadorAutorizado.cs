@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 namespace FENTETIA.TISS.TISS_3_03_03
 {
+    using ct_contratadoDados = FENTETIA.TISS.TISS_3_03_02.ct_contratadoDados;
     /// <summary>
     /// Informação dos dados do prestador autorizado.
     /// </summary>

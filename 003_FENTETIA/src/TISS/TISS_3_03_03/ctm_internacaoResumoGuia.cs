@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_3_03_03 {
+    using ct_guiaCabecalho = FENTETIA.TISS.TISS_3_03_02.ct_guiaCabecalho;
     using System.Xml.Serialization;
     using System.Collections.Generic;
 

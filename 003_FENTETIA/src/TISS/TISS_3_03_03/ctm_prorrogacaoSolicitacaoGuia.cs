@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 namespace FENTETIA.TISS.TISS_3_03_03 {
+    using ct_contratadoDados = FENTETIA.TISS.TISS_3_03_02.ct_contratadoDados;
+    using ct_procedimentoDados = FENTETIA.TISS.TISS_3_03_02.ct_procedimentoDados;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
 [System.SerializableAttribute()]

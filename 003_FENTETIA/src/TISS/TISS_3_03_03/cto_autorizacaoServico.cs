@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 namespace FENTETIA.TISS.TISS_3_03_03
 {
+    using ct_contratadoDados = FENTETIA.TISS.TISS_3_03_02.ct_contratadoDados;
     /// <summary>
     /// Define o padrão de autorização de serviço.
     /// </summary>

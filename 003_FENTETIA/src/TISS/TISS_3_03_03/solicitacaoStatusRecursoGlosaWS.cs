@@ -3,6 +3,8 @@ using System.Xml.Serialization;
 
 namespace FENTETIA.TISS.TISS_3_03_03
 {
+    using cabecalhoTransacao = FENTETIA.TISS.TISS_3_03_02.cabecalhoTransacao;
+    using ct_protocoloSolicitacaoStatus = FENTETIA.TISS.TISS_3_03_02.ct_protocoloSolicitacaoStatus;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.SerializableAttribute()]

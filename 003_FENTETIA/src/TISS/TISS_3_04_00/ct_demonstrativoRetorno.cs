@@ -1,5 +1,6 @@
 namespace FENTETIA.TISS.TISS_3_04_00
 {
+    using ctm_demonstrativoPagamento = FENTETIA.TISS.TISS_3_03_03.ctm_demonstrativoPagamento;
 	using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]

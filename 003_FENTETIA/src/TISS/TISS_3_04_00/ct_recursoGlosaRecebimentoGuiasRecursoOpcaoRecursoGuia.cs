@@ -1,5 +1,7 @@
 namespace FENTETIA.TISS.TISS_3_04_00
 {
+    using ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia = FENTETIA.TISS.TISS_3_03_03.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia;
+    using ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia = FENTETIA.TISS.TISS_3_03_03.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia;
 	using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]

@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_3_04_00 {
+    using ctm_anexoSolicitacaoOPMEOpmeSolicitada = FENTETIA.TISS.TISS_3_03_03.ctm_anexoSolicitacaoOPMEOpmeSolicitada;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]

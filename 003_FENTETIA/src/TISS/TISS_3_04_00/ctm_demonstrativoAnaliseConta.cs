@@ -1,5 +1,6 @@
 namespace FENTETIA.TISS.TISS_3_04_00
 {
+    using ct_demonstrativoCabecalho = FENTETIA.TISS.TISS_3_03_03.ct_demonstrativoCabecalho;
 	using System.Xml.Serialization;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]

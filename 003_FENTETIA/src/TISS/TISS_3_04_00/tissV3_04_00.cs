@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace FENTETIA.TISS.TISS_3_04_00 {
+    using ctm_honorarioIndividualGuia = FENTETIA.TISS.TISS_4_00_01.ctm_honorarioIndividualGuia;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
     [System.SerializableAttribute()]

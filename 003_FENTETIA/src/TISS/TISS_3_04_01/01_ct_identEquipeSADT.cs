@@ -10,19 +10,19 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
     [global::System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     public class ct_identEquipeSADT {
         
-        private System.Nullable<FENTETIA.TISS.TISS_3_04_01.dm_grauPart> _grauPart;
+        private System.Nullable<dm_grauPart> _grauPart;
         
         private ct_identEquipeSADTCodProfissional _codProfissional;
         
         private string _nomeProf;
         
-        private FENTETIA.TISS.TISS_3_04_01.dm_conselhoProfissional _conselho;
+        private dm_conselhoProfissional _conselho;
         
         private string _numeroConselhoProfissional;
         
-        private FENTETIA.TISS.TISS_3_04_01.dm_UF _uf;
+        private dm_UF _uf;
         
-        private FENTETIA.TISS.TISS_3_04_01.dm_CBOS _cBOS;
+        private dm_CBOS _cBOS;
 
         /// <summary>
         /// When unset the getter returns Item00, which looks like a real value; read
@@ -34,7 +34,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
                     return this._grauPart.Value;
                 }
                 else {
-                    return FENTETIA.TISS.TISS_3_04_01.dm_grauPart.Item00;
+                    return dm_grauPart.Item00;
                 }
             }
             set {
@@ -78,7 +78,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
 
-        public FENTETIA.TISS.TISS_3_04_01.dm_conselhoProfissional conselho {
+        public dm_conselhoProfissional conselho {
             get {
                 return this._conselho;
             }
@@ -96,7 +96,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
 
-        public FENTETIA.TISS.TISS_3_04_01.dm_UF UF {
+        public dm_UF UF {
             get {
                 return this._uf;
             }
@@ -105,7 +105,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
 
-        public FENTETIA.TISS.TISS_3_04_01.dm_CBOS CBOS {
+        public dm_CBOS CBOS {
             get {
                 return this._cBOS;
             }

@@ -1,6 +1,12 @@
 #pragma warning disable 1591
 
 namespace FENTETIA.TISS.TISS_3_04_01 {
+    using ct_descontos = FENTETIA.TISS.TISS_3_03_03.ct_descontos;
+    using cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento;
+    using cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos;
+    using cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData;
+    using cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData;
+    using cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo;
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]

@@ -19,7 +19,7 @@ namespace FENTETIA.TISS.TISS_3_04_01
         
         private System.Nullable<System.DateTime> _dataValidadeSenha;
         
-        private System.Nullable<FENTETIA.TISS.TISS_3_04_01.dm_ausenciaCodValidacao> _ausenciaCodValidacao;
+        private System.Nullable<dm_ausenciaCodValidacao> _ausenciaCodValidacao;
         
         private string _codValidacao;
 
@@ -95,7 +95,7 @@ namespace FENTETIA.TISS.TISS_3_04_01
                 }
                 else
                 {
-                    return FENTETIA.TISS.TISS_3_04_01.dm_ausenciaCodValidacao.Item01;
+                    return dm_ausenciaCodValidacao.Item01;
                 }
             }
             set {

@@ -22,9 +22,9 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         
         private string _quantidadeExecutada;
         
-        private System.Nullable<FENTETIA.TISS.TISS_3_04_01.dm_viaDeAcesso> _viaAcesso;
+        private System.Nullable<dm_viaDeAcesso> _viaAcesso;
 
-        private System.Nullable<FENTETIA.TISS.TISS_3_04_01.dm_tecnicaUtilizada> _tecnicaUtilizada;
+        private System.Nullable<dm_tecnicaUtilizada> _tecnicaUtilizada;
 
         private decimal _reducaoAcrescimo;
         
@@ -166,7 +166,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
                     return this._tecnicaUtilizada.Value;
                 }
                 else {
-                    return FENTETIA.TISS.TISS_3_04_01.dm_tecnicaUtilizada.Item1;
+                    return dm_tecnicaUtilizada.Item1;
                 }
             }
             set {

@@ -14,9 +14,9 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         
         private dm_indicadorAcidente _indicacaoAcidente;
         
-        private System.Nullable<FENTETIA.TISS.TISS_3_04_01.dm_tipoConsulta> _tipoConsulta;
+        private System.Nullable<dm_tipoConsulta> _tipoConsulta;
 
-        private System.Nullable<FENTETIA.TISS.TISS_3_04_01.dm_motivoSaidaObito> _motivoEncerramento;
+        private System.Nullable<dm_motivoSaidaObito> _motivoEncerramento;
 
         public dm_tipoAtendimento tipoAtendimento {
             get {

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using FENTETIA.Fendarix.Comuns.Fabricas;
-using FENTETIA.Fendarix.TISS_3_04_01.Infra;
+using FENTETIA.Fendarix.TISS_4_03_00.Infra;
 using System;
 using System.ComponentModel;
 using System.Xml;
@@ -33,7 +33,7 @@ namespace FENTETIA.TISS.TISS_3_04_01
                 Item = this.recebimentoLote,
                 ItemElementName = ItemChoiceType3.recebimentoLote
             };
-            FENTETIA.Fendarix.TISS_3_04_01.Comuns.ErroTiss t;
+            FENTETIA.Fendarix.TISS_4_03_00.Comuns.ErroTiss t;
             string sms;
             if (Util.SerializarTISS(v, out sms, out t, null) == false)
                 throw new Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");

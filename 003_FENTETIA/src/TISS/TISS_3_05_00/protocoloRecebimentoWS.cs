@@ -1,8 +1,8 @@
 namespace FENTETIA.TISS.TISS_3_05_00 {
     using System.Xml.Serialization;
     using FENTETIA.Fendarix.Comuns.Fabricas;
-    using FENTETIA.Fendarix.TISS_3_05_00.Comuns;
-    using FENTETIA.Fendarix.TISS_3_05_00.Infra;
+    using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
+    using FENTETIA.Fendarix.TISS_4_03_00.Infra;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 
 namespace FENTETIA.TISS.TISS_4_00_00 {
+    using cabecalhoTransacao = FENTETIA.TISS.TISS_4_00_01.cabecalhoTransacao;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
     [System.SerializableAttribute()]

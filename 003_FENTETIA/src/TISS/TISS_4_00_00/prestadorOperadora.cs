@@ -1,4 +1,5 @@
 namespace FENTETIA.TISS.TISS_4_00_00 {
+    using ct_envioDocumentos = FENTETIA.TISS.TISS_4_00_01.ct_envioDocumentos;
     using System.Xml.Serialization;
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]

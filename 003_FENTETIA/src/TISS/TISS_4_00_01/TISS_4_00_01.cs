@@ -1,4 +1,9 @@
 namespace FENTETIA.TISS.TISS_4_00_01 {
+    using cabecalhoTransacaoOrigemIdentificacaoPrestador = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigemIdentificacaoPrestador;
+    using ct_prestadorIdentificacao = FENTETIA.TISS.TISS_4_00_00.ct_prestadorIdentificacao;
+    using cabecalhoTransacaoDestino = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoDestino;
+    using cabecalhoTransacaoOrigem = FENTETIA.TISS.TISS_4_00_00.cabecalhoTransacaoOrigem;
+    using ct_loginSenha = FENTETIA.TISS.TISS_4_00_00.ct_loginSenha;
     /// <remarks/>
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3761.0")]
@@ -210,9 +215,9 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
             mensagem.Item = operadoraPrestador;
 
             //Gera hash da mensagem serializada
-            Fendarix.TISS_4_00_01.Comuns.ErroTiss outErroTiss;
+            Fendarix.TISS_4_03_00.Comuns.ErroTiss outErroTiss;
             string outXml;
-            if (!Fendarix.TISS_4_00_01.Infra.Util.SerializarTISS(mensagem, out outXml, out outErroTiss))
+            if (!Fendarix.TISS_4_03_00.Infra.Util.SerializarTISS(mensagem, out outXml, out outErroTiss))
             {
                 throw new System.Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");
             }

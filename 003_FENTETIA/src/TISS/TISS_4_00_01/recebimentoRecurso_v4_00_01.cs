@@ -286,11 +286,11 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     public class ct_recursoGlosaRecebimentoRecursoProtocolo {
         
-        private FENTETIA.TISS.TISS_4_00_01.dm_tipoGlosa _codigoGlosaProtocolo;
+        private dm_tipoGlosa _codigoGlosaProtocolo;
         
         private string _justificativaProtocolo;
 
-        public FENTETIA.TISS.TISS_4_00_01.dm_tipoGlosa codigoGlosaProtocolo {
+        public dm_tipoGlosa codigoGlosaProtocolo {
             get
             {
                 return this._codigoGlosaProtocolo;
@@ -477,7 +477,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
 
         private string _denteFace;
 
-        private FENTETIA.TISS.TISS_4_00_01.dm_tipoGlosa _codGlosaItem;
+        private dm_tipoGlosa _codGlosaItem;
 
         private decimal _valorRecursado;
 
@@ -550,7 +550,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
             }
         }
         
-        public FENTETIA.TISS.TISS_4_00_01.dm_tipoGlosa codGlosaItem {
+        public dm_tipoGlosa codGlosaItem {
             get {
                 return this._codGlosaItem;
             }
@@ -649,8 +649,8 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
         
         private object _item;
 
-        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(FENTETIA.TISS.TISS_4_00_01.dm_dente))]
-        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(FENTETIA.TISS.TISS_4_00_01.dm_regiao))]
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
         public object Item {
             get {
                 return this._item;
@@ -676,11 +676,11 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
     public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia {
         
-        private FENTETIA.TISS.TISS_4_00_01.dm_tipoGlosa _codGlosaGuia;
+        private dm_tipoGlosa _codGlosaGuia;
         
         private string _justificativaGuia;
 
-        public FENTETIA.TISS.TISS_4_00_01.dm_tipoGlosa codGlosaGuia {
+        public dm_tipoGlosa codGlosaGuia {
             get
             {
                 return this._codGlosaGuia;

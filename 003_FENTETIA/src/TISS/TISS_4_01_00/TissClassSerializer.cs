@@ -16,7 +16,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         
         private string _numeroGuiaOperadora;
         
-        private FENTETIA.TISS.TISS_4_01_00.dm_ausenciaCodValidacao _ausenciaCodValidacao;
+        private dm_ausenciaCodValidacao _ausenciaCodValidacao;
         
         private bool ausenciaCodValidacaoFieldSpecified;
         
@@ -24,9 +24,9 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         
         private string _numeroCarteira;
         
-        private FENTETIA.TISS.TISS_4_01_00.dm_simNao _atendimentoRN;
+        private dm_simNao _atendimentoRN;
         
-        private FENTETIA.TISS.TISS_4_01_00.dm_tipoIdent _tipoIdent;
+        private dm_tipoIdent _tipoIdent;
         
         private bool tipoIdentFieldSpecified;
         
@@ -59,7 +59,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         }
         
         /// <remarks/>
-        public FENTETIA.TISS.TISS_4_01_00.dm_ausenciaCodValidacao ausenciaCodValidacao {
+        public dm_ausenciaCodValidacao ausenciaCodValidacao {
             get {
                 return this._ausenciaCodValidacao;
             }
@@ -100,7 +100,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         }
         
         /// <remarks/>
-        public FENTETIA.TISS.TISS_4_01_00.dm_simNao atendimentoRN {
+        public dm_simNao atendimentoRN {
             get {
                 return this._atendimentoRN;
             }
@@ -110,7 +110,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         }
         
         /// <remarks/>
-        public FENTETIA.TISS.TISS_4_01_00.dm_tipoIdent tipoIdent {
+        public dm_tipoIdent tipoIdent {
             get {
                 return this._tipoIdent;
             }
@@ -342,7 +342,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         
         private bool valorFranquiaFieldSpecified;
         
-        private FENTETIA.TISS.TISS_4_01_00.dm_simNao _autorizado;
+        private dm_simNao _autorizado;
         
         private bool autorizadoFieldSpecified;
         
@@ -464,7 +464,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         }
         
         /// <remarks/>
-        public FENTETIA.TISS.TISS_4_01_00.dm_simNao autorizado {
+        public dm_simNao autorizado {
             get {
                 return this._autorizado;
             }
@@ -549,8 +549,8 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         private object _item;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(FENTETIA.TISS.TISS_4_01_00.dm_dente))]
-        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(FENTETIA.TISS.TISS_4_01_00.dm_regiao))]
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
         public object Item {
             get {
                 return this._item;

@@ -14,9 +14,9 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         public mensagemTISS ConverterParaMensagemTiss() {
             mensagemTISS mensagem = new mensagemTISS() { cabecalho = this.cabecalho };
             mensagem.Item = new operadoraPrestador() { Item = this.recebimentoLote, ItemElementName = ItemChoiceType3.recebimentoLote };
-            FENTETIA.Fendarix.TISS_4_01_00.Comuns.ErroTiss erro;
+            FENTETIA.Fendarix.TISS_4_03_00.Comuns.ErroTiss erro;
             string xmlSerializado;
-            if (!FENTETIA.Fendarix.TISS_4_01_00.Infra.Util.SerializarTISS(mensagem, out xmlSerializado, out erro, null)) {
+            if (!FENTETIA.Fendarix.TISS_4_03_00.Infra.Util.SerializarTISS(mensagem, out xmlSerializado, out erro, null)) {
                 throw new System.Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");
             }
             mensagem.epilogo = new epilogo();

@@ -170,7 +170,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         
         private string _senha;
         
-        private FENTETIA.TISS.TISS_4_01_00.dm_tipoPagamento _tipoPagamento;
+        private dm_tipoPagamento _tipoPagamento;
         
         private decimal _valorProcessadoGuia;
         
@@ -207,7 +207,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
         }
         
-        public FENTETIA.TISS.TISS_4_01_00.dm_tipoPagamento tipoPagamento {
+        public dm_tipoPagamento tipoPagamento {
             get {
                 return this._tipoPagamento;
             }
@@ -304,7 +304,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         
         private System.DateTime _dataPagamento;
         
-        private FENTETIA.TISS.TISS_4_01_00.dm_formaPagamento _formaPagamento;
+        private dm_formaPagamento _formaPagamento;
         
         private string _banco;
         
@@ -322,7 +322,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
         }
         
-        public FENTETIA.TISS.TISS_4_01_00.dm_formaPagamento formaPagamento {
+        public dm_formaPagamento formaPagamento {
             get {
                 return this._formaPagamento;
             }

@@ -250,9 +250,9 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             mensagemTISS mensagem = new mensagemTISS();
             mensagem.cabecalho = cabecalho;
             mensagem.Item = new operadoraPrestador { Item = recebimentoLote, ItemElementName = ItemChoiceType3.recebimentoLote };
-            FENTETIA.Fendarix.TISS_4_02_00.Comuns.ErroTiss erroTiss;
+            FENTETIA.Fendarix.TISS_4_03_00.Comuns.ErroTiss erroTiss;
             string retorno;
-            if (!FENTETIA.Fendarix.TISS_4_02_00.Infra.Util.SerializarTISS(mensagem, out retorno, out erroTiss, null))
+            if (!FENTETIA.Fendarix.TISS_4_03_00.Infra.Util.SerializarTISS(mensagem, out retorno, out erroTiss, null))
             {
                 throw new Exception("Falha ao serializar protocoloRecebimentoWS para mensagemTISS");
             }

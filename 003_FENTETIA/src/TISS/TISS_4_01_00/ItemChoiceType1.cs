@@ -1,0 +1,23 @@
+#pragma warning disable 1591
+
+namespace FENTETIA.TISS.TISS_4_01_00 {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas", IncludeInSchema=false)]
+    public enum ItemChoiceType1 {
+        
+        /// <remarks/>
+        cnpjContratado,
+
+        /// <remarks/>
+        codigoPrestadorNaOperadora,
+
+        /// <remarks/>
+        cpfContratado,
+    }
+}
+
+#pragma warning restore 1591
