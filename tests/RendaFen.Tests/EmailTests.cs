@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using RendaFen.Email;
+using Correio = RendaFen.Email.Email;
+using Xunit;
+
+namespace RendaFen.Tests
+{
+    // Only MailSettings here: after one send with the config file, Email keeps those settings for the process.
+    public class EmailTests : IClassFixture<SmtpSink>
+    {
+        private readonly SmtpSink sink;
+        public EmailTests(SmtpSink sink) { this.sink = sink; }
+
+        private MailSettings Settings(int porta) => new MailSettings { Host = "127.0.0.1", Port = porta, From = "teste@rendafen.local", UserName = "u", Password = "p" };
+        private static string B64(string s) => Convert.ToBase64String(Encoding.UTF8.GetBytes(s));
+
+        [Fact]
+        public void Enviar_EntregaAssuntoCorpoEAnexo()
+        {
+            var anexo = Path.Combine(Path.GetTempPath(), "rendafen_anexo.txt");
+            File.WriteAllText(anexo, "linha do anexo");
+
+            var retorno = Correio.Enviar(destinatarios: "ana@exemplo.local", assunto: "Assunto do teste", mensagem: "corpo do teste", arquivo: anexo, mailSettings: Settings(sink.Porta));
+
+            Assert.True(retorno.Sucesso);
+            Assert.Equal("E-mail enviado com sucesso!", retorno.Mensagem);
+            var recebido = sink.Mensagens(1);
+            Assert.Contains("To: ana@exemplo.local", recebido);
+            Assert.Contains("Subject: Assunto do teste", recebido);
+            Assert.Contains(B64("corpo do teste"), recebido);
+            Assert.Contains("filename=rendafen_anexo.txt", recebido);
+            Assert.Contains(B64("linha do anexo"), recebido);
+        }
+
+        [Fact]
+        public void Enviar_ListaEmCopiaOculta()
+        {
+            var retorno = Correio.Enviar(new List<string> { "oculto1@exemplo.local", "oculto2@exemplo.local" }, "Oculta", "x", isCopiaOculta: true, mailSettings: Settings(sink.Porta));
+
+            Assert.True(retorno.Sucesso);
+            var recebido = sink.Mensagens(1);
+            Assert.Contains("Subject: Oculta", recebido);
+            Assert.DoesNotContain("oculto1@exemplo.local", recebido);
+        }
+
+        [Fact]
+        public void Enviar_FalhaDevolveSucessoFalsoComAMensagem()
+        {
+            var semServidor = Correio.Enviar(destinatarios: "ana@exemplo.local", assunto: "x", mensagem: "y", mailSettings: Settings(1));
+            Assert.False(semServidor.Sucesso);
+            Assert.Equal("E-mail não pode ser enviado!", semServidor.Mensagem);
+            Assert.False(string.IsNullOrEmpty((string)semServidor.Data));
+
+            var semRemetente = Settings(sink.Porta);
+            semRemetente.From = null;
+            var retorno = Correio.Enviar(destinatarios: "ana@exemplo.local", mailSettings: semRemetente);
+            Assert.False(retorno.Sucesso);
+            Assert.Equal("Erro ao recuperar as informações de smtp do mailSettings", retorno.Mensagem);
+        }
+    }
+}
