@@ -158,7 +158,12 @@ namespace TissService
                     ValorProcessado = recibo.ValorTotalProtocolo,
                     ValorLiberado = recibo.ValorTotalProtocolo,
                     TipoGuiaTiss = TipoGuiaTiss.Medicas,
-                    GuiasMedicas = new List<GuiaMedica>()
+                    GuiasMedicas = recibo.DadosGuias.Select(g => new GuiaMedica
+                    {
+                        NumeroGuiaPrestador = g.NumeroGuiaPrestador,
+                        NumeroCarteira = g.NumeroCarteira,
+                        AtendimentoRN = g.AtendimentoRN
+                    }).ToList()
                 };
 
             protocoloRecebimentoWS reciboTiss;
@@ -219,7 +224,7 @@ namespace TissService
             return autorizacaoTiss;
         }
 
-        // The status of a protocol this server issued ("1" recebido), or "7" não localizado.
+        // The status of a protocol this server issued ("1" recebido), or a denial for a protocol it doesn't know.
         private situacaoProtocoloWS InformarSituacao(solicitacaoStatusProtocoloWS solicitacaoTiss)
         {
             var conversor = new ConverteSolicitacaoStatusProtocolo();
@@ -240,14 +245,9 @@ namespace TissService
                     IdentificacaoOperadora = cabecalho.IdentificacaoOrigem,
                     TipoDadosPrestador = solicitacao.TipoDadosPrestador,
                     DadosPrestador = solicitacao.DadoPrestador,
-                    TipoLote = TipoLoteProtocolo.DetalheLote,
-                    DetalheLote = detalhe ?? new DetalheLoteStatus
-                    {
-                        StatusProtocolo = "7",
-                        NumeroProtocolo = solicitacao.NumeroProtocolo,
-                        TipoGuiaTiss = TipoGuiaTiss.Medicas,
-                        GuiasMedicas = new List<GuiaMedica>()
-                    }
+                    TipoLote = detalhe != null ? TipoLoteProtocolo.DetalheLote : TipoLoteProtocolo.MensagemErro,
+                    DetalheLote = detalhe,
+                    LoteMensagemErro = detalhe != null ? null : new MotivoGlosa { CodigoGlosa = "3040", DescricaoGlosa = "PROTOCOLO " + solicitacao.NumeroProtocolo + " NAO LOCALIZADO" }
                 }
             };
             situacaoProtocoloWS situacaoTiss;
