@@ -762,8 +762,8 @@ namespace Dominio.Utils
             if (!isList)
             {
                 _row = _dataTable.NewRow();
-                // Provider and payer values go in first. The loop below then writes every column,
-                // so a value from the entity wins where names overlap, including null.
+                // Provider and payer values go in first. The loop below then writes every column
+                // the entity has a property for, so its value wins where names overlap, including null.
                 AddPrestadorOperadoraRow();
 
                 foreach (DataColumn col in _dataTable.Columns)
@@ -771,7 +771,8 @@ namespace Dominio.Utils
                     temp = col.ColumnName;
                     // The sUFConselhoExec column has no property of its own, so it is filled from
                     // sUFConselhoSiglaExec.
-                    _row[temp] = temp.Equals("sUFConselhoExec") ? GetValue<T>("sUFConselhoSiglaExec", entity) : GetValue<T>(temp, entity);
+                    if (temp.Equals("sUFConselhoExec") || typeof(T).GetProperty(temp) != null)
+                        _row[temp] = temp.Equals("sUFConselhoExec") ? GetValue<T>("sUFConselhoSiglaExec", entity) : GetValue<T>(temp, entity);
                 }
                 _dataTable.Rows.Add(_row);
                 return;
@@ -785,7 +786,8 @@ namespace Dominio.Utils
                 foreach (DataColumn col in _dataTable.Columns)
                 {                    
                     temp = col.ColumnName;
-                    _row[temp] = temp.Equals("sUFConselhoExec") ? GetValue<T>("sUFConselhoSiglaExec", item) : GetValue<T>(temp, item);
+                    if (temp.Equals("sUFConselhoExec") || typeof(T).GetProperty(temp) != null)
+                        _row[temp] = temp.Equals("sUFConselhoExec") ? GetValue<T>("sUFConselhoSiglaExec", item) : GetValue<T>(temp, item);
                 }
                 _dataTable.Rows.Add(_row);
             }

@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Dominio.Models;
+using Dominio.Utils;
+using Dominio.Utils.Extensoes;
+using Xunit;
+
+namespace Dominio.Tests
+{
+    public class UtilitariosTests
+    {
+        [Fact]
+        public void ConvertToDataTableUmaLinhaPorGuiaComPrestadorEOperadora()
+        {
+            var prestador = new SOLRAVIK_PRT_Prestadores { sNomeContratado = "Clínica Sul", sCodigoCNES = "1234567", sUF = "RS" };
+            var operadora = new SOLRAVIK_OPR_Operadoras { sNomeOperadora = "Operadora X", sCodFontePagadora = "999", sTipoFontePagadora = "ANS" };
+            var guias = new List<GUIA_GCS_GuiaConsulta>
+            {
+                new GUIA_GCS_GuiaConsulta { sNumeroGuiaPrestador = "1", sUFConselhoSiglaExec = "SP", sNomeContratado = "Próprio" },
+                new GUIA_GCS_GuiaConsulta { sNumeroGuiaPrestador = "2", iNumeroLote = 15 }
+            };
+
+            var tabela = ConvertToDataTable.Converte(guias, prestador, operadora);
+
+            Assert.Equal(2, tabela.Rows.Count);
+            Assert.Equal("1", tabela.Rows[0]["sNumeroGuiaPrestador"]);
+            Assert.Equal("SP", tabela.Rows[0]["sUFConselhoExec"]);
+            // The guide's own value wins over the provider's where the names meet.
+            Assert.Equal("Próprio", tabela.Rows[0]["sNomeContratado"]);
+            Assert.Equal("1234567", tabela.Rows[0]["sCodigoCNESExec"]);
+            Assert.Equal("Operadora X", tabela.Rows[1]["sNomeOperadora"]);
+            Assert.Equal("15", tabela.Rows[1]["iNumeroLote"]);
+
+            var uma = ConvertToDataTable.Converte(new GUIA_GCS_GuiaConsulta { sNumeroGuiaPrestador = "3" });
+            Assert.Equal(1, uma.Rows.Count);
+            Assert.False(uma.Columns.Contains("sNomeOperadora"));
+        }
+
+        [Fact]
+        public void EnumExtensionsDescricaoEItemPelaDescricao()
+        {
+            Assert.Equal("GUIA SADT", TipoGuiaTISS.GUIA_GSD_GuiaSADT.ToDescription());
+            Assert.Equal(TipoGuiaTISS.GUIA_GO_GuiaOdontologia, TipoGuiaTISS.TODOS.GetItem<TipoGuiaTISS>("GUIA ODONTOLOGIA"));
+
+            var descricoes = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.TODOS, true);
+            Assert.Equal(new[] { "GUIA CONSULTA", "GUIA HONORARIO INDIVIDUAL", "GUIA ODONTOLOGIA", "GUIA RESUMO INTERNACAO", "GUIA SADT", "Todos" }, descricoes.Select(d => d.Description));
+            Assert.Equal(2, descricoes.Single(d => d.Value == "GUIA_GSD_GuiaSADT").ID);
+        }
+    }
+}
