@@ -47,5 +47,12 @@ namespace Dominio.Tests
             Assert.Equal(new[] { "GUIA CONSULTA", "GUIA HONORARIO INDIVIDUAL", "GUIA ODONTOLOGIA", "GUIA RESUMO INTERNACAO", "GUIA SADT", "Todos" }, descricoes.Select(d => d.Description));
             Assert.Equal(2, descricoes.Single(d => d.Value == "GUIA_GSD_GuiaSADT").ID);
         }
+
+        [Fact]
+        public void SituacaoDoProtocoloTemADescricaoDaTabelaTiss()
+        {
+            Assert.Equal("Pagamento Efetuado", new DEMA_HistoricosProtocolos { sSituacaoProtocolo = "6" }.sSituacaoProtocoloDescricao);
+            Assert.Equal(string.Empty, new DEMA_HistoricosProtocolos { sSituacaoProtocolo = "99" }.sSituacaoProtocoloDescricao);
+        }
     }
 }

@@ -3,10 +3,8 @@ namespace Dominio.Models
     using System;
     using System.Collections.Generic;
     using System.Linq;
-#if FENTETIA
     // The status list stands in FENTETIA's 4.03.00 Dominios only.
     using FENTETIA.Fendarix.TISS_4_03_00.Dominios;
-#endif
 
 
     /// <summary>
@@ -100,7 +98,6 @@ namespace Dominio.Models
             }
         }
 
-#if FENTETIA
         public string sSituacaoProtocoloDescricao
         {
             get
@@ -117,6 +114,5 @@ namespace Dominio.Models
                 return situacao.Descricao;
             }
         }
-#endif
     }
 }
