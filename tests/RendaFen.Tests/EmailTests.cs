@@ -9,10 +9,10 @@ using Xunit;
 namespace RendaFen.Tests
 {
     // Only MailSettings here: after one send with the config file, Email keeps those settings for the process.
-    public class EmailTests : IClassFixture<SmtpSink>
+    public class EmailTests : IDisposable
     {
-        private readonly SmtpSink sink;
-        public EmailTests(SmtpSink sink) { this.sink = sink; }
+        private readonly SmtpSink sink = new SmtpSink();
+        public void Dispose() { sink.Dispose(); }
 
         private MailSettings Settings(int porta) => new MailSettings { Host = "127.0.0.1", Port = porta, From = "teste@rendafen.local", UserName = "u", Password = "p" };
         private static string B64(string s) => Convert.ToBase64String(Encoding.UTF8.GetBytes(s));
