@@ -12,7 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Text;
 
@@ -28,7 +28,7 @@ namespace Business.BusinessManager
         public override void Insert(GUIA_LTG_LotesGuias entity)
         {
             entity.dDataGeracao = DateTime.Now;
-            entity.sSituacaoLote = SituacaoLoteTISS.EmGuias.ToDescription();
+            entity.sSituacaoLote = SituacaoLoteTISS.ABERTO.ToDescription();
             base.Insert(entity);
         }
 
@@ -79,13 +79,13 @@ namespace Business.BusinessManager
             loteNovo.Guias = new List<Guia_DTO>();
             loteNovo.cTotalLote = 0.00M;
 
-            if (loteNovo.sVersaoTISS.Equals(VersaoTISS.Versao2_02_03.ToDescription()))
+            if (loteNovo.sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
             {
 
-                var itemEnum = EnumExtensions.GetItem<TipoGuiaTISS>(TipoGuiaTISS.ProcedimentosExames, loteNovo.sTipoLote, "Dominio");
+                var itemEnum = EnumExtensions.GetItem<TipoGuiaTISS>(TipoGuiaTISS.GUIA_GCS_GuiaConsulta, loteNovo.sTipoLote, "Dominio");
                 switch (itemEnum)
                 {
-                    case TipoGuiaTISS.ProcedimentosExames:
+                    case TipoGuiaTISS.GUIA_GCS_GuiaConsulta:
 
                         loteNovo.iQtdGuias = 1;
                         foreach (var guiaCurrent in BPMasterManter.Using<BPLotes>().FindWithRelationship(x => x.iNumeroLote == loteNovo.iNumeroLote, x => x.GUIA_GCS_GuiaConsulta).GUIA_GCS_GuiaConsulta)
@@ -100,7 +100,7 @@ namespace Business.BusinessManager
                             i++;
                         }
                         break;
-                    case TipoGuiaTISS.SPSADT:
+                    case TipoGuiaTISS.GUIA_GSD_GuiaSADT:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter.Using<BPLotes>().FindWithRelationship(x => x.iNumeroLote == loteNovo.iNumeroLote, x => x.GUIA_GSD_GuiaSADT).GUIA_GSD_GuiaSADT)
                         {
@@ -125,7 +125,7 @@ namespace Business.BusinessManager
                         }
 
                         break;
-                    case TipoGuiaTISS.ResumoInternacao:
+                    case TipoGuiaTISS.GUIA_GRI_GuiaResumoInternacao:
                         foreach (var guiaCurrent in BPMasterManter.Using<BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GRI_GuiaResumoInternacao).GUIA_GRI_GuiaResumoInternacao)
                         {
                             var guiaLoop = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().FindWithRelationship(x => x.iControleGRI == guiaCurrent.iControleGRI, x => x.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas, x => x.GUIA_GRIP_GuiaResumoInternacao_Procedimentos);
@@ -149,7 +149,7 @@ namespace Business.BusinessManager
 
                         }
                         break;
-                    case TipoGuiaTISS.HonorarioIndividual:
+                    case TipoGuiaTISS.GUIA_GHI_GuiaHonorarioIndividual:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter.Using<BPLotes>().FindWithRelationship(x => x.iNumeroLote == loteNovo.iNumeroLote, x => x.GUIA_GHI_GuiaHonorarioIndividual).GUIA_GHI_GuiaHonorarioIndividual)
                         {
@@ -173,7 +173,7 @@ namespace Business.BusinessManager
 
                         }
                         break;
-                    case TipoGuiaTISS.Odonto:
+                    case TipoGuiaTISS.GUIA_GO_GuiaOdontologia:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter.Using<BPLotes>().FindWithRelationship(x => x.iNumeroLote == loteNovo.iNumeroLote, x => x.GUIA_GO_GuiaOdontologia).GUIA_GO_GuiaOdontologia)
                         {
@@ -206,9 +206,9 @@ namespace Business.BusinessManager
             else
             {
                 //Versão 3.x.x
-                switch (EnumExtensions.GetItem<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.ProcedimentosExames, loteNovo.sTipoLote, "Dominio"))
+                switch (EnumExtensions.GetItem<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, loteNovo.sTipoLote, "Dominio"))
                 {
-                    case TipoGuiaTISS_3_01_00.ProcedimentosExames:
+                    case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
 
                         loteNovo.iQtdGuias = 1;
 
@@ -229,7 +229,7 @@ namespace Business.BusinessManager
                             i++;
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.SPSADT_HonorarioExameAudiologia:
+                    case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter
                             .Using<BPLotes>()
@@ -261,7 +261,7 @@ namespace Business.BusinessManager
                         }
 
                         break;
-                    case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                    case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter
                             .Using<BPLotes>()
@@ -292,7 +292,7 @@ namespace Business.BusinessManager
 
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.HonorarioIndividual:
+                    case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter
                             .Using<BPLotes>()
@@ -323,7 +323,7 @@ namespace Business.BusinessManager
 
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.SADTOdontoprocHonorarioIndividual:
+                    case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                         loteNovo.iQtdGuias = 0;
                         foreach (var guiaCurrent in BPMasterManter
                             .Using<BPLotes>()
@@ -383,14 +383,14 @@ namespace Business.BusinessManager
                 lote.sSituacaoLote = loteCurrent.sSituacaoLote;
                 lote.cValorTotal = 0.00M;
 
-                if (loteCurrent.sVersaoTISS.Equals(VersaoTISS.Versao2_02_03.ToDescription()))
+                if (loteCurrent.sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
                 {
-                    switch (EnumExtensions.GetItem<TipoGuiaTISS>(TipoGuiaTISS.ProcedimentosExames, loteCurrent.sTipoLote, "Dominio"))
+                    switch (EnumExtensions.GetItem<TipoGuiaTISS>(TipoGuiaTISS.GUIA_GCS_GuiaConsulta, loteCurrent.sTipoLote, "Dominio"))
                     {
-                        case TipoGuiaTISS.ProcedimentosExames:
+                        case TipoGuiaTISS.GUIA_GCS_GuiaConsulta:
 
                             break;
-                        case TipoGuiaTISS.SPSADT:
+                        case TipoGuiaTISS.GUIA_GSD_GuiaSADT:
 
                             var loteSADT = BPMasterManter
                                 .Using<BPLotes>()
@@ -398,20 +398,20 @@ namespace Business.BusinessManager
                             lote.cValorTotal = loteSADT.GUIA_GSD_GuiaSADT.Sum(x => x.cValorTotal_Geral);
 
                             break;
-                        case TipoGuiaTISS.ResumoInternacao:
+                        case TipoGuiaTISS.GUIA_GRI_GuiaResumoInternacao:
                             var loteInternacao = BPMasterManter
                                 .Using<BPLotes>()
                                 .FindWithRelationship(x => x.iNumeroLote == loteCurrent.iNumeroLote, x => x.GUIA_GRI_GuiaResumoInternacao);
 
                             lote.cValorTotal = loteInternacao.GUIA_GRI_GuiaResumoInternacao.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS.HonorarioIndividual:
+                        case TipoGuiaTISS.GUIA_GHI_GuiaHonorarioIndividual:
                             var loteHonorario = BPMasterManter
                                 .Using<BPLotes>()
                                 .FindWithRelationship(x => x.iNumeroLote == loteCurrent.iNumeroLote, x => x.GUIA_GHI_GuiaHonorarioIndividual);
                             lote.cValorTotal = loteHonorario.GUIA_GHI_GuiaHonorarioIndividual.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS.Odonto:
+                        case TipoGuiaTISS.GUIA_GO_GuiaOdontologia:
                             var loteOdonto = BPMasterManter
                                 .Using<BPLotes>()
                                 .FindWithRelationship(x => x.iNumeroLote == loteCurrent.iNumeroLote, x => x.GUIA_GO_GuiaOdontologia);
@@ -426,16 +426,16 @@ namespace Business.BusinessManager
                 else
                 {
                     //Versão 3.x.x
-                    switch (EnumExtensions.GetItem<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.ProcedimentosExames, loteCurrent.sTipoLote, "Dominio"))
+                    switch (EnumExtensions.GetItem<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, loteCurrent.sTipoLote, "Dominio"))
                     {
-                        case TipoGuiaTISS_3_01_00.ProcedimentosExames:
+                        case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
 
                             var loteProcedimentosExames = BPMasterManter
                                 .Using<BPLotes>()
                                 .FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GCS_GuiaConsulta_TISS_3_02_00);
                             lote.cValorTotal = loteProcedimentosExames.GUIA_GCS_GuiaConsulta_TISS_3_02_00.Sum(x => x.cValorProcedimento);
                             break;
-                        case TipoGuiaTISS_3_01_00.SPSADT_HonorarioExameAudiologia:
+                        case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                             var loteSPSADT = BPMasterManter
                             .Using<BPLotes>()
                             .FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GSD_GuiaSADT_TISS_3_02_00);
@@ -443,20 +443,20 @@ namespace Business.BusinessManager
                             lote.cValorTotal = loteSPSADT.GUIA_GSD_GuiaSADT_TISS_3_02_00.Sum(x => x.cValorTotal_Geral);
 
                             break;
-                        case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                        case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                             var loteResumoInternacao = BPMasterManter
                             .Using<BPLotes>()
                             .FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00);
                             lote.cValorTotal = loteResumoInternacao.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS_3_01_00.HonorarioIndividual:
+                        case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                             var loteHonorarioIndividual = BPMasterManter
                             .Using<BPLotes>()
                             .FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00);
 
                             lote.cValorTotal = loteHonorarioIndividual.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS_3_01_00.SADTOdontoprocHonorarioIndividual:
+                        case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                             var loteSADTOdontoprocHonorarioIndividual = BPMasterManter
                             .Using<BPLotes>()
                             .FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GO_GuiaOdontologia_TISS_3_02_00);

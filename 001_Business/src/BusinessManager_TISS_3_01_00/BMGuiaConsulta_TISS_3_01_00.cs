@@ -5,7 +5,8 @@ using System.Text;
 using Dominio.Repositorio;
 using Dominio.Models;
 using FENTETIA.Fendarix.TISS_3_02_00;
-using System.Linq.Dynamic;
+using Dominios = FENTETIA.Fendarix.TISS_3_02_00.Dominios;
+using System.Linq.Dynamic.Core;
 using Business.BusinessManager;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -13,6 +14,7 @@ using System.Text.RegularExpressions;
 using Business.Objetos;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
+using Dominios_4_03_00 = FENTETIA.Fendarix.TISS_4_03_00.Dominios;
 
 namespace Business.BusinessManager_TISS_3_01_00
 {
@@ -133,7 +135,7 @@ namespace Business.BusinessManager_TISS_3_01_00
             }
             if (!string.IsNullOrEmpty(relatorio.sCodigoTipoConsulta))
             {
-                relatorio.sCodigoTipoConsulta = Dominios.TipoConsulta.GetLista()
+                relatorio.sCodigoTipoConsulta = Dominios_4_03_00.TipoConsulta.GetLista()
                      .Where(t => t.Codigo == (relatorio.sCodigoTipoConsulta))
                      .FirstOrDefault().Descricao;
             }
@@ -149,14 +151,14 @@ namespace Business.BusinessManager_TISS_3_01_00
                     .FirstOrDefault().Descricao;
                 } else if(relatorio.sVersaoTISS == "4_01_00")
                 {
-                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_4_01_00.Dominios.ConselhoProfissional.GetLista()
+                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista()
                     .Where(t => t.Codigo == (relatorio.sCodigoConselhoProfissional))
                     .FirstOrDefault().Descricao;
 
                 }
                 else
                 {
-                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_3_03_00.Dominios.ConselhoProfissional.GetLista()
+                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista()
                     .Where(t => t.Codigo == (relatorio.sCodigoConselhoProfissional))
                     .FirstOrDefault().Descricao;
 
@@ -164,13 +166,13 @@ namespace Business.BusinessManager_TISS_3_01_00
             }
             if (!string.IsNullOrEmpty(relatorio.sAtendimentoRN))
             {
-                relatorio.sAtendimentoRN = Dominios.SimNao.GetLista()
+                relatorio.sAtendimentoRN = Dominios_4_03_00.SimNao.GetLista()
                     .Where(t => t.Codigo == (relatorio.sAtendimentoRN))
                     .FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(relatorio.sCodigoIndicacaoAcidente))
             {
-                relatorio.sCodigoIndicacaoAcidente = Dominios.IndicadorAcidente.GetLista()
+                relatorio.sCodigoIndicacaoAcidente = Dominios_4_03_00.IndicadorAcidente.GetLista()
                     .Where(t => t.Codigo == (relatorio.sCodigoIndicacaoAcidente))
                     .FirstOrDefault().Descricao;
             }
@@ -338,7 +340,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                             // The old batch is reloaded with its forms so that the remaining count
                             // excludes only the current form.
                             lote = excLoteGuiaBM.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GCS_GuiaConsulta_TISS_3_02_00);
-                            string sSituacao = SituacaoLoteTISS.Pendente.ToDescription();
+                            string sSituacao = SituacaoLoteTISS.PENDENTE.ToDescription();
                             var lstGCOSub = lote.GUIA_GCS_GuiaConsulta_TISS_3_02_00.Count(t=> t.iControleGCS != guia.iControleGCS);
                             // A pending batch that would become empty is marked for deletion.
                             // Otherwise it keeps the reduced count. A sent batch only gets a new

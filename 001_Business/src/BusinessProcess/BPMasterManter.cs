@@ -18,6 +18,7 @@ using System.Xml.Serialization;
 using System.Data.Entity.Infrastructure.Interception;
 using System.Linq.Expressions;
 using Dominio.Utils.Extensoes;
+using System.Linq.Dynamic.Core;
 
 namespace Business.BusinessProcess
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Dominio.Models;
-using Dominio.UI.Models;
 
 namespace Business.BusinessProcess
 {

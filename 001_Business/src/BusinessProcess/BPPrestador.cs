@@ -12,7 +12,7 @@ namespace Business.BusinessProcess
     /// Thin facade over BMPrestador: every call opens its own manager and disposes it before
     /// returning, so no state or connection is kept between calls.
     /// </summary>
-    public class BPPrestador : IGenericRepository<SOLRAVIK_PRT_Prestadores>
+    public class BPPrestador : IBusinessProcess<SOLRAVIK_PRT_Prestadores>
     {
         /// <summary>
         /// Internal constructor: instances can only be created from inside this assembly.

@@ -8,10 +8,16 @@ using Dominio.Utils;
 namespace Business.BusinessProcess
 {
     /// <summary>
+    /// Marks a business process of entity type T; BPMasterManter finds it by this interface and calls
+    /// its methods by name, so each process has only the operations it offers.
+    /// </summary>
+    internal interface IBusinessProcess<T> where T : class { }
+
+    /// <summary>
     /// The common data operations contract for an entity type; the Find methods return queries that
     /// have not run yet.
     /// </summary>
-    internal  interface IBusinessProcess<T> where T : class 
+    internal  interface IBusinessProcessCompleto<T> : IBusinessProcess<T> where T : class 
     {
         T FindBy(Expression<Func<T, bool>> expression);
 

@@ -238,7 +238,7 @@ namespace Business.Library
         public static List<FENTETIA.Fendarix.Dominios.Dominio> GetDominioTISSClass<T>(string versao)
         {
             // Version "3.02.00" maps to namespace suffix TISS_3_02_00.Dominios.
-            string namespaceTISSClass = "FENTETIA.Tempro.TISS_" + versao.Replace(".", "_") + ".Dominios";
+            string namespaceTISSClass = "FENTETIA.Fendarix.TISS_" + versao.Replace(".", "_") + ".Dominios";
 
             // Types are cached per namespace, so reloading happens only when the requested version
             // changes.

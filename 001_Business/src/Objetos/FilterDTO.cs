@@ -1,4 +1,3 @@
-using Dominio.Interfaces.Services;
 using Dominio.Models;
 using System;
 using System.Linq.Expressions;

@@ -4,7 +4,7 @@ using Dominio.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 
 namespace Business.BusinessManager.BusinessManager_TISS_2_02_03

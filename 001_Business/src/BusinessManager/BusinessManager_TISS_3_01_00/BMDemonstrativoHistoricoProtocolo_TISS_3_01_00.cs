@@ -78,7 +78,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                         // from that list makes FirstOrDefault return null and the
                                         // property access throws NullReferenceException.
                                         proc.sGrauParticipacao =
-                                            Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                            Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                     }
                                 }
                             }
@@ -107,7 +107,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
                                     proc.sGrauParticipacao =
-                                        Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                        Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                 }
                             }
                         }
@@ -226,7 +226,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
                                     proc.sGrauParticipacao =
-                                        Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                        Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                 }
                             }
 
@@ -301,7 +301,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                     if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                     {
                                         proc.sGrauParticipacao =
-                                            Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                            Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                     }
                                 }
 
@@ -446,7 +446,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
                                     proc.sGrauParticipacao =
-                                        Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                        Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                 }
                             }
 
@@ -511,7 +511,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                         if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                         {
                                             proc.sGrauParticipacao =
-                                                Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                                Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                         }
                                     }
 
@@ -630,7 +630,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
                                     proc.sGrauParticipacao =
-                                        Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                        Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                 }
                             }
                         }
@@ -659,7 +659,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                             {
                                 proc.sGrauParticipacao =
-                                    Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                    Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                             }
                         }
                     }
@@ -699,7 +699,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
                                     proc.sGrauParticipacao =
-                                        Tempro.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                        Tempro.TISS_4_03_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
                                 }
                             }
                         }

@@ -42,10 +42,10 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     switch (versaoTISS) 
                     {
                         case "3_02_00":
-                            pag.sFormaPagamento = FENTETIA.Fendarix.TISS_3_02_00.Dominios.FormaPagamento.GetLista().FirstOrDefault(t => t.Codigo == pag.sFormaPagamento).Descricao;
+                            pag.sFormaPagamento = FENTETIA.Fendarix.TISS_4_03_00.Dominios.FormaPagamento.GetLista().FirstOrDefault(t => t.Codigo == pag.sFormaPagamento).Descricao;
                             break;
                         case "3_02_01":
-                            pag.sFormaPagamento = FENTETIA.Fendarix.TISS_3_02_01.Dominios.FormaPagamento.GetLista().FirstOrDefault(t => t.Codigo == pag.sFormaPagamento).Descricao;
+                            pag.sFormaPagamento = FENTETIA.Fendarix.TISS_4_03_00.Dominios.FormaPagamento.GetLista().FirstOrDefault(t => t.Codigo == pag.sFormaPagamento).Descricao;
                             break;
                     }
                     // Each entry's type and indicator codes are replaced by their readable
@@ -59,7 +59,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 item.sIndicador = FENTETIA.Fendarix.TISS_3_02_01.Dominios.DebitoCreditoIndicador.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
                                 break;
                             case "3_02_01":
-                                item.sTipoDebitoCredito = FENTETIA.Fendarix.TISS_3_02_01.Dominios.DebitoCreditoTipo.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sTipoDebitoCredito)).Descricao;
+                                item.sTipoDebitoCredito = FENTETIA.Fendarix.TISS_3_02_00.Dominios.DebitoCreditoTipo.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sTipoDebitoCredito)).Descricao;
                                 item.sIndicador = FENTETIA.Fendarix.TISS_3_02_01.Dominios.DebitoCreditoIndicador.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
                                 break;
                         }

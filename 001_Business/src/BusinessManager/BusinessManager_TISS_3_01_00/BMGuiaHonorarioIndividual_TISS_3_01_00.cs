@@ -7,14 +7,13 @@ using Dominio.Models;
 using Dominio.Repositorio;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
-using Dominio.Utils.Lookups;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Dynamic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Text;
 
@@ -84,7 +83,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!string.IsNullOrEmpty(guia.sAtendimentoRN))
             {
-                guiaRelatorio.sAtendimentoRN = FENTETIA.Fendarix.TISS_3_02_00.Dominios.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
+                guiaRelatorio.sAtendimentoRN = FENTETIA.Fendarix.TISS_4_03_00.Dominios.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
             }
 
             guiaRelatorio.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().FindWithRelationship(x => x.iControleGHI == guia.iControleGHI, x => x.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00).GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.ToList();
@@ -97,7 +96,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 }
 
                 if (!String.IsNullOrEmpty(procedimento.sCodigoViaAcesso))
-                    procedimento.sCodigoViaAcesso = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
+                    procedimento.sCodigoViaAcesso = FENTETIA.Fendarix.TISS_4_03_00.Dominios.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
 
                 procedimento.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = BPMasterManter.Using<BPGuiaHonorarioIndividualProcedimentos_Profissionais_TISS_3_01_00>().List(t => t.iControleGHIP == procedimento.iControleGHIP);
 
@@ -109,7 +108,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     }
                     if (!String.IsNullOrEmpty(profissional.sGrauPart))
                     {
-                        profissional.sGrauPart = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().Where(t => t.Codigo == profissional.sGrauPart).FirstOrDefault().Descricao;
+                        profissional.sGrauPart = FENTETIA.Fendarix.TISS_4_03_00.Dominios.GrauPart.GetLista().Where(t => t.Codigo == profissional.sGrauPart).FirstOrDefault().Descricao;
                     }
                     if (!String.IsNullOrEmpty(profissional.sConselhoProfissional))
                     {
@@ -120,11 +119,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         }
                         else if (int.Parse(guiaRelatorio.sVersaoTISS.Replace("_", "")) > 40000)
                         {
-                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_4_01_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
+                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
                         }
                         else
                         {
-                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_3_03_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
+                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
                         }
                     }
                 }

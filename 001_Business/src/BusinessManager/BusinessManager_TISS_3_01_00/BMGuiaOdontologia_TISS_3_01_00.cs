@@ -5,7 +5,6 @@ using Business.Library;
 using Business.Objetos;
 using Dominio.Models;
 using Dominio.Repositorio;
-using Dominio.Services;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using System;
@@ -13,9 +12,11 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 using FENTETIA.Fendarix.TISS_3_02_00;
+using Dominios = FENTETIA.Fendarix.TISS_3_02_00.Dominios;
+using Dominios_4_03_00 = FENTETIA.Fendarix.TISS_4_03_00.Dominios;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
@@ -188,7 +189,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
                             loteEntity = _bmLote.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GO_GuiaOdontologia_TISS_3_02_00);
 
-                            String MigradoCompleto = SituacaoLoteTISS.Pendente.ToDescription();
+                            String MigradoCompleto = SituacaoLoteTISS.PENDENTE.ToDescription();
 
                             // This counts the forms that remain in the old batch once this form
                             // leaves it. Zero means the batch would be empty.
@@ -526,7 +527,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             // AtendimentoRN - Domínio 13 - SimNao
             if (!string.IsNullOrEmpty(guia.sAtendimentoRN))
             {
-                guiaImprimir.sAtendimentoRN = Dominios.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
+                guiaImprimir.sAtendimentoRN = Dominios_4_03_00.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
             }
 
             #endregion
@@ -559,7 +560,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             if (!string.IsNullOrEmpty(guia.sTipoAtendimento))
             {
                 guiaImprimir.sTipoAtendimento =
-                    Dominios.TipoAtendimentoOdontologico.GetLista().Where(t => t.Codigo == guia.sTipoAtendimento).FirstOrDefault().Descricao;
+                    Dominios_4_03_00.TipoAtendimentoOdontologico.GetLista().Where(t => t.Codigo == guia.sTipoAtendimento).FirstOrDefault().Descricao;
             }
 
             #endregion
@@ -570,7 +571,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             if (!string.IsNullOrEmpty(guia.sTipoFaturamento))
             {
                 guiaImprimir.sTipoFaturamento =
-                    Dominios.TipoFaturamento.GetLista().Where(t => t.Codigo == guia.sTipoFaturamento).FirstOrDefault().Descricao;
+                    Dominios_4_03_00.TipoFaturamento.GetLista().Where(t => t.Codigo == guia.sTipoFaturamento).FirstOrDefault().Descricao;
             }
 
 
@@ -599,7 +600,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 // sCondicaoClinica - Domínio 37 - CondicaoClinica
                 if (!string.IsNullOrEmpty(item.sCondicaoClinica))
                 {
-                    item.sCondicaoClinica = Dominios.CondicaoClinica.GetLista().Where(t => t.Codigo == item.sCondicaoClinica).FirstOrDefault().Descricao;
+                    item.sCondicaoClinica = Dominios_4_03_00.SituacaoInicialDente.GetLista().Where(t => t.Codigo == item.sCondicaoClinica).FirstOrDefault().Descricao;
                 }
 
                 #endregion
@@ -609,7 +610,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 // sElementoDentario - Domínio 40 – Dente
                 if (!string.IsNullOrEmpty(item.sElementoDentario))
                 {
-                    item.sElementoDentario = Dominios.Dente.GetLista().Where(t => t.Codigo == item.sElementoDentario).FirstOrDefault().Descricao;
+                    item.sElementoDentario = Dominios_4_03_00.Dente.GetLista().Where(t => t.Codigo == item.sElementoDentario).FirstOrDefault().Descricao;
                 }
 
                 #endregion

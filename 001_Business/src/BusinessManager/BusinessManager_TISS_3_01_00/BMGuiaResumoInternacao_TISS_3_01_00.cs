@@ -3,25 +3,20 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Business.BusinessProcess.Guias_3_02_03;
 using Business.Objetos;
 using Business.Objetos.Relatorios.TISS_3_01_00;
 using Dominio.Models;
 using Dominio.Repositorio;
 using Dominio.Utils;
 using Newtonsoft.Json;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-using FENTETIA.Fendarix.TISS_3_02_00.Guias;
-using FENTETIA.Fendarix.TISS_3_02_00.Guias.ResumoInternacao;
-using FENTETIA.Fendarix.TISS_3_02_00.Guias.ResumoInternacao.Classes;
-using FENTETIA.Fendarix.TISS_3_02_00.Interfaces;
-using FENTETIA.Fendarix.TISS_3_02_00.Utils;
 using Dominios = FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 using Business.BusinessProcess;
 using Dominio.Utils.Extensoes;
 using Newtonsoft.Json.Serialization;
+using Dominios_4_03_00 = FENTETIA.Fendarix.TISS_4_03_00.Dominios;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
@@ -177,27 +172,27 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             #region BUSCAS_RELATORIO
             if (!string.IsNullOrEmpty(guia.sCodigoTipoInternacao))
             {
-                guiaTISSclass.sCodigoTipoInternacao = Dominios.TipoInternacao.GetLista().Where(t => t.Codigo == guia.sCodigoTipoInternacao).FirstOrDefault().Descricao;
+                guiaTISSclass.sCodigoTipoInternacao = Dominios_4_03_00.TipoInternacao.GetLista().Where(t => t.Codigo == guia.sCodigoTipoInternacao).FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(guia.sAtendimentoRN))
             {
-                guiaTISSclass.sAtendimentoRN = Dominios.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
+                guiaTISSclass.sAtendimentoRN = Dominios_4_03_00.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(guia.sCodigoRegimeInternacao))
             {
-                guiaTISSclass.sCodigoRegimeInternacao = Dominios.RegimeInternacao.GetLista().Where(t => t.Codigo == guia.sCodigoRegimeInternacao).FirstOrDefault().Descricao;
+                guiaTISSclass.sCodigoRegimeInternacao = Dominios_4_03_00.RegimeInternacao.GetLista().Where(t => t.Codigo == guia.sCodigoRegimeInternacao).FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(guia.sCodigoIndicacaoAcidente))
             {
-                guiaTISSclass.sCodigoIndicacaoAcidente = Dominios.IndicadorAcidente.GetLista().Where(t => t.Codigo == guia.sCodigoIndicacaoAcidente).FirstOrDefault().Descricao;
+                guiaTISSclass.sCodigoIndicacaoAcidente = Dominios_4_03_00.IndicadorAcidente.GetLista().Where(t => t.Codigo == guia.sCodigoIndicacaoAcidente).FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(guia.sCodigoMotivoSaida))
             {
-                guiaTISSclass.sCodigoMotivoSaida = Dominios.MotivoSaida.GetLista().Where(t => t.Codigo == guia.sCodigoMotivoSaida).FirstOrDefault().Descricao;
+                guiaTISSclass.sCodigoMotivoSaida = Dominios_4_03_00.MotivoSaida.GetLista().Where(t => t.Codigo == guia.sCodigoMotivoSaida).FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(guia.sCodigoTipoFaturamento))
             {
-                guiaTISSclass.sCodigoTipoFaturamento = Dominios.TipoFaturamento.GetLista().Where(t => t.Codigo == guia.sCodigoTipoFaturamento).FirstOrDefault().Descricao;
+                guiaTISSclass.sCodigoTipoFaturamento = Dominios_4_03_00.TipoFaturamento.GetLista().Where(t => t.Codigo == guia.sCodigoTipoFaturamento).FirstOrDefault().Descricao;
             }
             if (!string.IsNullOrEmpty(guia.sCodigoCaraterAtendimento))
             {
@@ -238,7 +233,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 if (!string.IsNullOrEmpty(obito.sIndicadorDORN))
                 {
-                    obito.sIndicadorDORN = Dominios.SimNao.GetLista().Where(t => t.Codigo == obito.sIndicadorDORN).FirstOrDefault().Descricao;
+                    obito.sIndicadorDORN = Dominios_4_03_00.SimNao.GetLista().Where(t => t.Codigo == obito.sIndicadorDORN).FirstOrDefault().Descricao;
                 }
 
             }
@@ -252,7 +247,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (!string.IsNullOrEmpty(procedimento.sCodigoViaAcesso))
                 {
-                    procedimento.sCodigoViaAcesso = Dominios.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
+                    procedimento.sCodigoViaAcesso = Dominios_4_03_00.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
                 }
 
                 procedimento.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00 = BPMasterManter.Using<BPGuiaResumoInternacao_Procedimento_Equipe_TISS_3_01_00>().List(t => t.iControleGRIP == procedimento.iControleGRIP);
@@ -272,14 +267,14 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
                             if (!string.IsNullOrEmpty(equipe.sCodConselho))
                             {
-                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_4_01_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
+                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
                             }
                         }
                         else
                         {
                             if (!string.IsNullOrEmpty(equipe.sCodConselho))
                             {
-                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_3_03_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
+                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
                             }
                         }
 
@@ -290,7 +285,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                         if (!string.IsNullOrEmpty(equipe.sCodigoGrauParticipacao))
                         {
-                            equipe.sCodigoGrauParticipacao = Dominios.GrauPart.GetLista().Where(t => t.Codigo == equipe.sCodigoGrauParticipacao).FirstOrDefault().Descricao;
+                            equipe.sCodigoGrauParticipacao = Dominios_4_03_00.GrauPart.GetLista().Where(t => t.Codigo == equipe.sCodigoGrauParticipacao).FirstOrDefault().Descricao;
                         }
                     }
                 }

@@ -3,7 +3,6 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.Library;
 using Business.Objetos;
 using Business.Objetos.Relatorios.TISS_3_01_00;
-using Dominio.Map;
 using Dominio.Models;
 using Dominio.Repositorio;
 using Dominio.Utils;
@@ -13,10 +12,11 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
+using Dominios_4_03_00 = FENTETIA.Fendarix.TISS_4_03_00.Dominios;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
@@ -166,7 +166,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!String.IsNullOrEmpty(guia.sAtendimentoRN))
             {
-                r.sAtendimentoRN = SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
+                r.sAtendimentoRN = Dominios_4_03_00.SimNao.GetLista().Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sCodConselhoProfissionalSol))
@@ -177,11 +177,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 }
                 else if (int.Parse(r.sVersaoTISS.Replace("_", "")) >= 40100)
                 {
-                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_4_01_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
+                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
                 }
                 else
                 {
-                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_3_03_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
+                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
                 }
             }
 
@@ -223,17 +223,17 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!String.IsNullOrEmpty(guia.sCodIndicacaoAcidente))
             {
-                r.sDescricaoIndicacaoAcidente = IndicadorAcidente.GetLista().Where(t => t.Codigo == guia.sCodIndicacaoAcidente).FirstOrDefault().Descricao;
+                r.sDescricaoIndicacaoAcidente = Dominios_4_03_00.IndicadorAcidente.GetLista().Where(t => t.Codigo == guia.sCodIndicacaoAcidente).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sCodTipoConsulta))
             {
-                r.sDescricaoTipoConsulta = TipoConsulta.GetLista().Where(t => t.Codigo == guia.sCodTipoConsulta).FirstOrDefault().Descricao;
+                r.sDescricaoTipoConsulta = Dominios_4_03_00.TipoConsulta.GetLista().Where(t => t.Codigo == guia.sCodTipoConsulta).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sCodMotivoSaidaObito))
             {
-                r.sDescricaoMotivoEncerramento = MotivoSaidaObito.GetLista().Where(t => t.Codigo == guia.sCodMotivoSaidaObito).FirstOrDefault().Descricao;
+                r.sDescricaoMotivoEncerramento = Dominios_4_03_00.MotivoSaidaObito.GetLista().Where(t => t.Codigo == guia.sCodMotivoSaidaObito).FirstOrDefault().Descricao;
             }
             #endregion
 
@@ -253,7 +253,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (!String.IsNullOrEmpty(procedimento.sCodigoViaAcesso))
                 {
-                    procedimento.sCodigoViaAcesso = ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
+                    procedimento.sCodigoViaAcesso = Dominios_4_03_00.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
                 }
 
                 #endregion
@@ -280,20 +280,20 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     {
                         if (!String.IsNullOrEmpty(equipe.sCodConselhoProfissional))
                         {
-                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_4_01_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
+                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
                         }
                     }
                     else
                     {
                         if (!String.IsNullOrEmpty(equipe.sCodConselhoProfissional))
                         {
-                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_3_03_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
+                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
                         }
                     }
 
                     if (!String.IsNullOrEmpty(equipe.sCodigoGrauParticipacao))
                     {
-                        equipe.sCodigoGrauParticipacao = GrauPart.GetLista().Where(t => t.Codigo == equipe.sCodigoGrauParticipacao).FirstOrDefault().Descricao;
+                        equipe.sCodigoGrauParticipacao = Dominios_4_03_00.GrauPart.GetLista().Where(t => t.Codigo == equipe.sCodigoGrauParticipacao).FirstOrDefault().Descricao;
                     }
                 }
             }
@@ -329,7 +329,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!String.IsNullOrEmpty(guia.sAtendimentoRN))
             {
-                r.sAtendimentoRN = _RI.GetDominioTISSClass<SimNao>(versao).Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
+                r.sAtendimentoRN = _RI.GetDominioTISSClass<Dominios_4_03_00.SimNao>(versao).Where(t => t.Codigo == guia.sAtendimentoRN).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sCodConselhoProfissionalSol))
@@ -349,7 +349,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!String.IsNullOrEmpty(guia.sCodIndicacaoAcidente))
             {
-                r.sDescricaoIndicacaoAcidente = _RI.GetDominioTISSClass<IndicadorAcidente>(versao).Where(t => t.Codigo == guia.sCodIndicacaoAcidente).FirstOrDefault().Descricao;
+                r.sDescricaoIndicacaoAcidente = _RI.GetDominioTISSClass<Dominios_4_03_00.IndicadorAcidente>(versao).Where(t => t.Codigo == guia.sCodIndicacaoAcidente).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sCodTipoConsulta))
@@ -359,7 +359,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!String.IsNullOrEmpty(guia.sCodMotivoSaidaObito))
             {
-                r.sDescricaoMotivoEncerramento = _RI.GetDominioTISSClass<MotivoSaidaObito>(versao).Where(t => t.Codigo == guia.sCodMotivoSaidaObito).FirstOrDefault().Descricao;
+                r.sDescricaoMotivoEncerramento = _RI.GetDominioTISSClass<Dominios_4_03_00.MotivoSaidaObito>(versao).Where(t => t.Codigo == guia.sCodMotivoSaidaObito).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sUFConselhoProfissionalSol))
@@ -383,7 +383,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (!String.IsNullOrEmpty(procedimento.sCodigoViaAcesso))
                 {
-                    procedimento.sCodigoViaAcesso = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
+                    procedimento.sCodigoViaAcesso = FENTETIA.Fendarix.TISS_4_03_00.Dominios.ViaAcesso.GetLista().Where(t => t.Codigo == procedimento.sCodigoViaAcesso).FirstOrDefault().Descricao;
                 }
                 #endregion
 
@@ -403,7 +403,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                     if (!String.IsNullOrEmpty(equipe.sCodigoGrauParticipacao))
                     {
-                        equipe.sCodigoGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().Where(t => t.Codigo == equipe.sCodigoGrauParticipacao).FirstOrDefault().Descricao;
+                        equipe.sCodigoGrauParticipacao = FENTETIA.Fendarix.TISS_4_03_00.Dominios.GrauPart.GetLista().Where(t => t.Codigo == equipe.sCodigoGrauParticipacao).FirstOrDefault().Descricao;
                     }
                 }
             }
@@ -712,7 +712,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                             var _Quantidade = Lote.GUIA_GSD_GuiaSADT_TISS_3_02_00.Count(t => t.iControleGSD != guia.iControleGSD);
 
-                            if (Lote.sSituacaoLote.Equals(SituacaoLoteTISS.AguardandoEnvio.ToDescription()) || Lote.sSituacaoLote.Equals("PENDENTE"))
+                            if (Lote.sSituacaoLote.Equals(SituacaoLoteTISS.ABERTO.ToDescription()) || Lote.sSituacaoLote.Equals("PENDENTE"))
                             {
                                 if (_Quantidade == 0)
                                 {

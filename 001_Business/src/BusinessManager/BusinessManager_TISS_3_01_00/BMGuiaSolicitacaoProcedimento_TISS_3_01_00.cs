@@ -8,7 +8,6 @@ using Business.Objetos;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Dominio.Utils;
-using Dominio.Extensor;
 using Microsoft;
 using Newtonsoft.Json;
 using System.ServiceModel;
@@ -236,7 +235,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 // Each cloned item asks for a quantity of one and drops its authorised amounts,
                 // prices, timing and denial reasons.
                 proc.iQuantidadeSolicitada = 1;
-                proc.iStatusSolicitacaoProc = ((int)StatusSolicitacaoProcedimento.ENVIADO);
+                proc.iStatusSolicitacaoProc = ((int)StatusSolicitacaoProcedimento.PENDENTE);
                 proc.sAutorizacaoFuncionamento = null;
                 proc.sCodigoTecnicaUtilizada = null;
                 proc.sCodigoViaAcesso = null;
@@ -260,7 +259,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             novaGuia.dDataValidadeSenha = null;
             novaGuia.dDataAutorizacao = null;
             novaGuia.dDataSolicitacao = DateTime.Now;
-            novaGuia.sStatusSolicitacao = StatusSolicitacaoProcedimento.ENVIADO.ToString();            
+            novaGuia.sStatusSolicitacao = StatusSolicitacaoProcedimento.PENDENTE.ToString();            
             novaGuia.sSenha = null;            
             // Left empty because Insert assigns the real guide number.
             novaGuia.sNumeroGuiaPrestador = "";

@@ -7,7 +7,6 @@ using Dominio.Models;
 using Dominio.Repositorio;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
-using Dominio.Utils.Security;
 using FENTETIA.Fendarix.TISS_3_02_00;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
@@ -46,7 +45,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 // An appeal without a status starts as not sent.
                 if (string.IsNullOrEmpty(entity.sSituacaoRecurso))
                 {
-                    entity.sSituacaoRecurso = SituacaoRecurso.NaoEnviado.ToDescription();
+                    entity.sSituacaoRecurso = SituacaoRecurso.PENDENTE.ToDescription();
                 }
                 // The agreement is looked up by the payer's ANS register and the provider
                 // document; it is created from the payer and provider registers when missing and
@@ -277,10 +276,10 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     // The hash is the MD5 of version + lot + protocol + agreement key, so
                     // iControleConvenio must already be set (it is assigned above) before this
                     // line.
-                    entity.sHash = HelperSecurity.GetMd5Hash(entity.sVersaoTISS + entity.sNumeroLote + entity.sNumeroProtocolo + entity.iControleConvenio.ToString());
+                    entity.sHash = RendaFen.Seguranca.Hash.Hash_MD5(entity.sVersaoTISS + entity.sNumeroLote + entity.sNumeroProtocolo + entity.iControleConvenio.ToString());
                     // A global denial appeal carries no guides, so any guides sent in are dropped
                     // before inserting.
-                    if (entity.sObjetivoRecurso == TipoRecurso.GlosaGlobal.ToDescription())
+                    if (entity.sObjetivoRecurso == ((int)TipoRecurso.PROTOCOLO).ToString())
                     {
                         entity.RGS_RecursoGlosa_Guia_TISS_3_02_00 = new List<RGS_RecursoGlosa_Guia_TISS_3_02_00>();
                     }
@@ -398,7 +397,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 {
 
                     var descricao = string.Empty;
-                    if (recurso.sSituacaoRecurso == SituacaoRecurso.NaoEnviado.ToDescription())
+                    if (recurso.sSituacaoRecurso == SituacaoRecurso.PENDENTE.ToDescription())
                     {
                         // "Not sent" appeals show as pending until a protocol is returned, then as
                         // sent.
@@ -413,7 +412,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     // code; a code missing from the list throws.
                     if (!string.IsNullOrEmpty(recurso.sStatusRecurso) && !recurso.sStatusRecurso.Equals("FINALIZADO"))
                     {
-                        recurso.sStatusRecurso = FENTETIA.Fendarix.TISS_3_02_00.Dominios.StatusProtocolo.GetLista().FirstOrDefault(t => t.Codigo == recurso.sStatusRecurso).Descricao;
+                        recurso.sStatusRecurso = FENTETIA.Fendarix.TISS_4_03_00.Dominios.StatusProtocolo.GetLista().FirstOrDefault(t => t.Codigo == recurso.sStatusRecurso).Descricao;
                     }
                 });
 

@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Data.Entity;
 using System.Linq.Expressions;
 using System.Text;
@@ -52,7 +52,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         if (")".Equals(filtro.Condicional))
                     condicional = ")";
 
-                    if (filtro.Operador.Equals("=") || filtro.Field.Equals(GUIA_GCS_GuiaConsulta.Properties.dDataEmissaoGuia.ToString()))
+                    if (filtro.Operador.Equals("=") || filtro.Field.Equals(nameof(GUIA_GCS_GuiaConsulta.dDataEmissaoGuia)))
                     {
                         sb.Append(filtro.Field + filtro.Operador + "@" + i.ToString() + condicional);
                         queryPart[i] = filtro.Valor;
@@ -285,7 +285,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
                             loteOrigem = bmLotes.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GCS_GuiaConsulta);
-                            var iPendente = SituacaoLoteTISS.Pendente.ToDescription();
+                            var iPendente = SituacaoLoteTISS.PENDENTE.ToDescription();
                             int iGuias = loteOrigem.GUIA_GCS_GuiaConsulta.Count(t => t.iControleGCS != guia.iControleGCS);
 
                             if (loteOrigem.sSituacaoLote.Equals(iPendente) || loteOrigem.sSituacaoLote.Equals("PENDENTE"))

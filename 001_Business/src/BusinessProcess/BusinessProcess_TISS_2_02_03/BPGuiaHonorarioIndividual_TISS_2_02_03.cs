@@ -4,7 +4,6 @@ using Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs;
 using Business.Objetos;
 using Business.Objetos.Relatorios;
 using Dominio.Models;
-using Dominio.Models.Interface;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using Newtonsoft.Json;
@@ -12,10 +11,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Text;
-using TEMPRO_TISS_2_02_03.Tables;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 {
@@ -490,7 +488,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
                             lteExistente = bmLotes.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GHI_GuiaHonorarioIndividual);
-                            var statusEnviar = SituacaoLoteTISS.Aguardando.ToDescription();
+                            var statusEnviar = SituacaoLoteTISS.ABERTO.ToDescription();
 
                             // Counts the forms left in the old lot once this form is taken out.
                             int qtdGuiasNoLote = lteExistente.GUIA_GHI_GuiaHonorarioIndividual.Count(t => t.iControleGHI != guia.iControleGHI);

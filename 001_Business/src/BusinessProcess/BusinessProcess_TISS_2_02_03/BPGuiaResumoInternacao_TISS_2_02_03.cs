@@ -6,13 +6,11 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
     using Business.Objetos.Relatorios;
     using Dominio.Models;
     using Dominio.Utils;
-    using Dominio.Utils.DataTablesExtensions;
-    using Dominio.Utils.Exceptions;
     using Dominio.Utils.Extensoes;
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
     using System.Linq.Expressions;
     using Newtonsoft.Json;
     public class BPGuiaResumoInternacao_TISS_2_02_03 : IBusinessProcess<GUIA_GRI_GuiaResumoInternacao>

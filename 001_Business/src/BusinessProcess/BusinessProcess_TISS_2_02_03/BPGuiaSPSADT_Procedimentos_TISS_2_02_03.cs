@@ -1,6 +1,5 @@
 using Business.BusinessManager;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03;
-using Dominio.IModels;
 using Dominio.Utils;
 using System;
 using System.Linq.Expressions;

@@ -2,7 +2,6 @@ using Business.BusinessManager;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs;
 using Business.Library;
-using Business.Library.TISS;
 using Business.Objetos;
 using Dominio.Models;
 using Dominio.Utils;
@@ -12,7 +11,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Reflection;
 using System.Text;
 
@@ -891,7 +890,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         {
                             lote = bMLotes.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote,
                                 t => t.GUIA_GSD_GuiaSADT);
-                            String situacaoLote = Dominio.Utils.Extensoes.EnumExtensions.ToDescription(Dominio.Utils.SituacaoLoteTISS.Pendente);
+                            String situacaoLote = Dominio.Utils.Extensoes.EnumExtensions.ToDescription(Dominio.Utils.SituacaoLoteTISS.PENDENTE);
                             // Counts the forms that remain in the batch once this one leaves. For
                             // example, a batch of 3 forms gives 2 here, and iQuantidadeGuias
                             // becomes 2.

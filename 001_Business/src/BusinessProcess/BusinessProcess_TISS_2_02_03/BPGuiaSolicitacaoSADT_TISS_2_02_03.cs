@@ -316,7 +316,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 // restarts at 1 whatever the original asked for.
                 proc.iQtdAutorizada = null;
                 proc.iQuantidadeSolicitada = 1;
-                proc.iStatusSolicitacaoProc = (int)StatusSolicitacaoProcedimento.Digitada;
+                proc.iStatusSolicitacaoProc = (int)StatusSolicitacaoProcedimento_TISS_2_02_03.PENDENTE;
                 proc.com_sCodigoTecnicaUtilizada = null;
                 proc.com_sCodigoViaAcesso = null;
                 proc.com_dHoraFinalProcedimento = null;
@@ -332,7 +332,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             guia.iControleGSS = 0;
             guia.dValidadeSenha = null;
             guia.dDataHoraSolicitacao = DateTime.Now;
-            guia.sStatusSolicitacao = StatusSolicitacaoProcedimento.Digitada.ToString();
+            guia.sStatusSolicitacao = StatusSolicitacaoProcedimento_TISS_2_02_03.PENDENTE.ToString();
             guia.sSenhaAutorizacao = null;
             // Given an empty string rather than null, unlike the other cleared fields.
             guia.sNumeroGuiaPrestador = "";

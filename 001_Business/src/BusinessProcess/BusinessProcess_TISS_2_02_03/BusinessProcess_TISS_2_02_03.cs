@@ -1,6 +1,5 @@
 using Business.BusinessManager.BusinessManager_TISS_2_02_03;
 using Dominio.Models;
-using Dominio.Models.Grid;
 using Dominio.Utils;
 using System;
 using System.Collections.Generic;

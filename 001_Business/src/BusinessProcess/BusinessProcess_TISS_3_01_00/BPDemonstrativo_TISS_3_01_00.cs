@@ -5,6 +5,7 @@ using System.Linq.Expressions;
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
 using Dominio.Models;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno;
 using Dominio.Utils;
 

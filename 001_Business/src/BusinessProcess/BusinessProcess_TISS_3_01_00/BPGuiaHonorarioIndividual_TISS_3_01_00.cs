@@ -6,7 +6,6 @@ using System.Linq.Expressions;
 
 using Dominio;
 using Dominio.Models;
-using Dominio.Repositories;
 using Dominio.Utils;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00

@@ -6,7 +6,6 @@ using Dominio.Models;
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
 using System.Linq.Expressions;
 using Newtonsoft.Json;
-using Business.Utils;
 using Dominio.Utils;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00

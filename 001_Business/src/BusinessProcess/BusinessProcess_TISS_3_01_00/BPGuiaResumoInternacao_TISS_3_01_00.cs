@@ -3,8 +3,6 @@ using Business.Objetos;
 using Business.Objetos.Relatorios.TISS_3_01_00;
 using Dominio.Models;
 using Dominio.Utils;
-using GuiasGARVIMEX.Interface;
-using GuiasGARVIMEX.Xml_3_01_00.guiasResumoInternacao_TISS_3_02_00;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,6 +1,5 @@
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
 using Dominio.Models;
-using Dominio.Models.TISS_3_02_00;
 using Dominio.Utils;
 using System;
 using System.Collections.Generic;

@@ -7,9 +7,7 @@ using Dominio;
 using Dominio.Models;
 using DevExpress.XtraEditors;
 using Business.Objetos;
-using Dominio.Models.TISS_3_02_00;
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
-using DevExpress.XtraPrinting;
 using Business.Objetos.Relatorios.TISS_3_01_00;
 
 

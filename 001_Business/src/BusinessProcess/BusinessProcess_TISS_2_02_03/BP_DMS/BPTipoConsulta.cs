@@ -2,7 +2,6 @@
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs;
-using Dominio.Interfaces;
 using Dominio.Models;
 using Dominio.Utils;
 #endregion
