@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+using FENTETIA.Fendarix.TISS_4_03_00.Comuns;
 
 namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno
 {
