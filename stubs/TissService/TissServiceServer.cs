@@ -105,13 +105,19 @@ namespace TissService
                 return (T)new XmlSerializer(typeof(T)).Deserialize(leitor);
         }
 
-        // The reply header: the request's header with origin and destination swapped.
-        private static CabecalhoTransacao Resposta(ConverteBase conversor, cabecalhoTransacao cabecalhoTiss)
+        // The request's header; the reply header is the same with origin and destination swapped.
+        private static CabecalhoTransacao Cabecalho(ConverteBase conversor, cabecalhoTransacao cabecalhoTiss)
         {
             CabecalhoTransacao cabecalho;
             ErroTiss erro;
             if (!conversor.ConverterCabecalho(cabecalhoTiss, out cabecalho, out erro))
                 throw new Exception(erro.Message);
+            return cabecalho;
+        }
+
+        private static CabecalhoTransacao Resposta(ConverteBase conversor, cabecalhoTransacao cabecalhoTiss)
+        {
+            CabecalhoTransacao cabecalho = Cabecalho(conversor, cabecalhoTiss);
             conversor.InverterCabecalho(ref cabecalho);
             return cabecalho;
         }
@@ -189,7 +195,7 @@ namespace TissService
 
             SolicitacaoSpSadt sadt = solicitacao.SolicitacaoSpSadt;
             if (sadt == null)
-                return conversor.RetornarGlosaProcessamento(Resposta(conversor, solicitacaoTiss.cabecalho), "3040", "SOMENTE SOLICITACAO SP/SADT E ATENDIDA");
+                return conversor.RetornarGlosaProcessamento(Cabecalho(conversor, solicitacaoTiss.cabecalho), "3040", "SOMENTE SOLICITACAO SP/SADT E ATENDIDA");
             int seq = Interlocked.Increment(ref sequencia);
             var autorizacao = new AutorizacaoProcedimento
             {
