@@ -56,11 +56,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
                             case "3_02_00":
                                 item.sTipoDebitoCredito = FENTETIA.Fendarix.TISS_3_02_00.Dominios.DebitoCreditoTipo.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sTipoDebitoCredito)).Descricao;
-                                item.sIndicador = FENTETIA.Fendarix.TISS_3_02_01.Dominios.DebitoCreditoIndicador.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
+                                item.sIndicador = FENTETIA.Fendarix.TISS_4_03_00.Dominios.TipoLancamento.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
                                 break;
                             case "3_02_01":
                                 item.sTipoDebitoCredito = FENTETIA.Fendarix.TISS_3_02_00.Dominios.DebitoCreditoTipo.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sTipoDebitoCredito)).Descricao;
-                                item.sIndicador = FENTETIA.Fendarix.TISS_3_02_01.Dominios.DebitoCreditoIndicador.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
+                                item.sIndicador = FENTETIA.Fendarix.TISS_4_03_00.Dominios.TipoLancamento.GetLista().FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
                                 break;
                         }
                     }
