@@ -10,7 +10,7 @@ namespace Dominio.Tests
     public class ModeloTests
     {
         [Fact]
-        public void CadaConjuntoDeConexaoTraduzParaSql()
+        public void CadaConjuntoDeConexaoESuasNavegacoesTraduzemParaSql()
         {
             using (var db = new FactoryConnection().GetConnection())
             {
@@ -18,8 +18,11 @@ namespace Dominio.Tests
                 Assert.Equal(130, sets.Count);
                 foreach (var p in sets)
                 {
-                    var sql = p.GetValue(db).ToString();
-                    Assert.Contains("FROM [dbo].[" + p.Name + "]", sql);
+                    DbQuery set = db.Set(p.PropertyType.GetGenericArguments()[0]);
+                    Assert.Contains("FROM [dbo].[" + p.Name + "]", set.ToString());
+                    // Every navigation property of the entity class is an association of the model.
+                    foreach (var nav in p.PropertyType.GetGenericArguments()[0].GetProperties().Where(n => n.GetGetMethod().IsVirtual && n.CanWrite))
+                        Assert.Contains("[dbo].[" + (nav.PropertyType.IsGenericType ? nav.PropertyType.GetGenericArguments()[0] : nav.PropertyType).Name + "]", set.Include(nav.Name).ToString());
                 }
             }
         }
