@@ -1,0 +1,91 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Atualizador_Peltaria_APP.Forms;
+using Atualizador_Peltaria_APP.Utils;
+using Xunit;
+
+namespace Atualizador.Tests
+{
+    /// <summary>The form as the user drives it (needs a display: the tests run under xvfb-run). Its message boxes are
+    /// answered by closing them.</summary>
+    public class FormularioTests : IClassFixture<ServicoFixture>, IDisposable
+    {
+        private readonly ServicoFixture servico;
+        private readonly Atualizador_Peltaria form;
+        private readonly System.Threading.Timer fecharMensagens;
+
+        public FormularioTests(ServicoFixture servico)
+        {
+            this.servico = servico;
+            if (Directory.Exists(Statics.pathArquivoAtualizacao))
+                Directory.Delete(Statics.pathArquivoAtualizacao, true);
+            fecharMensagens = new System.Threading.Timer(_ =>
+            {
+                foreach (var mensagem in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.GetType().Name == "MessageBoxForm"))
+                    mensagem.BeginInvoke(new Action(mensagem.Close));
+            }, null, 500, 500);
+            form = new Atualizador_Peltaria();
+        }
+
+        private T Campo<T>(string nome)
+        {
+            return (T)typeof(Atualizador_Peltaria).GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private void Clicar(string botao)
+        {
+            Campo<Button>(botao).PerformClick();
+        }
+
+        private void Esperar(Func<bool> condicao)
+        {
+            var limite = DateTime.Now.AddSeconds(30);
+            while (!condicao() && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            Assert.True(condicao());
+        }
+
+        [Fact]
+        public void Verificar_mostra_a_versao_nova_e_Download_descompacta_e_renomeia_o_exe()
+        {
+            servico.Configurar("1.0.0");
+            form.Show();
+            Clicar("btnVerificarAtualizacao");
+            Esperar(() => Campo<Control>("btnIniciarDownload").Enabled);
+            Assert.Equal("Existe atualização disponivel para este aplicativo.", Campo<Control>("lbInformacoesSolicitacao").Text);
+            Assert.Equal("2.0.0", Campo<Control>("txtVersaoAplicativoAtualizacao").Text);
+            Assert.Equal("Correções do AP_Conta.", Campo<Control>("txtInformacoesAplicativo").Text);
+
+            Clicar("btnIniciarDownload");
+            Esperar(() => Campo<Control>("btnInstalarAplicativo").Enabled);
+            Assert.True(File.Exists(Statics.pathArquivoAtualizacao + "AP_Conta.exe"));
+            Assert.False(File.Exists(Statics.pathArquivoAtualizacao + "Novo.exe"));
+            Assert.Contains("download completo: S", servico.Log.ToString());
+        }
+
+        [Fact]
+        public void Verificar_sem_versao_nova_diz_que_nao_ha_atualizacao()
+        {
+            servico.Configurar("2.0.0");
+            form.Show();
+            Clicar("btnVerificarAtualizacao");
+            Esperar(() => Campo<Control>("lbInformacoesSolicitacao").Text != "");
+            Assert.Equal("Não foram encontradas atualizações para este aplicativo.", Campo<Control>("lbInformacoesSolicitacao").Text);
+            Assert.Equal("", Campo<Control>("txtVersaoAplicativoAtualizacao").Text);
+            Assert.False(Campo<Control>("btnIniciarDownload").Enabled);
+        }
+
+        public void Dispose()
+        {
+            fecharMensagens.Dispose();
+            form.Dispose();
+        }
+    }
+}
