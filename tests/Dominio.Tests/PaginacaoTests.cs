@@ -17,8 +17,8 @@ namespace Dominio.Tests
     {
         static string Sql<T>(PagingParameters p) where T : class
         {
-            using (var db = new FactoryConnection().GetConnection())
-                return db.GetServerSideItens<T>(p).ToString();
+            using (var repositorio = new BaseRepository<T>(new FactoryConnection().GetConnection()))
+                return repositorio.GetServerSide(p).ToString();
         }
 
         [Fact]
