@@ -7,7 +7,7 @@ using Business.BusinessManager.BusinessManager_TISS_2_02_03;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 {
-    public class BPGuiaResumoInternacao_Procedimento_Equipe_TISS_2_02_03
+    public class BPGuiaResumoInternacao_Procedimento_Equipe_TISS_2_02_03 : IBusinessProcess<GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe>
     {
         /// <summary>
         /// Internal constructor keeps creation inside this assembly.

@@ -9,11 +9,12 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 {
     /// <summary>
     /// Business process for procedure denials. Each call uses a new data manager that is disposed
-    /// on return. With no constructor declared, the compiler supplies a public one, so any caller
-    /// can create this class.
+    /// on return.
     /// </summary>
     public class BPDemonstrativoProcedimentoGlosas_TISS_3_01_00 : IBusinessProcess<DEMA_ProcedimentosGlosas>
     {
+        internal BPDemonstrativoProcedimentoGlosas_TISS_3_01_00() { }
+
         #region [ Métodos ]
         public DEMA_ProcedimentosGlosas FindBy(Expression<Func<DEMA_ProcedimentosGlosas, bool>> expression)
         {

@@ -17,6 +17,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
     public class BPGuiaOdontologiaProcedimentos_TISS_3_01_00:
         IBusinessProcess<GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00>
     {
+        internal BPGuiaOdontologiaProcedimentos_TISS_3_01_00() { }
+
         /// <summary>
         /// Returns the batch number of the form whose iControleGO equals ID. A null result means
         /// the form has not been placed in a batch yet.

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Business.BusinessProcess;
+using Business.Objetos;
+using Dominio.Models;
+using Dominio.Utils;
+using Xunit;
+
+namespace Business.Tests
+{
+    /// <summary>
+    /// Calls go through BPMasterManter to the business process and its manager, up to the SQL that
+    /// reaches SQL Server (captured by SqlCapturado, no server).
+    /// </summary>
+    public class BPMasterManterTests
+    {
+        [Fact]
+        public void CadaRegraEncontradaPelaEntidadeECriada()
+        {
+            var propriedades = typeof(BPMasterManter).GetProperties(BindingFlags.NonPublic | BindingFlags.Static);
+            Assert.True(propriedades.Length > 80);
+            var usar = typeof(BPMasterManter).GetMethod("Using");
+            foreach (var p in propriedades)
+            {
+                Type primeira = p.PropertyType.GetInterfaces().First();
+                Assert.True(primeira.IsGenericType && primeira.GetGenericTypeDefinition().Name == "IBusinessProcess`1", p.Name);
+                Assert.NotNull(usar.MakeGenericMethod(p.PropertyType).Invoke(null, null));
+            }
+        }
+
+        [Fact]
+        public void ListaDePrestadoresChegaAoBancoPelaRegra()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                var lista = BPMasterManter.GetItensWindowsForms<SOLRAVIK_PRT_Prestadores>(new PagingParameters { Page = 1, OrderBy = "iControlePRT" });
+                Assert.Empty(lista);
+                Assert.Contains(sql.Comandos, c => c.Contains("FROM [dbo].[SOLRAVIK_PRT_Prestadores]"));
+            }
+        }
+
+        [Fact]
+        public void GuiasSemLoteFiltramNumeroLoteNulo()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                BPMasterManter.ReturnGuiasSemNumeroLote<GUIA_GCS_GuiaConsulta_TISS_3_02_00>(new PagingParameters { Page = 1, OrderBy = "iControleGCS", iControlePRT = 4 });
+                string comando = Assert.Single(sql.Comandos);
+                Assert.Contains("FROM [dbo].[GUIA_GCS_GuiaConsulta_TISS_3_02_00]", comando);
+                Assert.Contains("[iNumeroLote] IS NULL", comando);
+            }
+        }
+
+        [Fact]
+        public void FiltroDinamicoDeLotesViraWhereSql()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                var filtros = new List<FilterDTO> { new FilterDTO("sDescricao", "Contains", "PRIMEIRA", "and"), new FilterDTO("iQuantidadeGuias", "=", 3) };
+                BPMasterManter.Using<BPLotes>().GetFilterResult(filtros);
+                string comando = Assert.Single(sql.Comandos);
+                Assert.Contains("FROM [dbo].[GUIA_LTG_LotesGuias]", comando);
+                Assert.Contains("LIKE", comando);
+                Assert.Contains("[iQuantidadeGuias]", comando);
+            }
+        }
+
+        [Fact]
+        public void UltimaDespesaFiltraPelaVersaoTISS()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                // The capture answers no rows, so the COUNT that is read first finds no row.
+                Record.Exception(() => BPMasterManter.LastOrDefault<SOLRAVIK_DES_Despesas>("iControleDES", "3_02_00", 9));
+                Assert.Contains(sql.Comandos, c => c.Contains("FROM [dbo].[SOLRAVIK_DES_Despesas]") && c.Contains("[sVersaoTISS]"));
+            }
+        }
+    }
+}
