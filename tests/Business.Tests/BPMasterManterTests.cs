@@ -25,7 +25,10 @@ namespace Business.Tests
             foreach (var p in propriedades)
             {
                 Type primeira = p.PropertyType.GetInterfaces().First();
-                Assert.True(primeira.IsGenericType && primeira.GetGenericTypeDefinition().Name == "IBusinessProcess`1", p.Name);
+                // BPMasterManter routes an entity to the first property whose first interface has it
+                // as generic argument.
+                Assert.True(primeira.IsGenericType && primeira.Name.StartsWith("IBusinessProcess"), p.Name);
+                Assert.Equal("Dominio.Models", primeira.GetGenericArguments()[0].Namespace);
                 Assert.NotNull(usar.MakeGenericMethod(p.PropertyType).Invoke(null, null));
             }
         }

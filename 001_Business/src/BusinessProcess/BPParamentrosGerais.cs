@@ -10,7 +10,7 @@ namespace Business.BusinessProcess
     /// Process layer for general settings; only FindBy, Insert and Update are implemented, and each
     /// opens and disposes its own manager, so every call uses a separate context.
     /// </summary>
-    public class BPParamentrosGerais : IBusinessProcess<SOLRAVIK_PRG_ParametrosGerais>
+    public class BPParamentrosGerais : IBusinessProcessCompleto<SOLRAVIK_PRG_ParametrosGerais>
     {
         /// <summary>
         /// Internal, so instances can only be created inside this assembly.

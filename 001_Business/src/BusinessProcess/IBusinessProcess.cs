@@ -9,7 +9,8 @@ namespace Business.BusinessProcess
 {
     /// <summary>
     /// Marks a business process of entity type T; BPMasterManter finds it by this interface and calls
-    /// its methods by name, so each process has only the operations it offers.
+    /// its methods by name, so each process has only the operations it offers. Processes that offer
+    /// every common operation implement IBusinessProcessCompleto.
     /// </summary>
     internal interface IBusinessProcess<T> where T : class { }
 

@@ -17,7 +17,7 @@ using System.Linq.Expressions;
 using System.Text;
 namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 {
-    public class BPGuiaConsulta_TISS_2_02_03 : IBusinessProcess<GUIA_GCS_GuiaConsulta>
+    public class BPGuiaConsulta_TISS_2_02_03 : IBusinessProcessCompleto<GUIA_GCS_GuiaConsulta>
     {
         //METODOS ESPECIFICOS DA ENTIDADE
         public static Type Flag { get; private set; }

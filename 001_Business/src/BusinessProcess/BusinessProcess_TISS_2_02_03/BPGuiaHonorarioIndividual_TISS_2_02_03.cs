@@ -22,7 +22,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
     /// procedures. Members this class does not support throw NotSupportedException instead of
     /// querying.
     /// </summary>
-    public class BPGuiaHonorarioIndividual_TISS_2_02_03 : IBusinessProcess<GUIA_GHI_GuiaHonorarioIndividual>
+    public class BPGuiaHonorarioIndividual_TISS_2_02_03 : IBusinessProcessCompleto<GUIA_GHI_GuiaHonorarioIndividual>
     {
         internal BPGuiaHonorarioIndividual_TISS_2_02_03() { }
 

@@ -26,7 +26,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
     /// de troca de versão.</para>
     /// <para>- TISS 02.02.03</para>
     /// </summary>
-    public class BPGuiaSPSADT_TISS_2_02_03 : IBusinessProcess<GUIA_GSD_GuiaSADT>
+    public class BPGuiaSPSADT_TISS_2_02_03 : IBusinessProcessCompleto<GUIA_GSD_GuiaSADT>
     {
         internal BPGuiaSPSADT_TISS_2_02_03()
         {

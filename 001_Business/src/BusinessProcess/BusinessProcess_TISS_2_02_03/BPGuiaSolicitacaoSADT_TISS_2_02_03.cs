@@ -17,7 +17,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
     /// block, so no context or tracked entity outlives the call that created it. Members that throw
     /// NotImplementedException are not supported here.
     /// </summary>
-    public class BPGuiaSolicitacaoSADT_TISS_2_02_03 : IBusinessProcess<Dominio.Models.GUIA_GSS_GuiaSolicitacaoSADT>
+    public class BPGuiaSolicitacaoSADT_TISS_2_02_03 : IBusinessProcessCompleto<Dominio.Models.GUIA_GSS_GuiaSolicitacaoSADT>
     {
         /// <summary>
         /// Internal constructor: callers outside the assembly obtain instances through

@@ -15,7 +15,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
     /// Only the filtered List overload forwards to a data manager; the interface requires the other
     /// members.
     /// </summary>
-    public class BPGuiaHonorarioIndividualProcedimentos_Profissionais_TISS_3_01_00 : IBusinessProcess<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
+    public class BPGuiaHonorarioIndividualProcedimentos_Profissionais_TISS_3_01_00 : IBusinessProcessCompleto<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
     {
         /// <summary>
         /// Internal constructor, so instances can only be created inside this assembly.

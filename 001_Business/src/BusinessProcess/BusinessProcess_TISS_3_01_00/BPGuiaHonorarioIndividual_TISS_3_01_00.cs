@@ -14,7 +14,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 /// Business-process facade for individual fee claim forms. Every forwarding method creates its own
 /// manager and disposes it before returning, so no state is shared between calls.
 /// </summary>
-public class BPGuiaHonorarioIndividual_TISS_3_01_00:IBusinessProcess<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>
+public class BPGuiaHonorarioIndividual_TISS_3_01_00:IBusinessProcessCompleto<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>
     {
     
         internal BPGuiaHonorarioIndividual_TISS_3_01_00() { }

@@ -13,7 +13,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
     /// Insert reach the manager; every other interface member throws NotImplementedException, so
     /// callers must not rely on them.
     /// </summary>
-    public class BPGuiaSPSADT_Procedimentos_Equipe_TISS_3_01_00 : IBusinessProcess<GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00>
+    public class BPGuiaSPSADT_Procedimentos_Equipe_TISS_3_01_00 : IBusinessProcessCompleto<GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00>
     {
         /// <summary>
         /// Internal constructor, so instances can only be created inside this assembly.

@@ -12,7 +12,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
     /// Business process for procedure rows of an SP/SADT form. Only FindBy, List with a filter and
     /// Insert reach the manager; the rest throw NotImplementedException.
     /// </summary>
-    public class BPGuiaSPSADT_Procedimentos_TISS_3_01_00 : IBusinessProcess<GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00>
+    public class BPGuiaSPSADT_Procedimentos_TISS_3_01_00 : IBusinessProcessCompleto<GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00>
     {
         /// <summary>
         /// Internal constructor, so instances can only be created inside this assembly.

@@ -21,7 +21,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
     /// Business process for SP/SADT forms. Each public method opens its own short-lived manager and
     /// disposes it before returning, so no tracked state is carried between calls.
     /// </summary>
-    public class BPGuiaSPSADT_TISS_3_01_00 : IBusinessProcess<GUIA_GSD_GuiaSADT_TISS_3_02_00>
+    public class BPGuiaSPSADT_TISS_3_01_00 : IBusinessProcessCompleto<GUIA_GSD_GuiaSADT_TISS_3_02_00>
     {
         internal BPGuiaSPSADT_TISS_3_01_00()
         {

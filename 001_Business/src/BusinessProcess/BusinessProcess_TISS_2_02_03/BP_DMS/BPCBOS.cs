@@ -12,7 +12,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS
     /// Lookup of CBOS occupation codes. FindBy, Find and List() are supported; everything else
     /// throws NotImplementedException.
     /// </summary>
-    public class BPCBOS : IBusinessProcess<DM_TCB_CBOS>
+    public class BPCBOS : IBusinessProcessCompleto<DM_TCB_CBOS>
     {
         internal BPCBOS() { }
 

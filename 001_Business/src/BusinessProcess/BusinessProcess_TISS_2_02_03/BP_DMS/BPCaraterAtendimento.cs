@@ -12,7 +12,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS
     /// Read-only access to the care-type (caráter de atendimento) codes. Only the parameterless
     /// List is supported; every other member throws NotImplementedException.
     /// </summary>
-    public class BPCaraterAtendimento : IBusinessProcess<SOLRAVIK_CTA_CaraterAtendimento>
+    public class BPCaraterAtendimento : IBusinessProcessCompleto<SOLRAVIK_CTA_CaraterAtendimento>
     {
         /// <summary>
         /// Internal so that instances come through the business-process factory rather than direct

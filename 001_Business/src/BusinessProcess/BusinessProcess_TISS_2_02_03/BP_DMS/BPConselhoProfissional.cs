@@ -12,7 +12,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS
     /// Lookup of professional-council codes. Only FindBy and the parameterless List are supported;
     /// all other interface members throw NotImplementedException.
     /// </summary>
-    public class BPConselhoProfissional : IBusinessProcess<DM_TCP_ConselhoProfissional>
+    public class BPConselhoProfissional : IBusinessProcessCompleto<DM_TCP_ConselhoProfissional>
     {
         internal BPConselhoProfissional() { }
 
