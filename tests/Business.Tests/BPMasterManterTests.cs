@@ -14,6 +14,7 @@ namespace Business.Tests
     /// Calls go through BPMasterManter to the business process and its manager, up to the SQL that
     /// reaches SQL Server (captured by SqlCapturado, no server).
     /// </summary>
+    [Collection("SQL capturado")]
     public class BPMasterManterTests
     {
         [Fact]
@@ -75,8 +76,7 @@ namespace Business.Tests
         {
             using (var sql = new SqlCapturado())
             {
-                // The capture answers no rows, so the COUNT that is read first finds no row.
-                Record.Exception(() => BPMasterManter.LastOrDefault<SOLRAVIK_DES_Despesas>("iControleDES", "3_02_00", 9));
+                Assert.Null(BPMasterManter.LastOrDefault<SOLRAVIK_DES_Despesas>("iControleDES", "3_02_00", 9));
                 Assert.Contains(sql.Comandos, c => c.Contains("FROM [dbo].[SOLRAVIK_DES_Despesas]") && c.Contains("[sVersaoTISS]"));
             }
         }

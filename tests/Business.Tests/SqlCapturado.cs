@@ -3,27 +3,61 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.Data.Entity.Infrastructure.Interception;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Transactions;
 using System.Reflection;
 
 namespace Business.Tests
 {
     /// <summary>
     /// Test helper: while alive, Entity Framework "opens" the SQL Server connection without a
-    /// server and every query it sends is recorded and answered with no rows, so the SQL that a
-    /// business call builds can be read.
+    /// server, and every command it sends is recorded and answered without running (no rows, a new
+    /// key for an INSERT, false or zero for Any and Count), so the SQL that a business call builds
+    /// can be read.
     /// </summary>
     public sealed class SqlCapturado : IDisposable, IDbCommandInterceptor, IDbConnectionInterceptor
     {
         public List<string> Comandos { get; } = new List<string>();
         private bool aberta;
 
-        public SqlCapturado() { DbInterception.Add(this); }
-        public void Dispose() { DbInterception.Remove(this); }
+        // SaveChanges enlists in this ambient transaction instead of beginning one on the connection.
+        private readonly TransactionScope escopo = new TransactionScope();
 
+        public SqlCapturado() { DbInterception.Add(this); }
+        public void Dispose() { DbInterception.Remove(this); escopo.Dispose(); }
+
+        private int chave;
+
+        /// <summary>
+        /// Records the command with its parameter values. An INSERT gets back one row holding the
+        /// next key for each column it reads back (the store-generated keys); every other query gets
+        /// no rows.
+        /// </summary>
         public void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i)
         {
-            Comandos.Add(c.CommandText);
-            i.Result = new DataTable().CreateDataReader();
+            Comandos.Add(c.CommandText + "\n" + string.Join("\n", c.Parameters.Cast<DbParameter>().Select(p => p.ParameterName + "=" + p.Value)));
+            var tabela = new DataTable();
+            if (c.CommandText.StartsWith("INSERT"))
+            {
+                var lidas = Regex.Match(c.CommandText, @"SELECT (.*?)\s+FROM", RegexOptions.Singleline).Groups[1].Value;
+                var linha = new List<object>();
+                foreach (Match coluna in Regex.Matches(lidas, @"\[t0\]\.\[(\w+)\]|\[(\w+)\]"))
+                {
+                    string nome = coluna.Groups[1].Success ? coluna.Groups[1].Value : coluna.Groups[2].Value;
+                    tabela.Columns.Add(nome, typeof(int));
+                    linha.Add(++chave);
+                }
+                tabela.Rows.Add(linha.ToArray());
+            }
+            else if (c.CommandText.Contains("[SingleRowTable1]") || c.CommandText.Contains("AS [GroupBy1]"))
+            {
+                // Any() and Count() read one value: false or zero.
+                bool logico = !c.CommandText.Contains("AS [GroupBy1]");
+                tabela.Columns.Add("C1", logico ? typeof(bool) : typeof(int));
+                tabela.Rows.Add(logico ? (object)false : 0);
+            }
+            i.Result = tabela.CreateDataReader();
         }
 
         public void Opening(DbConnection c, DbConnectionInterceptionContext i)
@@ -60,7 +94,7 @@ namespace Business.Tests
         public void Disposed(DbConnection c, DbConnectionInterceptionContext i) { }
         public void Disposing(DbConnection c, DbConnectionInterceptionContext i) { }
         public void EnlistedTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { }
-        public void EnlistingTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { }
+        public void EnlistingTransaction(DbConnection c, EnlistTransactionInterceptionContext i) { i.SuppressExecution(); }
         public void ServerVersionGetting(DbConnection c, DbConnectionInterceptionContext<string> i) { }
         public void ServerVersionGot(DbConnection c, DbConnectionInterceptionContext<string> i) { }
     }
