@@ -33,7 +33,7 @@ namespace AtualizacaoApps
 
         public void btnInstalar_Click(object sender, EventArgs e)
         {
-            Process.Start(new ProcessStartInfo(Path.Combine(Configuration.PathDownload, UnzipFileName), ExtraParameters ?? String.Empty)
+            Process.Start(new ProcessStartInfo(Path.GetFullPath(Path.Combine(Configuration.PathDownload, UnzipFileName)), ExtraParameters ?? String.Empty)
             {
                 WorkingDirectory = Configuration.PathDownload,
                 UseShellExecute = false

@@ -1,0 +1,154 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using AtualizacaoApps;
+using AtualizacaoApps.DTO;
+using Ionic.Zip;
+using UpdateService;
+using Xunit;
+
+namespace AtualizacaoApps.Tests
+{
+    // One class: the tests share the update stand-in's port (App.config) and WinForms' Application.
+    public class AplicativoTests : IDisposable
+    {
+        private const string URL = "http://127.0.0.1:18732/";
+        private readonly string pasta = Path.Combine(Path.GetTempPath(), "atualizacaoapps_" + Guid.NewGuid().ToString("N"));
+        private readonly string pacotes, downloads;
+        private readonly ServicoAtualizacao servico;
+
+        public AplicativoTests()
+        {
+            pacotes = Directory.CreateDirectory(Path.Combine(pasta, "pacotes")).FullName;
+            downloads = Directory.CreateDirectory(Path.Combine(pasta, "downloads")).FullName + "/";
+            File.WriteAllText(Path.Combine(pacotes, "aplicativos.txt"), "APP1;MeuApp");
+            servico = new ServicoAtualizacao(18732, pacotes) { Log = TextWriter.Null };
+            servico.Iniciar();
+        }
+
+        public void Dispose()
+        {
+            servico.Dispose();
+            Directory.Delete(pasta, true);
+        }
+
+        private void Pacote(string versao, params string[] entradasExtras)
+        {
+            using (ZipFile zip = new ZipFile())
+            {
+                zip.AddFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MeuApp.exe"), "");
+                foreach (string entrada in entradasExtras)
+                    zip.AddEntry(entrada, "x");
+                zip.Save(Path.Combine(pacotes, "APP1_" + versao + ".zip"));
+            }
+        }
+
+        private static bool Esperar(Func<bool> condicao)
+        {
+            for (int i = 0; i < 300 && !condicao(); i++)
+                Thread.Sleep(100);
+            return condicao();
+        }
+
+        // The library marshals the install to the thread that started the update, which must run a message loop:
+        // one such thread serves all tests, its loop restarted after an installation ends the application.
+        private static Control interfaceGrafica;
+
+        private static void NaInterfaceGrafica(Action acao)
+        {
+            if (interfaceGrafica == null)
+            {
+                ManualResetEvent pronta = new ManualResetEvent(false);
+                Thread ui = new Thread(() =>
+                {
+                    interfaceGrafica = new Control();
+                    interfaceGrafica.CreateControl();
+                    pronta.Set();
+                    while (true)
+                        Application.Run();
+                }) { IsBackground = true };
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                pronta.WaitOne();
+            }
+            interfaceGrafica.Invoke(acao);
+        }
+
+        [Fact]
+        public void AtualizacaoAssincrona_BaixaDescompactaEInstalaVersaoNova()
+        {
+            Pacote("2.0.0");
+            Aplicativo aplicativo = new Aplicativo();
+            bool instalou = false;
+            aplicativo.BeforeInstall = () => instalou = true;
+            string iniciado = Path.Combine(downloads, "MeuApp", "iniciado.txt");
+            NaInterfaceGrafica(() => aplicativo.IniciarAtualizacaoAssincrona(60, true, "--teste", downloads, null, null, URL));
+
+            Assert.True(Esperar(() => File.Exists(iniciado)));
+            Assert.True(instalou);
+            Assert.Contains("MeuApp 2.0.0 iniciado --teste", File.ReadAllText(iniciado));
+            Assert.False(File.Exists(Path.Combine(downloads, "MeuApp", "AppMeuApp.zip")));
+        }
+
+        [Fact]
+        public void AtualizacaoAssincrona_PacoteComEntradaForaDaPasta_NaoExtraiNemInstala()
+        {
+            Pacote("2.0.0", "../fora.txt");
+            Aplicativo aplicativo = new Aplicativo();
+            bool instalou = false;
+            aplicativo.BeforeInstall = () => instalou = true;
+            NaInterfaceGrafica(() => aplicativo.IniciarAtualizacaoAssincrona(60, true, downloads, null, null, URL));
+
+            Assert.True(aplicativo.DownloadInProgress);
+            Assert.True(Esperar(() => !aplicativo.DownloadInProgress));
+            Assert.False(instalou);
+            Assert.False(File.Exists(Path.Combine(downloads, "fora.txt")));
+            Assert.Empty(Directory.GetFiles(Path.Combine(downloads, "MeuApp")));
+        }
+
+        [Fact]
+        public void AtualizacaoAssincrona_SemVersaoNova_NaoBaixa()
+        {
+            Pacote("1.0.0");
+            Aplicativo aplicativo = new Aplicativo();
+            NaInterfaceGrafica(() => aplicativo.IniciarAtualizacaoAssincrona(60, true, downloads, null, null, URL));
+
+            Assert.False(aplicativo.DownloadInProgress);
+            Assert.Empty(Directory.GetFiles(Path.Combine(downloads, "MeuApp")));
+        }
+
+        [Fact]
+        public void InformarInstalacao_EnviaDadosDaMaquinaERetornaRespostaDoServico()
+        {
+            var retorno = new Aplicativo(URL).InformarInstalacao(new DadosApp { NomeComputador = "outro" });
+
+            Assert.True(retorno.Sucesso && retorno.Retorno);
+            Assert.Equal("Instalação registrada.", retorno.Mensagem);
+            string registro = File.ReadAllText(Path.Combine(pacotes, "instalacoes.txt"));
+            Assert.Contains("\"IdentificacaoProduto\":\"APP1\",\"VersaoAplicativo\":\"1.0.0\",\"NomeComputador\":\"" + Environment.MachineName + "\"", registro);
+        }
+
+        [Fact]
+        public void VerificarPrestador_VerdadeiroSomenteParaPrestadorNaListaNegra()
+        {
+            File.WriteAllText(Path.Combine(pacotes, "lista_negra.txt"), "123456;999" + Environment.NewLine);
+            Aplicativo aplicativo = new Aplicativo();
+
+            Assert.True(aplicativo.VerificarPrestador("123456", "999", null, URL, "APP1").Retorno);
+            var outro = aplicativo.VerificarPrestador("123456", "998", null, URL, "APP1");
+            Assert.True(outro.Sucesso);
+            Assert.False(outro.Retorno);
+        }
+
+        [Fact]
+        public void AtualizacaoPacotesIIS_ErroDoServico_VoltaComoSucessoFalso()
+        {
+            var retorno = new Aplicativo().IniciarAtualizacaoPacotesIIS(new DadosApp { IdentificacaoProduto = "APP1", VersaoAplicativo = "versão" }, Path.Combine(pasta, "pacote.zip"), null, URL);
+
+            Assert.False(retorno.Sucesso);
+            Assert.Contains("500", retorno.Mensagem);
+        }
+    }
+}
