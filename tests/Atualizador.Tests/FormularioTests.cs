@@ -25,8 +25,15 @@ namespace Atualizador.Tests
                 Directory.Delete(Statics.pathArquivoAtualizacao, true);
             fecharMensagens = new System.Threading.Timer(_ =>
             {
-                foreach (var mensagem in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.GetType().Name == "MessageBoxForm"))
-                    mensagem.BeginInvoke(new Action(mensagem.Close));
+                try
+                {
+                    foreach (var mensagem in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.GetType().Name == "MessageBoxForm"))
+                        mensagem.BeginInvoke(new Action(mensagem.Close));
+                }
+                catch (InvalidOperationException)
+                {
+                    // the list of open forms changed while it was read; the next tick closes them
+                }
             }, null, 500, 500);
             form = new Atualizador_Peltaria();
         }
