@@ -32,14 +32,11 @@ namespace FendarixConsumoAPI.DTO
             request.Accept = "application/json";
             if (Proxy != null)
                 request.Proxy = Proxy;
-            if (method != Method.GET)
-            {
-                byte[] dados = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
-                request.ContentType = "application/json; charset=utf-8";
-                request.ContentLength = dados.Length;
-                using (Stream stream = request.GetRequestStream())
-                    stream.Write(dados, 0, dados.Length);
-            }
+            byte[] dados = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
+            request.ContentType = "application/json; charset=utf-8";
+            request.ContentLength = dados.Length;
+            using (Stream stream = request.GetRequestStream())
+                stream.Write(dados, 0, dados.Length);
             using (WebResponse response = request.GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
                 return JsonConvert.DeserializeObject<TResult>(reader.ReadToEnd());

@@ -3,9 +3,6 @@ namespace FendarixConsumoAPI.DTO
 {
     public enum Method
     {
-        GET,
-        POST,
-        PUT,
-        DELETE
+        POST
     }
 }
