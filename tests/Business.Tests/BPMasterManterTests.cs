@@ -72,6 +72,34 @@ namespace Business.Tests
         }
 
         [Fact]
+        public void GuiaSemNumeroRecebeONumeroGeradoEAComNumeroOMantem()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                var semNumero = new GUIA_GCS_GuiaConsulta_TISS_3_02_00 { iControlePRT = 4, dDataAtendimento = DateTime.Today, sNumeroGuiaPrestador = " " };
+                BPMasterManter.Insert(semNumero);
+                Assert.Equal(DateTime.Now.ToString("yyyyMM") + ("15" + semNumero.iControleGCS).PadLeft(14, '0'), semNumero.sNumeroGuiaPrestador);
+                Assert.Contains(sql.Comandos, c => c.StartsWith("UPDATE [dbo].[GUIA_GCS_GuiaConsulta_TISS_3_02_00]") && c.Contains("=" + semNumero.sNumeroGuiaPrestador));
+
+                var comNumero = new GUIA_GCS_GuiaConsulta_TISS_3_02_00 { iControlePRT = 4, dDataAtendimento = DateTime.Today, sNumeroGuiaPrestador = "123456" };
+                BPMasterManter.Insert(comNumero);
+                Assert.Equal("123456", comNumero.sNumeroGuiaPrestador);
+            }
+        }
+
+        [Fact]
+        public void NovoLoteFicaAberto()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                var lote = new GUIA_LTG_LotesGuias { iControlePRT = 4, sTipoLote = "Guia de Consulta", sVersaoTISS = "3_02_00" };
+                BPMasterManter.Using<BPLotes>().InsertAndReturnNumeroLote(lote);
+                // ABERTO is what _RI writes for a new lote and what the guide moves read as not sent.
+                Assert.Contains("=ABERTO", Assert.Single(sql.Comandos, c => c.StartsWith("INSERT [dbo].[GUIA_LTG_LotesGuias]")));
+            }
+        }
+
+        [Fact]
         public void UltimaDespesaFiltraPelaVersaoTISS()
         {
             using (var sql = new SqlCapturado())

@@ -13,7 +13,7 @@ namespace Business.Tests
     /// <summary>
     /// Test helper: while alive, Entity Framework "opens" the SQL Server connection without a
     /// server, and every command it sends is recorded and answered without running (no rows, a new
-    /// key for an INSERT, false or zero for Any and Count), so the SQL that a business call builds
+    /// key for an INSERT, false or zero for Any and Count, one row changed by an UPDATE), so the SQL that a business call builds
     /// can be read.
     /// </summary>
     public sealed class SqlCapturado : IDisposable, IDbCommandInterceptor, IDbConnectionInterceptor
@@ -72,7 +72,7 @@ namespace Business.Tests
         public void StateGetting(DbConnection c, DbConnectionInterceptionContext<ConnectionState> i) { if (aberta) i.Result = ConnectionState.Open; }
 
         public void ReaderExecuted(DbCommand c, DbCommandInterceptionContext<DbDataReader> i) { }
-        public void NonQueryExecuting(DbCommand c, DbCommandInterceptionContext<int> i) { }
+        public void NonQueryExecuting(DbCommand c, DbCommandInterceptionContext<int> i) { Comandos.Add(c.CommandText + "\n" + string.Join("\n", c.Parameters.Cast<DbParameter>().Select(p => p.ParameterName + "=" + p.Value))); i.Result = 1; }
         public void NonQueryExecuted(DbCommand c, DbCommandInterceptionContext<int> i) { }
         public void ScalarExecuting(DbCommand c, DbCommandInterceptionContext<object> i) { }
         public void ScalarExecuted(DbCommand c, DbCommandInterceptionContext<object> i) { }
