@@ -1,6 +1,5 @@
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
 using Dominio.Models;
-using Dominio.Models.TISS_3_02_00;
 using Dominio.Utils;
 using System;
 using System.Collections.Generic;
@@ -14,7 +13,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
     /// Insert reach the manager; every other interface member throws NotImplementedException, so
     /// callers must not rely on them.
     /// </summary>
-    public class BPGuiaSPSADT_Procedimentos_Equipe_TISS_3_01_00 : IBusinessProcess<GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00>
+    public class BPGuiaSPSADT_Procedimentos_Equipe_TISS_3_01_00 : IBusinessProcessCompleto<GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00>
     {
         /// <summary>
         /// Internal constructor, so instances can only be created inside this assembly.
