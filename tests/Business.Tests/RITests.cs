@@ -39,7 +39,7 @@ namespace Business.Tests
         public void GuiasMovidasChegamAoServicoAMIL()
         {
             string arquivo = Path.GetTempFileName();
-            using (new AmilService.ServidorGuiasAMIL(18733, arquivo))
+            using (new AmilService.ServidorGuiasAMIL(18741, arquivo))
             {
                 var guias = new List<GuiaAMIL>
                 {
