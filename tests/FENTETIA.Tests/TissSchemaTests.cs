@@ -12,15 +12,21 @@ namespace FENTETIA.Tests
     public class TissSchemaTests
     {
         // XmlSerializer refuses a root whose graph holds a choice enum without a member for one of its
-        // elements, or two types under one XML type name; each version's roots must all pass.
+        // elements, or two types under one XML type name; each version's roots must all pass (3.04.00 holds none).
         [Theory]
+        [InlineData("TISS_3_02_00")]
         [InlineData("TISS_3_02_01")]
         [InlineData("TISS_3_02_02")]
+        [InlineData("TISS_3_03_00")]
         [InlineData("TISS_3_03_01")]
+        [InlineData("TISS_3_03_02")]
         [InlineData("TISS_3_03_03")]
+        [InlineData("TISS_3_04_01")]
+        [InlineData("TISS_3_05_00")]
         [InlineData("TISS_4_00_00")]
         [InlineData("TISS_4_00_01")]
         [InlineData("TISS_4_01_00")]
+        [InlineData("TISS_4_02_00")]
         [InlineData("TISS_4_03_00")]
         public void XmlSerializer_aceita_cada_raiz_da_versao(string versao)
         {

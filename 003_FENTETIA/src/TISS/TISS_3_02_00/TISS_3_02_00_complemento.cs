@@ -4,6 +4,7 @@
 #pragma warning disable 1591
 
 namespace FENTETIA.TISS.TISS_3_02_00 {
+    using ct_identEquipe = FENTETIA.TISS.TISS_3_02_01.ct_identEquipe;
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
@@ -1682,6 +1683,653 @@ namespace FENTETIA.TISS.TISS_3_02_00 {
             }
         }
     }
+
+    // from TISS_3_02_02
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_procedimentoExecutadoInt {
+        
+        private System.DateTime _dataExecucao;
+        
+        private string _horaInicial;
+        
+        private string _horaFinal;
+        
+        private ct_procedimentoDados _procedimento;
+        
+        private string _quantidadeExecutada;
+        
+        private System.Nullable<dm_viaDeAcesso> _viaAcesso;
+        
+        private System.Nullable<dm_tecnicaUtilizada> _tecnicaUtilizada;
+        
+        private decimal _reducaoAcrescimo;
+        
+        private decimal _valorUnitario;
+        
+        private decimal _valorTotal;
+        
+        private System.Collections.Generic.List<ct_procedimentoExecutadoIntIdentEquipe> _identEquipe;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataExecucao {
+            get {
+                return this._dataExecucao;
+            }
+            set {
+                this._dataExecucao = value;
+            }
+        }
+        
+        public string horaInicial {
+            get {
+                return this._horaInicial;
+            }
+            set {
+                this._horaInicial = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaInicialSpecified {
+            get {
+                return this._horaInicial != null;
+            }
+            set {
+                if ((value == false)) {
+                    this._horaInicial = null;
+                }
+            }
+        }
+        
+        public string horaFinal {
+            get {
+                return this._horaFinal;
+            }
+            set {
+                this._horaFinal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaFinalSpecified {
+            get {
+                return this._horaFinal != null;
+            }
+            set {
+                if ((value == false)) {
+                    this._horaFinal = null;
+                }
+            }
+        }
+        
+        public ct_procedimentoDados procedimento {
+            get {
+                return this._procedimento;
+            }
+            set {
+                this._procedimento = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string quantidadeExecutada {
+            get {
+                return this._quantidadeExecutada;
+            }
+            set {
+                this._quantidadeExecutada = value;
+            }
+        }
+        
+        public dm_viaDeAcesso viaAcesso {
+            get {
+                if ((this._viaAcesso.HasValue == true)) {
+                    return this._viaAcesso.Value;
+                }
+                else {
+                    return dm_viaDeAcesso.Item1;
+                }
+            }
+            set {
+                this._viaAcesso = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool viaAcessoSpecified {
+            get {
+                return this._viaAcesso.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._viaAcesso = null;
+                }
+            }
+        }
+        
+        public dm_tecnicaUtilizada tecnicaUtilizada {
+            get {
+                if ((this._tecnicaUtilizada.HasValue == true)) {
+                    return this._tecnicaUtilizada.Value;
+                }
+                else {
+                    return dm_tecnicaUtilizada.Item1;
+                }
+            }
+            set {
+                this._tecnicaUtilizada = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tecnicaUtilizadaSpecified {
+            get {
+                return this._tecnicaUtilizada.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._tecnicaUtilizada = null;
+                }
+            }
+        }
+        
+        public decimal reducaoAcrescimo {
+            get {
+                return this._reducaoAcrescimo;
+            }
+            set {
+                this._reducaoAcrescimo = value;
+            }
+        }
+        
+        public decimal valorUnitario {
+            get {
+                return this._valorUnitario;
+            }
+            set {
+                this._valorUnitario = value;
+            }
+        }
+        
+        public decimal valorTotal {
+            get {
+                return this._valorTotal;
+            }
+            set {
+                this._valorTotal = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("identEquipe")]
+        public System.Collections.Generic.List<ct_procedimentoExecutadoIntIdentEquipe> identEquipe {
+            get {
+                return this._identEquipe;
+            }
+            set {
+                this._identEquipe = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class ct_procedimentoExecutadoIntIdentEquipe {
+        
+        private ct_identEquipe _identificacaoEquipe;
+        
+        public ct_identEquipe identificacaoEquipe {
+            get {
+                return this._identificacaoEquipe;
+            }
+            set {
+                this._identificacaoEquipe = value;
+            }
+        }
+    }
+
+    // from TISS_4_00_01
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuia
+	{
+		private ct_guiaCabecalho _cabecalhoGuia;
+		private string _guiaSolicInternacao;
+		private string _senha;
+		private string _numeroGuiaOperadora;
+		private ctm_honorarioIndividualGuiaBeneficiario _beneficiario;
+		private ctm_honorarioIndividualGuiaLocalContratado _localContratado;
+		private ctm_honorarioIndividualGuiaDadosContratadoExecutante _dadosContratadoExecutante;
+		private ctm_honorarioIndividualGuiaDadosInternacao _dadosInternacao;
+		private List<ct_procedimentoExecutadoHonorIndiv> _procedimentosRealizados;
+		private string _observacao;
+		private decimal _valorTotalHonorarios;
+		private DateTime _dataEmissaoGuia;
+		private Signature _assinaturaDigitalGuia;
+
+		public ct_guiaCabecalho cabecalhoGuia
+		{
+			get { return this._cabecalhoGuia; }
+			set { this._cabecalhoGuia = value; }
+		}
+
+		public string guiaSolicInternacao
+		{
+			get { return this._guiaSolicInternacao; }
+			set { this._guiaSolicInternacao = value; }
+		}
+
+		public string senha
+		{
+			get { return this._senha; }
+			set { this._senha = value; }
+		}
+
+		public string numeroGuiaOperadora
+		{
+			get { return this._numeroGuiaOperadora; }
+			set { this._numeroGuiaOperadora = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaBeneficiario beneficiario
+		{
+			get { return this._beneficiario; }
+			set { this._beneficiario = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaLocalContratado localContratado
+		{
+			get { return this._localContratado; }
+			set { this._localContratado = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaDadosContratadoExecutante dadosContratadoExecutante
+		{
+			get { return this._dadosContratadoExecutante; }
+			set { this._dadosContratadoExecutante = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaDadosInternacao dadosInternacao
+		{
+			get { return this._dadosInternacao; }
+			set { this._dadosInternacao = value; }
+		}
+
+		[XmlArrayItem("procedimentoRealizado", IsNullable=false)]
+		public List<ct_procedimentoExecutadoHonorIndiv> procedimentosRealizados
+		{
+			get { return this._procedimentosRealizados; }
+			set { this._procedimentosRealizados = value; }
+		}
+
+		public string observacao
+		{
+			get { return this._observacao; }
+			set { this._observacao = value; }
+		}
+
+		public decimal valorTotalHonorarios
+		{
+			get { return this._valorTotalHonorarios; }
+			set { this._valorTotalHonorarios = value; }
+		}
+
+		[XmlElement(DataType="date")]
+		public DateTime dataEmissaoGuia
+		{
+			get { return this._dataEmissaoGuia; }
+			set { this._dataEmissaoGuia = value; }
+		}
+
+		public Signature assinaturaDigitalGuia
+		{
+			get { return this._assinaturaDigitalGuia; }
+			set { this._assinaturaDigitalGuia = value; }
+		}
+
+		[XmlIgnore()]
+		public bool cabecalhoGuiaSpecified
+		{
+			get {
+				return !object.Equals(this._cabecalhoGuia, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool guiaSolicInternacaoSpecified
+		{
+			get {
+				return !object.Equals(this._guiaSolicInternacao, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool senhaSpecified
+		{
+			get {
+				return !object.Equals(this._senha, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool numeroGuiaOperadoraSpecified
+		{
+			get {
+				return !object.Equals(this._numeroGuiaOperadora, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool beneficiarioSpecified
+		{
+			get {
+				return !object.Equals(this._beneficiario, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool localContratadoSpecified
+		{
+			get {
+				return !object.Equals(this._localContratado, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dadosContratadoExecutanteSpecified
+		{
+			get {
+				return !object.Equals(this._dadosContratadoExecutante, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dadosInternacaoSpecified
+		{
+			get {
+				return !object.Equals(this._dadosInternacao, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool procedimentosRealizadosSpecified
+		{
+			get {
+				return !object.Equals(this._procedimentosRealizados, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool observacaoSpecified
+		{
+			get {
+				return !object.Equals(this._observacao, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool valorTotalHonorariosSpecified
+		{
+			get {
+				return !object.Equals(this._valorTotalHonorarios, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dataEmissaoGuiaSpecified
+		{
+			get {
+				return !object.Equals(this._dataEmissaoGuia, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool assinaturaDigitalGuiaSpecified
+		{
+			get {
+				return !object.Equals(this._assinaturaDigitalGuia, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaBeneficiario
+	{
+		private string _numeroCarteira;
+		private dm_simNao _atendimentoRN;
+
+		public string numeroCarteira
+		{
+			get { return this._numeroCarteira; }
+			set { this._numeroCarteira = value; }
+		}
+
+		public dm_simNao atendimentoRN
+		{
+			get { return this._atendimentoRN; }
+			set { this._atendimentoRN = value; }
+		}
+
+		[XmlIgnore()]
+		public bool numeroCarteiraSpecified
+		{
+			get {
+				return !object.Equals(this._numeroCarteira, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool atendimentoRNSpecified
+		{
+			get {
+				return !object.Equals(this._atendimentoRN, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaDadosContratadoExecutante
+	{
+		private string _codigonaOperadora;
+		private string _cnesContratadoExecutante;
+
+		public string codigonaOperadora
+		{
+			get { return this._codigonaOperadora; }
+			set { this._codigonaOperadora = value; }
+		}
+
+		public string cnesContratadoExecutante
+		{
+			get { return this._cnesContratadoExecutante; }
+			set { this._cnesContratadoExecutante = value; }
+		}
+
+		[XmlIgnore()]
+		public bool codigonaOperadoraSpecified
+		{
+			get {
+				return !object.Equals(this._codigonaOperadora, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool cnesContratadoExecutanteSpecified
+		{
+			get {
+				return !object.Equals(this._cnesContratadoExecutante, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaDadosInternacao
+	{
+		private DateTime _dataInicioFaturamento;
+		private DateTime _dataFimFaturamento;
+
+		[XmlElement(DataType="date")]
+		public DateTime dataInicioFaturamento
+		{
+			get { return this._dataInicioFaturamento; }
+			set { this._dataInicioFaturamento = value; }
+		}
+
+		[XmlElement(DataType="date")]
+		public DateTime dataFimFaturamento
+		{
+			get { return this._dataFimFaturamento; }
+			set { this._dataFimFaturamento = value; }
+		}
+
+		[XmlIgnore()]
+		public bool dataInicioFaturamentoSpecified
+		{
+			get {
+				return !object.Equals(this._dataInicioFaturamento, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dataFimFaturamentoSpecified
+		{
+			get {
+				return !object.Equals(this._dataFimFaturamento, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaLocalContratado
+	{
+		private ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado _codigoContratado;
+		private string _nomeContratado;
+		private string _cnes;
+
+		public ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado codigoContratado
+		{
+			get { return this._codigoContratado; }
+			set { this._codigoContratado = value; }
+		}
+
+		public string nomeContratado
+		{
+			get { return this._nomeContratado; }
+			set { this._nomeContratado = value; }
+		}
+
+		public string cnes
+		{
+			get { return this._cnes; }
+			set { this._cnes = value; }
+		}
+
+		[XmlIgnore()]
+		public bool codigoContratadoSpecified
+		{
+			get {
+				return !object.Equals(this._codigoContratado, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool nomeContratadoSpecified
+		{
+			get {
+				return !object.Equals(this._nomeContratado, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool cnesSpecified
+		{
+			get {
+				return !object.Equals(this._cnes, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado
+	{
+		private string _item;
+		private ItemChoiceType6 _itemElementName;
+
+		[XmlElement("cnpjLocalExecutante", typeof(string))]
+		[XmlElement("codigoNaOperadora", typeof(string))]
+		[XmlChoiceIdentifier("ItemElementName")]
+		public string Item
+		{
+			get {
+				return this._item;
+			}
+			set {
+				this._item = value;
+			}
+		}
+
+		[XmlIgnore()]
+		public ItemChoiceType6 ItemElementName
+		{
+			get {
+				return this._itemElementName;
+			}
+			set {
+				this._itemElementName = value;
+			}
+		}
+
+		[XmlIgnore()]
+		public bool ItemSpecified
+		{
+			get {
+				return !object.Equals(this._item, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool ItemElementNameSpecified
+		{
+			get {
+				return !object.Equals(this._itemElementName, null);
+			}
+		}
+
+	}
 
 }
 

@@ -1,5 +1,4 @@
 namespace FENTETIA.TISS.TISS_3_02_00 {
-    using ctm_honorarioIndividualGuia = FENTETIA.TISS.TISS_4_00_01.ctm_honorarioIndividualGuia;
     using System.Xml.Serialization;
     
     

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 namespace FENTETIA.TISS.TISS_3_02_00
 {
     using ct_autorizacaoInternacao = FENTETIA.TISS.TISS_3_02_01.ct_autorizacaoInternacao;
-    using ct_procedimentoExecutadoInt = FENTETIA.TISS.TISS_3_02_02.ct_procedimentoExecutadoInt;
     using ctm_internacaoDados = FENTETIA.TISS.TISS_3_02_01.ctm_internacaoDados;
     using ctm_internacaoDadosSaida = FENTETIA.TISS.TISS_3_02_01.ctm_internacaoDadosSaida;
     /// <remarks/>

@@ -48,7 +48,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -59,7 +59,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -70,7 +70,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -81,7 +81,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -120,7 +120,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -131,7 +131,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -142,7 +142,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -186,7 +186,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private ct_anexoLoteAnexosGuiasTISS _anexosGuiasTISS;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroLote {
             get {
                 return this._numeroLote;
@@ -197,7 +197,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_anexoLoteAnexosGuiasTISS AnexosGuiasTISS {
             get {
                 return this._anexosGuiasTISS;
@@ -219,10 +219,10 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private System.Collections.Generic.List<object> _items;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoOPME", typeof(ctm_anexoSolicitacaoOPME), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoQuimio", typeof(ctm_anexoSolicitacaoQuimio), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoRadio", typeof(ctm_anexoSolicitacaoRadio), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoOPME", typeof(ctm_anexoSolicitacaoOPME))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoQuimio", typeof(ctm_anexoSolicitacaoQuimio))]
+        [System.Xml.Serialization.XmlElementAttribute("anexoSolicitacaoRadio", typeof(ctm_anexoSolicitacaoRadio))]
         public System.Collections.Generic.List<object> Items {
             get {
                 return this._items;
@@ -257,7 +257,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
 		private string _observacao;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string nrProtocoloRecebimento
 		{
 			get
@@ -270,7 +270,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=1)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioAnexo
 		{
 			get
@@ -283,7 +283,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -296,7 +296,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -309,7 +309,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -322,7 +322,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(DataType="integer", Order=5)]
+		[XmlElement(DataType="integer")]
 		public string qtAnexosClinicos
 		{
 			get
@@ -335,7 +335,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(Order=6)]
+		[XmlElement()]
 		public ct_anexoRecebimentoAnexosClinicos anexosClinicos
 		{
 			get
@@ -348,7 +348,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 			}
 		}
 
-		[XmlElement(Order=7)]
+		[XmlElement()]
 		public string observacao
 		{
 			get
@@ -372,10 +372,10 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
 		private List<object> _items;
 
-		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME), Order=0)]
-		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio), Order=0)]
-		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio), Order=0)]
-		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial), Order=0)]
+		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME))]
+		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio))]
+		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio))]
+		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
 		public List<object> Items
 		{
 			get
@@ -402,7 +402,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private ct_contratadoDados _dadosContratado;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho identificacaoSolicitacao {
             get {
                 return this._identificacaoSolicitacao;
@@ -412,7 +412,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this._dadosBeneficiario;
@@ -422,7 +422,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosContratado {
             get {
                 return this._dadosContratado;
@@ -446,9 +446,9 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _nomeContratado;
         
-        [System.Xml.Serialization.XmlElementAttribute("cnpjContratado", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("codigoPrestadorNaOperadora", Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("cpfContratado", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("cnpjContratado")]
+        [System.Xml.Serialization.XmlElementAttribute("codigoPrestadorNaOperadora")]
+        [System.Xml.Serialization.XmlElementAttribute("cpfContratado")]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public string Item {
             get {
@@ -459,7 +459,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public ItemChoiceType1 ItemElementName {
             get {
@@ -470,7 +470,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeContratado {
             get {
                 return this._nomeContratado;
@@ -491,8 +491,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private object itemField;
 
-        [System.Xml.Serialization.XmlElementAttribute("demonstrativoAnalise", typeof(ct_demonstrativoSolicitacaoDemonstrativoAnalise), Order = 0)]
-        [System.Xml.Serialization.XmlElementAttribute("demonstrativoPagamento", typeof(ct_demonstrativoSolicitacaoDemonstrativoPagamento), Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("demonstrativoAnalise", typeof(ct_demonstrativoSolicitacaoDemonstrativoAnalise))]
+        [System.Xml.Serialization.XmlElementAttribute("demonstrativoPagamento", typeof(ct_demonstrativoSolicitacaoDemonstrativoPagamento))]
         public object Item
         {
             get
@@ -521,7 +521,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private System.Collections.Generic.List<string> _protocolos;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosPrestador {
             get {
                 return this._dadosPrestador;
@@ -532,7 +532,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataSolicitacao {
             get {
                 return this._dataSolicitacao;
@@ -543,7 +543,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=2)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("numeroProtocolo", IsNullable=false)]
         public  System.Collections.Generic.List<string> protocolos {
             get {
@@ -572,7 +572,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private ct_demonstrativoSolicitacaoDemonstrativoPagamentoPeriodo _periodo;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosPrestador {
             get {
                 return this._dadosPrestador;
@@ -583,7 +583,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataSolicitacao {
             get {
                 return this._dataSolicitacao;
@@ -594,7 +594,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoDemonstrativoPagamento tipoDemonstrativo {
             get {
                 return this._tipoDemonstrativo;
@@ -605,7 +605,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_demonstrativoSolicitacaoDemonstrativoPagamentoPeriodo periodo {
             get {
                 return this._periodo;
@@ -627,8 +627,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private object _item;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("competencia", typeof(string), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("dataPagamento", typeof(System.DateTime), DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("competencia", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("dataPagamento", typeof(System.DateTime), DataType="date")]
         public object Item {
             get {
                 return this._item;
@@ -650,7 +650,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _numeroGuiaPrestador;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string registroANS {
             get {
                 return this._registroANS;
@@ -660,7 +660,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaPrestador {
             get {
                 return this._numeroGuiaPrestador;
@@ -680,8 +680,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private object _item;
 
-        [System.Xml.Serialization.XmlElementAttribute("guiaRecursoGlosa", typeof(ctm_recursoGlosa), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("guiaRecursoGlosaOdonto", typeof(cto_recursoGlosaOdonto), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("guiaRecursoGlosa", typeof(ctm_recursoGlosa))]
+        [System.Xml.Serialization.XmlElementAttribute("guiaRecursoGlosaOdonto", typeof(cto_recursoGlosaOdonto))]
         public object Item {
             get {
                 return this._item;
@@ -705,7 +705,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _descricaoProcedimento;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this._codigoTabela;
@@ -715,7 +715,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this._codigoProcedimento;
@@ -725,7 +725,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string descricaoProcedimento {
             get {
                 return this._descricaoProcedimento;
@@ -748,7 +748,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private string _numeroProtocolo;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosPrestador
         {
             get
@@ -761,7 +761,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroProtocolo
         {
             get
@@ -796,7 +796,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -806,7 +806,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -816,7 +816,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -839,7 +839,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -849,7 +849,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -859,7 +859,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -894,7 +894,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -904,7 +904,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -914,7 +914,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -924,7 +924,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -934,7 +934,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -944,7 +944,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -954,7 +954,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -964,7 +964,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -974,7 +974,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -993,7 +993,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;
@@ -1034,7 +1034,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private ctm_internacaoSolicitacaoGuiaAnexoClinico _anexoClinico;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string registroANS
         {
             get
@@ -1047,7 +1047,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaPrestador
         {
             get
@@ -1060,7 +1060,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario
         {
             get
@@ -1073,7 +1073,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_internacaoSolicitacaoGuiaIdentificacaoSolicitante identificacaoSolicitante
         {
             get
@@ -1086,7 +1086,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_internacaoSolicitacaoGuiaDadosHospitalSolicitado dadosHospitalSolicitado
         {
             get
@@ -1099,7 +1099,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_internacaoSolicitacaoGuiaDadosInternacao dadosInternacao
         {
             get
@@ -1112,7 +1112,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_internacaoSolicitacaoGuiaHipotesesDiagnosticas hipotesesDiagnosticas
         {
             get
@@ -1125,7 +1125,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("procedimentosSolicitados", Order = 7)]
+        [System.Xml.Serialization.XmlElementAttribute("procedimentosSolicitados")]
         public System.Collections.Generic.List<ctm_internacaoSolicitacaoGuiaProcedimentosSolicitados> procedimentosSolicitados
         {
             get
@@ -1138,7 +1138,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "date", Order = 8)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
         public System.DateTime dataSolicitacao
         {
             get
@@ -1151,7 +1151,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao
         {
             get
@@ -1164,7 +1164,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_internacaoSolicitacaoGuiaAnexoClinico anexoClinico
         {
             get
@@ -1192,7 +1192,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private ctm_anexoSolicitacaoOPME _solicitacaoOPME;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapia
         {
             get
@@ -1205,7 +1205,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_anexoSolicitacaoRadio solicitacaoRadioterapia
         {
             get
@@ -1218,7 +1218,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_anexoSolicitacaoOPME solicitacaoOPME
         {
             get
@@ -1246,7 +1246,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private System.DateTime _dataSugeridaInternacao;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoIndicadonaOperadora
         {
             get
@@ -1259,7 +1259,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeContratadoIndicado
         {
             get
@@ -1272,7 +1272,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "date", Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
         public System.DateTime dataSugeridaInternacao
         {
             get
@@ -1308,7 +1308,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private string _indicacaoClinica;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_caraterAtendimento caraterAtendimento
         {
             get
@@ -1321,7 +1321,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoInternacao tipoInternacao
         {
             get
@@ -1334,7 +1334,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_regimeInternacao regimeInternacao
         {
             get
@@ -1347,7 +1347,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer", Order = 3)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
         public string qtDiariasSolicitadas
         {
             get
@@ -1360,7 +1360,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_simNao indicadorOPME
         {
             get
@@ -1373,7 +1373,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_simNao indicadorQuimio
         {
             get
@@ -1386,7 +1386,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string indicacaoClinica
         {
             get
@@ -1412,7 +1412,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private dm_indicadorAcidente _indicadorAcidente;
 
-        [System.Xml.Serialization.XmlElementAttribute("diagnosticoCID", Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("diagnosticoCID")]
         public System.Collections.Generic.List<string> diagnosticoCID
         {
             get
@@ -1425,7 +1425,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicadorAcidente
         {
             get
@@ -1451,7 +1451,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private ct_contratadoProfissionalDados _dadosProfissionalContratado;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosDoContratado
         {
             get
@@ -1464,7 +1464,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados dadosProfissionalContratado
         {
             get
@@ -1490,7 +1490,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private string _quantidadeSolicitada;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procedimento
         {
             get
@@ -1503,7 +1503,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer", Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
         public string quantidadeSolicitada
         {
             get
@@ -1546,7 +1546,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private System.DateTime _dataRecurso;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string registroANS {
             get {
                 return this._registroANS;
@@ -1556,7 +1556,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaRecGlosaPrestador {
             get {
                 return this._numeroGuiaRecGlosaPrestador;
@@ -1566,7 +1566,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeOperadora {
             get {
                 return this._nomeOperadora;
@@ -1576,7 +1576,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_objetoRecurso objetoRecurso {
             get {
                 return this._objetoRecurso;
@@ -1586,7 +1586,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaRecGlosaOperadora {
             get {
                 return this._numeroGuiaRecGlosaOperadora;
@@ -1596,7 +1596,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosContratado {
             get {
                 return this._dadosContratado;
@@ -1606,7 +1606,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroLote {
             get {
                 return this._numeroLote;
@@ -1616,7 +1616,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string numeroProtocolo {
             get {
                 return this._numeroProtocolo;
@@ -1626,7 +1626,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_recursoGlosaOpcaoRecurso opcaoRecurso {
             get {
                 return this._opcaoRecurso;
@@ -1636,7 +1636,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorTotalRecursado {
             get {
                 return this._valorTotalRecursado;
@@ -1646,7 +1646,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataRecurso {
             get {
                 return this._dataRecurso;
@@ -1666,8 +1666,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private System.Collections.Generic.List<object> _items;
         
-        [System.Xml.Serialization.XmlElementAttribute("recursoGuia", typeof(ctm_recursoGlosaOpcaoRecursoRecursoGuia), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("recursoProtocolo", typeof(ctm_recursoGlosaOpcaoRecursoRecursoProtocolo), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("recursoGuia", typeof(ctm_recursoGlosaOpcaoRecursoRecursoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("recursoProtocolo", typeof(ctm_recursoGlosaOpcaoRecursoRecursoProtocolo))]
         public System.Collections.Generic.List<object> Items {
             get {
                 return this._items;
@@ -1693,7 +1693,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuia _opcaoRecursoGuia;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOrigem {
             get {
                 return this._numeroGuiaOrigem;
@@ -1703,7 +1703,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this._numeroGuiaOperadora;
@@ -1713,7 +1713,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string senha {
             get {
                 return this._senha;
@@ -1723,7 +1723,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuia opcaoRecursoGuia {
             get {
                 return this._opcaoRecursoGuia;
@@ -1743,8 +1743,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private System.Collections.Generic.List<object> _items;
         
-        [System.Xml.Serialization.XmlElementAttribute("itensGuia", typeof(ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaItensGuia), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("recursoGuiaCompleta", typeof(ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaRecursoGuiaCompleta), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("itensGuia", typeof(ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaItensGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("recursoGuiaCompleta", typeof(ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaRecursoGuiaCompleta))]
         public System.Collections.Generic.List<object> Items {
             get {
                 return this._items;
@@ -1776,7 +1776,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _justificativaItem;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataInicio {
             get {
                 return this._dataInicio;
@@ -1786,7 +1786,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataFim {
             get {
                 if ((this._dataFim.HasValue == true)) {
@@ -1813,7 +1813,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procRecurso {
             get {
                 return this._procRecurso;
@@ -1823,7 +1823,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_grauPart grauParticipacao {
             get {
                 if ((this._grauParticipacao.HasValue == true)) {
@@ -1850,7 +1850,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoGlosa codGlosaItem {
             get {
                 return this._codGlosaItem;
@@ -1860,7 +1860,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorRecursado {
             get {
                 return this._valorRecursado;
@@ -1870,7 +1870,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string justificativaItem {
             get {
                 return this._justificativaItem;
@@ -1892,7 +1892,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _justificativaGuia;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoGlosa codGlosaGuia {
             get {
                 return this._codGlosaGuia;
@@ -1902,7 +1902,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string justificativaGuia {
             get {
                 return this._justificativaGuia;
@@ -1924,7 +1924,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _justificativaProtocolo;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoGlosa codigoGlosaProtocolo {
             get {
                 return this._codigoGlosaProtocolo;
@@ -1934,7 +1934,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string justificativaProtocolo {
             get {
                 return this._justificativaProtocolo;
@@ -1956,10 +1956,10 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private object itemField;
 
-        [System.Xml.Serialization.XmlElementAttribute("solicitacaoInternacao", typeof(ctm_internacaoSolicitacaoGuia), Order = 0)]
-        [System.Xml.Serialization.XmlElementAttribute("solicitacaoOdontologia", typeof(cto_odontoSolicitacaoGuia), Order = 0)]
-        [System.Xml.Serialization.XmlElementAttribute("solicitacaoProrrogacao", typeof(ctm_prorrogacaoSolicitacaoGuia), Order = 0)]
-        [System.Xml.Serialization.XmlElementAttribute("solicitacaoSP-SADT", typeof(ctm_spsadtSolicitacaoGuia), Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoInternacao", typeof(ctm_internacaoSolicitacaoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoOdontologia", typeof(cto_odontoSolicitacaoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoProrrogacao", typeof(ctm_prorrogacaoSolicitacaoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("solicitacaoSP-SADT", typeof(ctm_spsadtSolicitacaoGuia))]
         public object Item
         {
             get
@@ -2003,7 +2003,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private string _observacao;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoSolicitacao
         {
             get
@@ -2016,7 +2016,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaPrincipal
         {
             get
@@ -2029,7 +2029,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario
         {
             get
@@ -2042,7 +2042,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_spsadtSolicitacaoGuiaDadosSolicitante dadosSolicitante
         {
             get
@@ -2055,7 +2055,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_caraterAtendimento caraterAtendimento
         {
             get
@@ -2068,7 +2068,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "date", Order = 5)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
         public System.DateTime dataSolicitacao
         {
             get
@@ -2081,7 +2081,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string indicacaoClinica
         {
             get
@@ -2094,7 +2094,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute("procedimentosSolicitados", Order = 7)]
+        [System.Xml.Serialization.XmlElementAttribute("procedimentosSolicitados")]
         public System.Collections.Generic.List<ctm_spsadtSolicitacaoGuiaProcedimentosSolicitados> procedimentosSolicitados
         {
             get
@@ -2107,7 +2107,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_spsadtSolicitacaoGuiaDadosExecutante dadosExecutante
         {
             get
@@ -2120,7 +2120,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_spsadtSolicitacaoGuiaAnexoClinico anexoClinico
         {
             get
@@ -2133,7 +2133,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 10)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao
         {
             get
@@ -2161,7 +2161,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private ctm_anexoSolicitacaoOPME _solicitacaoOPME;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_anexoSolicitacaoQuimio solicitacaoQuimioterapia
         {
             get
@@ -2174,7 +2174,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_anexoSolicitacaoRadio solicitacaoRadioterapia
         {
             get
@@ -2187,7 +2187,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_anexoSolicitacaoOPME solicitacaoOPME
         {
             get
@@ -2215,7 +2215,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private string _cNES;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigonaOperadora
         {
             get
@@ -2228,7 +2228,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeContratado
         {
             get
@@ -2241,7 +2241,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES
         {
             get
@@ -2267,7 +2267,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private ct_contratadoProfissionalDados _profissionalSolicitante;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados contratadoSolicitante
         {
             get
@@ -2280,7 +2280,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalSolicitante
         {
             get
@@ -2306,7 +2306,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
 
         private string _quantidadeSolicitada;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procedimento
         {
             get
@@ -2319,7 +2319,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
 
-        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer", Order = 1)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "integer")]
         public string quantidadeSolicitada
         {
             get
@@ -2350,7 +2350,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private cto_anexoSituacaoInicialnaGTOCt_situacaoInicial _ct_situacaoInicial;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaAnexo {
             get {
                 return this._numeroGuiaAnexo;
@@ -2361,7 +2361,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaReferenciada {
             get {
                 return this._numeroGuiaReferenciada;
@@ -2372,7 +2372,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this._numeroGuiaOperadora;
@@ -2383,7 +2383,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public cto_anexoSituacaoInicialnaGTOCt_situacaoInicial ct_situacaoInicial {
             get {
                 return this._ct_situacaoInicial;
@@ -2409,7 +2409,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private string _observacao;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayAttribute(Order=0)]
+        [System.Xml.Serialization.XmlArrayAttribute()]
         [System.Xml.Serialization.XmlArrayItemAttribute("dentes", IsNullable=false)]
         public System.Collections.Generic.List<ct_situacaoClinicaDentes> situacaoClinica {
             get {
@@ -2421,7 +2421,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool doencaPeriodontal {
             get {
                 return this._doencaPeriodontal == true;
@@ -2446,7 +2446,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool alteracaoTecidoMole {
             get {
                 return this._alteracaoTecidoMole == true;
@@ -2471,7 +2471,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this._observacao;
@@ -2537,7 +2537,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private assinaturaDigital _assinaturaDigitalGuia;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string registroANS {
             get {
                 return this._registroANS;
@@ -2548,7 +2548,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaPrestador {
             get {
                 return this._numeroGuiaPrestador;
@@ -2559,7 +2559,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaPrincipal {
             get {
                 return this._numeroGuiaPrincipal;
@@ -2570,7 +2570,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAutorizacao {
             get {
                 if ((this._dataAutorizacao.HasValue == true))
@@ -2602,7 +2602,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string senhaAutorizacao {
             get {
                 return this._senhaAutorizacao;
@@ -2613,7 +2613,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime validadeSenha {
             get {
                 if ((this._validadeSenha.HasValue == true))
@@ -2645,7 +2645,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this._numeroGuiaOperadora;
@@ -2656,7 +2656,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this._dadosBeneficiario;
@@ -2667,7 +2667,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string planoBeneficiario {
             get {
                 return this._planoBeneficiario;
@@ -2678,7 +2678,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeEmpresa {
             get {
                 return this._nomeEmpresa;
@@ -2689,7 +2689,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroTelefone {
             get {
                 return this._numeroTelefone;
@@ -2700,7 +2700,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeTitular {
             get {
                 return this._nomeTitular;
@@ -2711,7 +2711,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public cto_guiaOdontologiaDadosProfissionaisResponsaveis dadosProfissionaisResponsaveis {
             get {
                 return this._dadosProfissionaisResponsaveis;
@@ -2722,7 +2722,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("procedimentosExecutados", Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute("procedimentosExecutados")]
         public System.Collections.Generic.List<cto_guiaOdontologiaProcedimentosExecutados> procedimentosExecutados {
             get {
                 return this._procedimentosExecutados;
@@ -2733,7 +2733,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataTerminoTrat {
             get {
                 if ((this._dataTerminoTrat.HasValue == true))
@@ -2765,7 +2765,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoAtendimentoOdonto tipoAtendimento {
             get {
                 return this._tipoAtendimento;
@@ -2776,7 +2776,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoFaturamentoOdonto tipoFaturamento {
             get {
                 return this._tipoFaturamento;
@@ -2787,7 +2787,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal qtdTotalUS {
             get {
                 if ((this._qtdTotalUS.HasValue == true))
@@ -2819,7 +2819,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=18)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorTotalProc {
             get {
                 return this._valorTotalProc;
@@ -2830,7 +2830,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorTotalFranquia {
             get {
                 if ((this._valorTotalFranquia.HasValue == true))
@@ -2862,7 +2862,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this._observacao;
@@ -2873,7 +2873,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public cto_anexoSituacaoInicialnaGTO odontoInicial {
             get {
                 return this._odontoInicial;
@@ -2884,7 +2884,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=22)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this._assinaturaDigitalGuia;
@@ -2930,7 +2930,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private dm_CBOS _cbosExec2;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeProfSolic {
             get {
                 return this._nomeProfSolic;
@@ -2941,7 +2941,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string croSolic {
             get {
                 return this._croSolic;
@@ -2952,7 +2952,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_UF ufSolic {
             get {
                 if ((this._ufSolic.HasValue == true))
@@ -2984,7 +2984,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_CBOS cbosSolic {
             get {
                 if ((this._cbosSolic.HasValue == true))
@@ -3016,7 +3016,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProfExec {
             get {
                 return this._codigoProfExec;
@@ -3027,7 +3027,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeProfExec {
             get {
                 return this._nomeProfExec;
@@ -3038,7 +3038,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string croExec {
             get {
                 return this._croExec;
@@ -3049,7 +3049,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_UF ufExec {
             get {
                 return this._ufExec;
@@ -3060,7 +3060,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string cnesExec {
             get {
                 return this._cnesExec;
@@ -3071,7 +3071,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeProfExec2 {
             get {
                 return this._nomeProfExec2;
@@ -3082,7 +3082,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string croExec2 {
             get {
                 return this._croExec2;
@@ -3093,7 +3093,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_UF ufExec2 {
             get {
                 if ((this._ufExec2.HasValue == true))
@@ -3125,7 +3125,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_CBOS cbosExec2 {
             get {
                 return this._cbosExec2;
@@ -3163,7 +3163,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private System.DateTime _dataRealizacao;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procSolic {
             get {
                 return this._procSolic;
@@ -3174,7 +3174,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao denteRegiao {
             get {
                 return this._denteRegiao;
@@ -3185,7 +3185,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string denteFace {
             get {
                 return this._denteFace;
@@ -3196,7 +3196,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string qtdProc {
             get {
                 return this._qtdProc;
@@ -3207,7 +3207,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal qtdUS {
             get {
                 if ((this._qtdUS.HasValue == true))
@@ -3239,7 +3239,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProc {
             get {
                 return this._valorProc;
@@ -3250,7 +3250,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorFranquia {
             get {
                 if ((this._valorFranquia.HasValue == true))
@@ -3282,7 +3282,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public bool autorizado {
             get {
                 return this._autorizado;
@@ -3293,7 +3293,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataRealizacao {
             get {
                 return this._dataRealizacao;
@@ -3315,8 +3315,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         private object _item;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
         public object Item {
             get {
                 return this._item;
@@ -3356,7 +3356,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private System.DateTime _dataRecurso;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string registroANS {
             get {
                 return this._registroANS;
@@ -3366,7 +3366,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaRecGlosaPrestador {
             get {
                 return this._numeroGuiaRecGlosaPrestador;
@@ -3376,7 +3376,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeOperadora {
             get {
                 return this._nomeOperadora;
@@ -3386,7 +3386,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_objetoRecurso objetoRecurso {
             get {
                 return this._objetoRecurso;
@@ -3396,7 +3396,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaRecGlosaOperadora {
             get {
                 return this._numeroGuiaRecGlosaOperadora;
@@ -3406,7 +3406,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoDados dadosContratado {
             get {
                 return this._dadosContratado;
@@ -3416,7 +3416,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroLote {
             get {
                 return this._numeroLote;
@@ -3426,7 +3426,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string numeroProtocolo {
             get {
                 return this._numeroProtocolo;
@@ -3436,7 +3436,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public cto_recursoGlosaOdontoOpcaoRecurso opcaoRecurso {
             get {
                 return this._opcaoRecurso;
@@ -3446,7 +3446,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorTotalRecursado {
             get {
                 return this._valorTotalRecursado;
@@ -3456,7 +3456,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataRecurso {
             get {
                 return this._dataRecurso;
@@ -3476,8 +3476,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private System.Collections.Generic.List<object> _items;
         
-        [System.Xml.Serialization.XmlElementAttribute("recursoGuia", typeof(cto_recursoGlosaOdontoOpcaoRecursoRecursoGuia), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("recursoProtocolo", typeof(cto_recursoGlosaOdontoOpcaoRecursoRecursoProtocolo), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("recursoGuia", typeof(cto_recursoGlosaOdontoOpcaoRecursoRecursoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("recursoProtocolo", typeof(cto_recursoGlosaOdontoOpcaoRecursoRecursoProtocolo))]
         public System.Collections.Generic.List<object> Items {
             get {
                 return this._items;
@@ -3509,7 +3509,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private System.Collections.Generic.List<cto_recursoGlosaOdontoOpcaoRecursoRecursoGuiaRecursoProcedimento> _recursoProcedimento;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaPrestador {
             get {
                 return this._numeroGuiaPrestador;
@@ -3519,7 +3519,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this._numeroGuiaOperadora;
@@ -3529,7 +3529,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string senha {
             get {
                 return this._senha;
@@ -3539,7 +3539,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string nomeBeneficiario {
             get {
                 return this._nomeBeneficiario;
@@ -3549,7 +3549,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoGlosa codGlosaGuia {
             get {
                 return this._codGlosaGuia;
@@ -3559,7 +3559,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string justificativaGuia {
             get {
                 return this._justificativaGuia;
@@ -3569,7 +3569,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("recursoProcedimento", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute("recursoProcedimento")]
         public System.Collections.Generic.List<cto_recursoGlosaOdontoOpcaoRecursoRecursoGuiaRecursoProcedimento> recursoProcedimento {
             get {
                 return this._recursoProcedimento;
@@ -3603,7 +3603,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private decimal _valorRecursado;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataRealizacao {
             get {
                 return this._dataRealizacao;
@@ -3613,7 +3613,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public cto_recursoGlosaOdontoOpcaoRecursoRecursoGuiaRecursoProcedimentoDenteRegiao denteRegiao {
             get {
                 return this._denteRegiao;
@@ -3623,7 +3623,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string denteFace {
             get {
                 return this._denteFace;
@@ -3633,7 +3633,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string quantidade {
             get {
                 return this._quantidade;
@@ -3643,7 +3643,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procRecurso {
             get {
                 return this._procRecurso;
@@ -3653,7 +3653,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoGlosa codGlosaProc {
             get {
                 return this._codGlosaProc;
@@ -3663,7 +3663,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string justificativaProc {
             get {
                 return this._justificativaProc;
@@ -3673,7 +3673,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorRecursado {
             get {
                 return this._valorRecursado;
@@ -3693,8 +3693,8 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private object _item;
         
-        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente), Order=0)]
-        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao), Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
         public object Item {
             get {
                 return this._item;
@@ -3716,7 +3716,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
         
         private string _justificativaProtocolo;
 
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoGlosa codigoGlosaProtocolo {
             get {
                 return this._codigoGlosaProtocolo;
@@ -3726,7 +3726,7 @@ namespace FENTETIA.TISS.TISS_3_02_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string justificativaProtocolo {
             get {
                 return this._justificativaProtocolo;

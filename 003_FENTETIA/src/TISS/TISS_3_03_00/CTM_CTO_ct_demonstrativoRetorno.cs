@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 namespace FENTETIA.TISS.TISS_3_03_00
 {
-    using ctm_demonstrativoPagamento = FENTETIA.TISS.TISS_3_03_01.ctm_demonstrativoPagamento;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]

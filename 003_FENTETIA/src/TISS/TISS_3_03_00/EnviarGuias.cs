@@ -4,8 +4,6 @@ using System.Collections.Generic;
 
 namespace FENTETIA.TISS.TISS_3_03_00
 {
-    using ct_descontos = FENTETIA.TISS.TISS_3_03_01.ct_descontos;
-    using cto_demonstrativoOdontologiaDadosPagamentoPorData = FENTETIA.TISS.TISS_3_03_01.cto_demonstrativoOdontologiaDadosPagamentoPorData;
     using cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo = FENTETIA.TISS.TISS_3_03_01.cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo;
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]

@@ -76,7 +76,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private string _observacao;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string nrProtocoloRecebimento
 		{
 			get
@@ -89,7 +89,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=1)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioAnexo
 		{
 			get
@@ -102,7 +102,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -115,7 +115,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -128,7 +128,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -141,7 +141,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(DataType="integer", Order=5)]
+		[XmlElement(DataType="integer")]
 		public string qtAnexosClinicos
 		{
 			get
@@ -154,7 +154,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=6)]
+		[XmlElement()]
 		public ct_anexoRecebimentoAnexosClinicos anexosClinicos
 		{
 			get
@@ -167,7 +167,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=7)]
+		[XmlElement()]
 		public string observacao
 		{
 			get
@@ -191,10 +191,10 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private List<object> _items;
 
-		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME), Order=0)]
-		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio), Order=0)]
-		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio), Order=0)]
-		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial), Order=0)]
+		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME))]
+		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio))]
+		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio))]
+		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
 		public List<object> Items
 		{
 			get
@@ -245,7 +245,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         
         private System.Collections.Generic.List<ct_procedimentoExecutadoHonorIndivProfissionais> profissionaisField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataExecucao {
             get {
                 return this.dataExecucaoField;
@@ -255,7 +255,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string horaInicial {
             get {
                 return this.horaInicialField;
@@ -275,7 +275,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string horaFinal {
             get {
                 return this.horaFinalField;
@@ -295,7 +295,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procedimento {
             get {
                 return this.procedimentoField;
@@ -305,7 +305,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string quantidadeExecutada {
             get {
                 return this.quantidadeExecutadaField;
@@ -315,7 +315,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_viaDeAcesso viaAcesso {
             get {
                 return this.viaAcessoField;
@@ -335,7 +335,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tecnicaUtilizada tecnicaUtilizada {
             get {
                 return this.tecnicaUtilizadaField;
@@ -355,7 +355,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal reducaoAcrescimo {
             get {
                 return this.reducaoAcrescimoField;
@@ -365,7 +365,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorUnitario {
             get {
                 return this.valorUnitarioField;
@@ -375,7 +375,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorTotal {
             get {
                 return this.valorTotalField;
@@ -385,7 +385,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("profissionais", Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute("profissionais")]
         public System.Collections.Generic.List<ct_procedimentoExecutadoHonorIndivProfissionais> profissionais {
             get {
                 return this.profissionaisField;
@@ -412,7 +412,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private ct_protocoloDetalheDadosGuiasProtocolo _dadosGuiasProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string numeroProtocolo
 		{
 			get
@@ -425,7 +425,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal valorTotalProtocolo
 		{
 			get
@@ -438,7 +438,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public ct_protocoloDetalheGlosaProtocolo glosaProtocolo
 		{
 			get
@@ -451,7 +451,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public ct_protocoloDetalheDadosGuiasProtocolo dadosGuiasProtocolo
 		{
 			get
@@ -475,8 +475,8 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private List<object> _items;
 
-		[XmlElement("dadosGuias", typeof(ct_guiaDados), Order=0)]
-		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto), Order=0)]
+		[XmlElement("dadosGuias", typeof(ct_guiaDados))]
+		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto))]
 		public List<object> Items
 		{
 			get
@@ -502,7 +502,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private decimal _vlGlosaProtocolo;
 
-		[XmlArray(Order=0)]
+		[XmlArray()]
 		[XmlArrayItem("motivoGlosa", IsNullable=false)]
 		public List<ct_motivoGlosa> motivosGlosa
 		{
@@ -516,7 +516,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal vlGlosaProtocolo
 		{
 			get
@@ -548,7 +548,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private ct_protocoloDetalhe _detalheProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -561,7 +561,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -574,7 +574,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -587,7 +587,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=3)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioLote
 		{
 			get
@@ -600,7 +600,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_protocoloDetalhe detalheProtocolo
 		{
 			get
@@ -624,8 +624,8 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento))]
 		public object Item
 		{
 			get
@@ -649,8 +649,8 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_recursoGlosaRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_recursoGlosaRecebimento))]
 		public object Item
 		{
 			get
@@ -676,17 +676,17 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private ItemChoiceType3 _itemElementName;
 
-		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno), Order=0)]
-		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo), Order=0)]
-		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote), Order=0)]
-		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso), Order=0)]
-		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia), Order=0)]
-		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao), Order=0)]
-		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade), Order=0)]
-		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa), Order=0)]
-		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo), Order=0)]
+		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno))]
+		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo))]
+		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote))]
+		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso))]
+		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia))]
+		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao))]
+		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade))]
+		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa))]
+		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo))]
 		[XmlChoiceIdentifier("ItemElementName")]
 		public object Item
 		{
@@ -700,7 +700,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		[XmlIgnore]
 		public ItemChoiceType3 ItemElementName
 		{
@@ -725,8 +725,8 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento))]
 		public object Item
 		{
 			get
@@ -790,7 +790,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -801,7 +801,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -812,7 +812,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -823,7 +823,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -862,7 +862,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -873,7 +873,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -884,7 +884,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -927,7 +927,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -937,7 +937,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -947,7 +947,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -970,7 +970,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -980,7 +980,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -990,7 +990,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -1025,7 +1025,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -1035,7 +1035,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -1045,7 +1045,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -1055,7 +1055,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -1065,7 +1065,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -1075,7 +1075,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -1085,7 +1085,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -1095,7 +1095,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -1105,7 +1105,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -1124,13 +1124,1399 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;
             }
             set {
                 this.cNESField = value;
+            }
+        }
+    }
+
+    // from TISS_3_03_01
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_dadosResumoDemonstrativo {
+        
+        private System.DateTime _dataProtocolo;
+        
+        private string _numeroProtocolo;
+        
+        private string _numeroLote;
+        
+        private decimal _valorInformado;
+        
+        private decimal _valorProcessado;
+        
+        private decimal _valorLiberado;
+        
+        private System.Nullable<decimal> _valorGlosa;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataProtocolo {
+            get {
+                return this._dataProtocolo;
+            }
+            set {
+                this._dataProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroProtocolo {
+            get {
+                return this._numeroProtocolo;
+            }
+            set {
+                this._numeroProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroLote {
+            get {
+                return this._numeroLote;
+            }
+            set {
+                this._numeroLote = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorInformado {
+            get {
+                return this._valorInformado;
+            }
+            set {
+                this._valorInformado = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorProcessado {
+            get {
+                return this._valorProcessado;
+            }
+            set {
+                this._valorProcessado = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorLiberado {
+            get {
+                return this._valorLiberado;
+            }
+            set {
+                this._valorLiberado = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorGlosa {
+            get {
+                if ((this._valorGlosa.HasValue == true)) {
+                    return this._valorGlosa.Value;
+                }
+                else {
+                    return decimal.Zero;
+                }
+            }
+            set {
+                this._valorGlosa = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorGlosaSpecified {
+            get {
+                return this._valorGlosa.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._valorGlosa = default(System.Nullable<decimal>);
+                }
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_demonstrativoCabecalho {
+        
+        private string _registroANS;
+        
+        private string _numeroDemonstrativo;
+        
+        private string _nomeOperadora;
+        
+        private string _numeroCNPJ;
+        
+        private System.DateTime _dataEmissao;
+        
+        /// <remarks/>
+        public string registroANS {
+            get {
+                return this._registroANS;
+            }
+            set {
+                this._registroANS = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroDemonstrativo {
+            get {
+                return this._numeroDemonstrativo;
+            }
+            set {
+                this._numeroDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nomeOperadora {
+            get {
+                return this._nomeOperadora;
+            }
+            set {
+                this._nomeOperadora = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroCNPJ {
+            get {
+                return this._numeroCNPJ;
+            }
+            set {
+                this._numeroCNPJ = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataEmissao {
+            get {
+                return this._dataEmissao;
+            }
+            set {
+                this._dataEmissao = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_descontos {
+        
+        private dm_debitoCreditoIndicador _indicador;
+        
+        private dm_debitoCreditoTipo _tipoDebitoCredito;
+        
+        private string _descricaoDbCr;
+        
+        private decimal _valorDbCr;
+        
+        /// <remarks/>
+        public dm_debitoCreditoIndicador indicador {
+            get {
+                return this._indicador;
+            }
+            set {
+                this._indicador = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_debitoCreditoTipo tipoDebitoCredito {
+            get {
+                return this._tipoDebitoCredito;
+            }
+            set {
+                this._tipoDebitoCredito = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string descricaoDbCr {
+            get {
+                return this._descricaoDbCr;
+            }
+            set {
+                this._descricaoDbCr = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorDbCr {
+            get {
+                return this._valorDbCr;
+            }
+            set {
+                this._valorDbCr = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_pagamentoDados {
+        
+        private System.DateTime _dataPagamento;
+        
+        private dm_formaPagamento _formaPagamento;
+        
+        private string _banco;
+        
+        private string _agencia;
+        
+        private string _nrContaCheque;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataPagamento {
+            get {
+                return this._dataPagamento;
+            }
+            set {
+                this._dataPagamento = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_formaPagamento formaPagamento {
+            get {
+                return this._formaPagamento;
+            }
+            set {
+                this._formaPagamento = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string banco {
+            get {
+                return this._banco;
+            }
+            set {
+                this._banco = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string agencia {
+            get {
+                return this._agencia;
+            }
+            set {
+                this._agencia = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nrContaCheque {
+            get {
+                return this._nrContaCheque;
+            }
+            set {
+                this._nrContaCheque = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuia {
+        private System.Collections.Generic.List<object> _items;
+
+        [System.Xml.Serialization.XmlElementAttribute("itensGuia", typeof(ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("recursoGuia", typeof(ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia))]
+        public System.Collections.Generic.List<object> Items {
+            get {
+                return this._items;
+            }
+            set {
+                this._items = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia {
+        private System.DateTime _dataInicio;
+
+        private System.Nullable<System.DateTime> _dataFim;
+
+        private ct_procedimentoDados _procRecurso;
+
+        private ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao _denteRegiao;
+
+        private string _denteFace;
+
+        private dm_tipoGlosa _codGlosaItem;
+
+        private decimal _valorRecursado;
+
+        private string _justificativaItem;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataInicio {
+            get {
+                return this._dataInicio;
+            }
+            set {
+                this._dataInicio = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataFim {
+            get {
+                if ((this._dataFim.HasValue == true)) {
+                    return this._dataFim.Value;
+                }
+                else {
+                    return default(System.DateTime);
+                }
+            }
+            set {
+                this._dataFim = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataFimSpecified {
+            get {
+                return this._dataFim.HasValue;
+            }
+            set {
+                if ((value == false)) {
+                    this._dataFim = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+
+        public ct_procedimentoDados procRecurso {
+            get {
+                return this._procRecurso;
+            }
+            set {
+                this._procRecurso = value;
+            }
+        }
+
+        public ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao denteRegiao {
+            get {
+                return this._denteRegiao;
+            }
+            set {
+                this._denteRegiao = value;
+            }
+        }
+
+        public string denteFace {
+            get {
+                return this._denteFace;
+            }
+            set {
+                this._denteFace = value;
+            }
+        }
+
+        public dm_tipoGlosa codGlosaItem {
+            get {
+                return this._codGlosaItem;
+            }
+            set {
+                this._codGlosaItem = value;
+            }
+        }
+
+        public decimal valorRecursado {
+            get {
+                return this._valorRecursado;
+            }
+            set {
+                this._valorRecursado = value;
+            }
+        }
+
+        public string justificativaItem {
+            get {
+                return this._justificativaItem;
+            }
+            set {
+                this._justificativaItem = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao {
+        private object _item;
+
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia {
+        private dm_tipoGlosa _codGlosaGuia;
+
+        private string _justificativaGuia;
+
+        public dm_tipoGlosa codGlosaGuia {
+            get {
+                return this._codGlosaGuia;
+            }
+            set {
+                this._codGlosaGuia = value;
+            }
+        }
+
+        public string justificativaGuia {
+            get {
+                return this._justificativaGuia;
+            }
+            set {
+                this._justificativaGuia = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamento {
+        
+        private ct_demonstrativoCabecalho _cabecalhoDemonstrativo;
+        
+        private ctm_demonstrativoPagamentoDadosContratado _dadosContratado;
+        
+        private System.Collections.Generic.List<ctm_demonstrativoPagamentoPagamentosPorData> _pagamentos;
+        
+        private ctm_demonstrativoPagamentoTotaisDemonstrativo _totaisDemonstrativo;
+        
+        private string _observacao;
+        
+        /// <remarks/>
+        public ct_demonstrativoCabecalho cabecalhoDemonstrativo {
+            get {
+                return this._cabecalhoDemonstrativo;
+            }
+            set {
+                this._cabecalhoDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoDadosContratado dadosContratado {
+            get {
+                return this._dadosContratado;
+            }
+            set {
+                this._dadosContratado = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("pagamentosPorData", IsNullable=false)]
+        public System.Collections.Generic.List<ctm_demonstrativoPagamentoPagamentosPorData> pagamentos {
+            get {
+                return this._pagamentos;
+            }
+            set {
+                this._pagamentos = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoTotaisDemonstrativo totaisDemonstrativo {
+            get {
+                return this._totaisDemonstrativo;
+            }
+            set {
+                this._totaisDemonstrativo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacao {
+            get {
+                return this._observacao;
+            }
+            set {
+                this._observacao = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoDadosContratado {
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private string _cNES;
+        
+        /// <remarks/>
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string CNES {
+            get {
+                return this._cNES;
+            }
+            set {
+                this._cNES = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoPagamentosPorData {
+        
+        private ct_pagamentoDados _dadosPagamento;
+        
+        private System.Collections.Generic.List<ct_dadosResumoDemonstrativo> _dadosResumo;
+        
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData _totaisBrutosPorData;
+        
+        private System.Collections.Generic.List<ct_descontos> _debitosCreditosPorData;
+        
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData _totaisLiquidosPorData;
+        
+        /// <remarks/>
+        public ct_pagamentoDados dadosPagamento {
+            get {
+                return this._dadosPagamento;
+            }
+            set {
+                this._dadosPagamento = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("relacaoProtocolos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_dadosResumoDemonstrativo> dadosResumo {
+            get {
+                return this._dadosResumo;
+            }
+            set {
+                this._dadosResumo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData totaisBrutosPorData {
+            get {
+                return this._totaisBrutosPorData;
+            }
+            set {
+                this._totaisBrutosPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("debitosCreditos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_descontos> debitosCreditosPorData {
+            get {
+                return this._debitosCreditosPorData;
+            }
+            set {
+                this._debitosCreditosPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData totaisLiquidosPorData {
+            get {
+                return this._totaisLiquidosPorData;
+            }
+            set {
+                this._totaisLiquidosPorData = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData {
+        
+        private decimal _totalInformadoPorData;
+        
+        private decimal _totalProcessadoPorData;
+        
+        private decimal _totaLiberadoPorData;
+        
+        private decimal _totalGlosaPorData;
+        
+        /// <remarks/>
+        public decimal totalInformadoPorData {
+            get {
+                return this._totalInformadoPorData;
+            }
+            set {
+                this._totalInformadoPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal totalProcessadoPorData {
+            get {
+                return this._totalProcessadoPorData;
+            }
+            set {
+                this._totalProcessadoPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal totaLiberadoPorData {
+            get {
+                return this._totaLiberadoPorData;
+            }
+            set {
+                this._totaLiberadoPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal totalGlosaPorData {
+            get {
+                return this._totalGlosaPorData;
+            }
+            set {
+                this._totalGlosaPorData = value;
+            }
+        }
+    }
+
+    // from TISS_3_03_01
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPagamentoPorData {
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento _dadosPagamento;
+        
+        private System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos> _protocolos;
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData _totaisPorData;
+        
+        private System.Collections.Generic.List<ct_descontos> _debCredPorDataPagamento;
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData _totalLiquidoPorData;
+
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento dadosPagamento {
+            get {
+                return this._dadosPagamento;
+            }
+            set {
+                this._dadosPagamento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("protocolos")]
+        public System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos> protocolos {
+            get {
+                return this._protocolos;
+            }
+            set {
+                this._protocolos = value;
+            }
+        }
+
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData totaisPorData {
+            get {
+                return this._totaisPorData;
+            }
+            set {
+                this._totaisPorData = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("descontos", IsNullable=false)]
+        public System.Collections.Generic.List<ct_descontos> debCredPorDataPagamento {
+            get {
+                return this._debCredPorDataPagamento;
+            }
+            set {
+                this._debCredPorDataPagamento = value;
+            }
+        }
+
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData totalLiquidoPorData {
+            get {
+                return this._totalLiquidoPorData;
+            }
+            set {
+                this._totalLiquidoPorData = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento {
+        
+        private System.DateTime _dataPagamento;
+        
+        private string _banco;
+        
+        private string _agencia;
+        
+        private string _conta;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataPagamento {
+            get {
+                return this._dataPagamento;
+            }
+            set {
+                this._dataPagamento = value;
+            }
+        }
+
+        public string banco {
+            get {
+                return this._banco;
+            }
+            set {
+                this._banco = value;
+            }
+        }
+
+        public string agencia {
+            get {
+                return this._agencia;
+            }
+            set {
+                this._agencia = value;
+            }
+        }
+
+        public string conta {
+            get {
+                return this._conta;
+            }
+            set {
+                this._conta = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos {
+        
+        private string _numeroLote;
+        
+        private string _numeroProtocolo;
+        
+        private System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuia> _dadosPagamentoGuia;
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosTotaisPorProtocolo _totaisPorProtocolo;
+
+        public string numeroLote {
+            get {
+                return this._numeroLote;
+            }
+            set {
+                this._numeroLote = value;
+            }
+        }
+
+        public string numeroProtocolo {
+            get {
+                return this._numeroProtocolo;
+            }
+            set {
+                this._numeroProtocolo = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("dadosPagamentoGuia")]
+        public System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuia> dadosPagamentoGuia {
+            get {
+                return this._dadosPagamentoGuia;
+            }
+            set {
+                this._dadosPagamentoGuia = value;
+            }
+        }
+
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosTotaisPorProtocolo totaisPorProtocolo {
+            get {
+                return this._totaisPorProtocolo;
+            }
+            set {
+                this._totaisPorProtocolo = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuia {
+        
+        private string _numeroGuiaPrestador;
+        
+        private string _numeroGuiaOperadora;
+        
+        private dm_simNao _recurso;
+        
+        private string _nomeExecutante;
+        
+        private string _carteiraBeneficiario;
+        
+        private string _nomeBeneficiario;
+        
+        private System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamento> _dadosPagamento;
+        
+        private string _observacaoGuia;
+        
+        private decimal _valorTotalInformadoGuia;
+        
+        private decimal _valorTotalProcessadoGuia;
+        
+        private decimal _valorTotalGlosaGuia;
+        
+        private decimal _valorTotalFranquiaGuia;
+        
+        private decimal _valorTotalLiberadoGuia;
+
+        public string numeroGuiaPrestador {
+            get {
+                return this._numeroGuiaPrestador;
+            }
+            set {
+                this._numeroGuiaPrestador = value;
+            }
+        }
+
+        public string numeroGuiaOperadora {
+            get {
+                return this._numeroGuiaOperadora;
+            }
+            set {
+                this._numeroGuiaOperadora = value;
+            }
+        }
+
+        public dm_simNao recurso {
+            get {
+                return this._recurso;
+            }
+            set {
+                this._recurso = value;
+            }
+        }
+
+        public string nomeExecutante {
+            get {
+                return this._nomeExecutante;
+            }
+            set {
+                this._nomeExecutante = value;
+            }
+        }
+
+        public string carteiraBeneficiario {
+            get {
+                return this._carteiraBeneficiario;
+            }
+            set {
+                this._carteiraBeneficiario = value;
+            }
+        }
+
+        public string nomeBeneficiario {
+            get {
+                return this._nomeBeneficiario;
+            }
+            set {
+                this._nomeBeneficiario = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("dadosPagamento")]
+        public System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamento> dadosPagamento {
+            get {
+                return this._dadosPagamento;
+            }
+            set {
+                this._dadosPagamento = value;
+            }
+        }
+
+        public string observacaoGuia {
+            get {
+                return this._observacaoGuia;
+            }
+            set {
+                this._observacaoGuia = value;
+            }
+        }
+
+        public decimal valorTotalInformadoGuia {
+            get {
+                return this._valorTotalInformadoGuia;
+            }
+            set {
+                this._valorTotalInformadoGuia = value;
+            }
+        }
+
+        public decimal valorTotalProcessadoGuia {
+            get {
+                return this._valorTotalProcessadoGuia;
+            }
+            set {
+                this._valorTotalProcessadoGuia = value;
+            }
+        }
+
+        public decimal valorTotalGlosaGuia {
+            get {
+                return this._valorTotalGlosaGuia;
+            }
+            set {
+                this._valorTotalGlosaGuia = value;
+            }
+        }
+
+        public decimal valorTotalFranquiaGuia {
+            get {
+                return this._valorTotalFranquiaGuia;
+            }
+            set {
+                this._valorTotalFranquiaGuia = value;
+            }
+        }
+
+        public decimal valorTotalLiberadoGuia {
+            get {
+                return this._valorTotalLiberadoGuia;
+            }
+            set {
+                this._valorTotalLiberadoGuia = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public partial class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamento {
+        
+        private ct_procedimentoDados _procedimento;
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamentoDenteRegiao _denteRegiao;
+        
+        private string _denteFace;
+        
+        private System.DateTime _dataRealizacao;
+        
+        private string _qtdProc;
+        
+        private decimal _valorInformado;
+        
+        private decimal _valorProcessado;
+        
+        private decimal _valorGlosaEstorno;
+        
+        private decimal _valorFranquia;
+        
+        private decimal _valorLiberado;
+        
+        private System.Collections.Generic.List<dm_tipoGlosa> _codigosGlosa;
+
+        public ct_procedimentoDados procedimento {
+            get {
+                return this._procedimento;
+            }
+            set {
+                this._procedimento = value;
+            }
+        }
+
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamentoDenteRegiao denteRegiao {
+            get {
+                return this._denteRegiao;
+            }
+            set {
+                this._denteRegiao = value;
+            }
+        }
+
+        public string denteFace {
+            get {
+                return this._denteFace;
+            }
+            set {
+                this._denteFace = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataRealizacao {
+            get {
+                return this._dataRealizacao;
+            }
+            set {
+                this._dataRealizacao = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string qtdProc {
+            get {
+                return this._qtdProc;
+            }
+            set {
+                this._qtdProc = value;
+            }
+        }
+
+        public decimal valorInformado {
+            get {
+                return this._valorInformado;
+            }
+            set {
+                this._valorInformado = value;
+            }
+        }
+
+        public decimal valorProcessado {
+            get {
+                return this._valorProcessado;
+            }
+            set {
+                this._valorProcessado = value;
+            }
+        }
+
+        public decimal valorGlosaEstorno {
+            get {
+                return this._valorGlosaEstorno;
+            }
+            set {
+                this._valorGlosaEstorno = value;
+            }
+        }
+
+        public decimal valorFranquia {
+            get {
+                return this._valorFranquia;
+            }
+            set {
+                this._valorFranquia = value;
+            }
+        }
+
+        public decimal valorLiberado {
+            get {
+                return this._valorLiberado;
+            }
+            set {
+                this._valorLiberado = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("codigosGlosa")]
+        public System.Collections.Generic.List<dm_tipoGlosa> codigosGlosa {
+            get {
+                return this._codigosGlosa;
+            }
+            set {
+                this._codigosGlosa = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamentoDenteRegiao {
+        
+        private object _item;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosTotaisPorProtocolo {
+        
+        private decimal _valorTotalInformadoPorProtocolo;
+        
+        private decimal _valorTotalProcessadoPorProtocolo;
+        
+        private decimal _valorTotalGlosaPorProtocolo;
+        
+        private decimal _valorTotalFranquiaPorProtocolo;
+        
+        private decimal _valorTotalLiberadoPorProtocolo;
+        
+        /// <remarks/>
+        public decimal valorTotalInformadoPorProtocolo {
+            get {
+                return this._valorTotalInformadoPorProtocolo;
+            }
+            set {
+                this._valorTotalInformadoPorProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalProcessadoPorProtocolo {
+            get {
+                return this._valorTotalProcessadoPorProtocolo;
+            }
+            set {
+                this._valorTotalProcessadoPorProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalGlosaPorProtocolo {
+            get {
+                return this._valorTotalGlosaPorProtocolo;
+            }
+            set {
+                this._valorTotalGlosaPorProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalFranquiaPorProtocolo {
+            get {
+                return this._valorTotalFranquiaPorProtocolo;
+            }
+            set {
+                this._valorTotalFranquiaPorProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalLiberadoPorProtocolo {
+            get {
+                return this._valorTotalLiberadoPorProtocolo;
+            }
+            set {
+                this._valorTotalLiberadoPorProtocolo = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData {
+        
+        private decimal _valorBrutonformadoPorData;
+        
+        private decimal _valorBrutoProcessadoPorData;
+        
+        private decimal _valorBrutoGlosaPorData;
+        
+        private decimal _valorBrutoFranquiaPorData;
+        
+        private decimal _valorBrutoLiberadoPorData;
+        
+        /// <remarks/>
+        public decimal valorBrutonformadoPorData {
+            get {
+                return this._valorBrutonformadoPorData;
+            }
+            set {
+                this._valorBrutonformadoPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorBrutoProcessadoPorData {
+            get {
+                return this._valorBrutoProcessadoPorData;
+            }
+            set {
+                this._valorBrutoProcessadoPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorBrutoGlosaPorData {
+            get {
+                return this._valorBrutoGlosaPorData;
+            }
+            set {
+                this._valorBrutoGlosaPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorBrutoFranquiaPorData {
+            get {
+                return this._valorBrutoFranquiaPorData;
+            }
+            set {
+                this._valorBrutoFranquiaPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorBrutoLiberadoPorData {
+            get {
+                return this._valorBrutoLiberadoPorData;
+            }
+            set {
+                this._valorBrutoLiberadoPorData = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1055.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData {
+        
+        private decimal _valorTotalDebitosPorData;
+        
+        private decimal _valorTotalCreditosPorData;
+        
+        private decimal _valorFinalAReceberPorData;
+        
+        /// <remarks/>
+        public decimal valorTotalDebitosPorData {
+            get {
+                return this._valorTotalDebitosPorData;
+            }
+            set {
+                this._valorTotalDebitosPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalCreditosPorData {
+            get {
+                return this._valorTotalCreditosPorData;
+            }
+            set {
+                this._valorTotalCreditosPorData = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorFinalAReceberPorData {
+            get {
+                return this._valorFinalAReceberPorData;
+            }
+            set {
+                this._valorFinalAReceberPorData = value;
             }
         }
     }

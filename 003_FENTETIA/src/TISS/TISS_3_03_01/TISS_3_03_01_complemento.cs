@@ -33,7 +33,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -44,7 +44,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -55,7 +55,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -66,7 +66,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -105,7 +105,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -116,7 +116,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -127,7 +127,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -170,7 +170,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -180,7 +180,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -190,7 +190,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -213,7 +213,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -223,7 +223,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -233,7 +233,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -268,7 +268,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -278,7 +278,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -288,7 +288,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -298,7 +298,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -308,7 +308,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -318,7 +318,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -328,7 +328,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -338,7 +338,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -348,7 +348,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -367,7 +367,7 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;
@@ -2784,6 +2784,173 @@ namespace FENTETIA.TISS.TISS_3_03_01 {
             }
             set {
                 this._justificativaProtocolo = value;
+            }
+        }
+    }
+
+    // from TISS_4_00_00
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_elegibilidadeVerifica {
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private string _numeroCarteira;
+        
+        private dm_tipoIdent _tipoIdent;
+
+        private bool tipoIdentFieldSpecified;
+
+        private byte[] _identificadorBeneficiario;
+        
+        private System.DateTime _validadeCarteira;
+
+        private bool validadeCarteiraFieldSpecified;
+
+        private dm_ausenciaCodValidacao _ausenciaCodValidacao;
+
+        private bool ausenciaCodValidacaoFieldSpecified;
+
+        private string _codValidacao;
+        
+        /// <remarks/>
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroCarteira {
+            get {
+                return this._numeroCarteira;
+            }
+            set {
+                this._numeroCarteira = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_tipoIdent tipoIdent {
+            get {
+                return this._tipoIdent;
+            }
+            set {
+                this._tipoIdent = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoIdentSpecified {
+            get {
+                return this.tipoIdentFieldSpecified;
+            }
+            set {
+                this.tipoIdentFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] identificadorBeneficiario {
+            get {
+                return this._identificadorBeneficiario;
+            }
+            set {
+                this._identificadorBeneficiario = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime validadeCarteira {
+            get {
+                return this._validadeCarteira;
+            }
+            set {
+                this._validadeCarteira = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool validadeCarteiraSpecified {
+            get {
+                return this.validadeCarteiraFieldSpecified;
+            }
+            set {
+                this.validadeCarteiraFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_ausenciaCodValidacao ausenciaCodValidacao {
+            get {
+                return this._ausenciaCodValidacao;
+            }
+            set {
+                this._ausenciaCodValidacao = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ausenciaCodValidacaoSpecified {
+            get {
+                return this.ausenciaCodValidacaoFieldSpecified;
+            }
+            set {
+                this.ausenciaCodValidacaoFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string codValidacao {
+            get {
+                return this._codValidacao;
+            }
+            set {
+                this._codValidacao = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPrestadorSpecified {
+            get {
+                return !object.Equals(this._dadosPrestador, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroCarteiraSpecified {
+            get {
+                return !object.Equals(this._numeroCarteira, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool identificadorBeneficiarioSpecified {
+            get {
+                return !object.Equals(this._identificadorBeneficiario, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool codValidacaoSpecified {
+            get {
+                return !object.Equals(this._codValidacao, null);
             }
         }
     }

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace FENTETIA.TISS.TISS_3_03_01 {
-    using ct_elegibilidadeVerifica = FENTETIA.TISS.TISS_4_00_00.ct_elegibilidadeVerifica;
     using ct_guiaCancelamento = FENTETIA.TISS.TISS_4_00_00.ct_guiaCancelamento;
     using System.Xml.Serialization;
     

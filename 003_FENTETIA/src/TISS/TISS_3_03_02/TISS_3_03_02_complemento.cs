@@ -77,7 +77,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private string _observacao;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string nrProtocoloRecebimento
 		{
 			get
@@ -90,7 +90,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=1)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioAnexo
 		{
 			get
@@ -103,7 +103,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -116,7 +116,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -129,7 +129,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -142,7 +142,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(DataType="integer", Order=5)]
+		[XmlElement(DataType="integer")]
 		public string qtAnexosClinicos
 		{
 			get
@@ -155,7 +155,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=6)]
+		[XmlElement()]
 		public ct_anexoRecebimentoAnexosClinicos anexosClinicos
 		{
 			get
@@ -168,7 +168,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=7)]
+		[XmlElement()]
 		public string observacao
 		{
 			get
@@ -192,10 +192,10 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private List<object> _items;
 
-		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME), Order=0)]
-		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio), Order=0)]
-		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio), Order=0)]
-		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial), Order=0)]
+		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME))]
+		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio))]
+		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio))]
+		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
 		public List<object> Items
 		{
 			get
@@ -246,7 +246,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         
         private System.Collections.Generic.List<ct_procedimentoExecutadoHonorIndivProfissionais> profissionaisField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataExecucao {
             get {
                 return this.dataExecucaoField;
@@ -256,7 +256,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string horaInicial {
             get {
                 return this.horaInicialField;
@@ -276,7 +276,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string horaFinal {
             get {
                 return this.horaFinalField;
@@ -296,7 +296,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_procedimentoDados procedimento {
             get {
                 return this.procedimentoField;
@@ -306,7 +306,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="integer", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string quantidadeExecutada {
             get {
                 return this.quantidadeExecutadaField;
@@ -316,7 +316,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_viaDeAcesso viaAcesso {
             get {
                 return this.viaAcessoField;
@@ -336,7 +336,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tecnicaUtilizada tecnicaUtilizada {
             get {
                 return this.tecnicaUtilizadaField;
@@ -356,7 +356,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal reducaoAcrescimo {
             get {
                 return this.reducaoAcrescimoField;
@@ -366,7 +366,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorUnitario {
             get {
                 return this.valorUnitarioField;
@@ -376,7 +376,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorTotal {
             get {
                 return this.valorTotalField;
@@ -386,7 +386,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("profissionais", Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute("profissionais")]
         public System.Collections.Generic.List<ct_procedimentoExecutadoHonorIndivProfissionais> profissionais {
             get {
                 return this.profissionaisField;
@@ -413,7 +413,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private ct_protocoloDetalheDadosGuiasProtocolo _dadosGuiasProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string numeroProtocolo
 		{
 			get
@@ -426,7 +426,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal valorTotalProtocolo
 		{
 			get
@@ -439,7 +439,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public ct_protocoloDetalheGlosaProtocolo glosaProtocolo
 		{
 			get
@@ -452,7 +452,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public ct_protocoloDetalheDadosGuiasProtocolo dadosGuiasProtocolo
 		{
 			get
@@ -476,8 +476,8 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private List<object> _items;
 
-		[XmlElement("dadosGuias", typeof(ct_guiaDados), Order=0)]
-		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto), Order=0)]
+		[XmlElement("dadosGuias", typeof(ct_guiaDados))]
+		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto))]
 		public List<object> Items
 		{
 			get
@@ -503,7 +503,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private decimal _vlGlosaProtocolo;
 
-		[XmlArray(Order=0)]
+		[XmlArray()]
 		[XmlArrayItem("motivoGlosa", IsNullable=false)]
 		public List<ct_motivoGlosa> motivosGlosa
 		{
@@ -517,7 +517,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal vlGlosaProtocolo
 		{
 			get
@@ -549,7 +549,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private ct_protocoloDetalhe _detalheProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -562,7 +562,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -575,7 +575,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -588,7 +588,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=3)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioLote
 		{
 			get
@@ -601,7 +601,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_protocoloDetalhe detalheProtocolo
 		{
 			get
@@ -625,8 +625,8 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento))]
 		public object Item
 		{
 			get
@@ -650,8 +650,8 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_recursoGlosaRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_recursoGlosaRecebimento))]
 		public object Item
 		{
 			get
@@ -677,17 +677,17 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private ItemChoiceType3 _itemElementName;
 
-		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno), Order=0)]
-		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo), Order=0)]
-		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote), Order=0)]
-		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso), Order=0)]
-		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia), Order=0)]
-		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao), Order=0)]
-		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade), Order=0)]
-		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa), Order=0)]
-		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo), Order=0)]
+		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno))]
+		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo))]
+		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote))]
+		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso))]
+		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia))]
+		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao))]
+		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade))]
+		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa))]
+		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo))]
 		[XmlChoiceIdentifier("ItemElementName")]
 		public object Item
 		{
@@ -701,7 +701,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		[XmlIgnore]
 		public ItemChoiceType3 ItemElementName
 		{
@@ -726,8 +726,8 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento))]
 		public object Item
 		{
 			get
@@ -793,7 +793,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -804,7 +804,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -815,7 +815,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -826,7 +826,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -865,7 +865,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -876,7 +876,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -887,7 +887,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -930,7 +930,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -940,7 +940,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -950,7 +950,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -973,7 +973,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -983,7 +983,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -993,7 +993,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -1028,7 +1028,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -1038,7 +1038,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -1048,7 +1048,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -1058,7 +1058,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -1068,7 +1068,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -1078,7 +1078,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -1088,7 +1088,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -1098,7 +1098,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -1108,7 +1108,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -1127,7 +1127,7 @@ namespace FENTETIA.TISS.TISS_3_03_02 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;

@@ -43,7 +43,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -54,7 +54,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -65,7 +65,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -76,7 +76,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -115,7 +115,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -126,7 +126,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -137,7 +137,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -356,7 +356,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -366,7 +366,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -376,7 +376,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -399,7 +399,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -409,7 +409,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -419,7 +419,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -454,7 +454,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -464,7 +464,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -474,7 +474,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -484,7 +484,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -494,7 +494,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -504,7 +504,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -514,7 +514,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -524,7 +524,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -534,7 +534,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -553,7 +553,7 @@ namespace FENTETIA.TISS.TISS_3_04_00 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;

@@ -78,7 +78,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private string _observacao;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string nrProtocoloRecebimento
 		{
 			get
@@ -91,7 +91,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=1)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioAnexo
 		{
 			get
@@ -104,7 +104,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -117,7 +117,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -130,7 +130,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -143,7 +143,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(DataType="integer", Order=5)]
+		[XmlElement(DataType="integer")]
 		public string qtAnexosClinicos
 		{
 			get
@@ -156,7 +156,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=6)]
+		[XmlElement()]
 		public ct_anexoRecebimentoAnexosClinicos anexosClinicos
 		{
 			get
@@ -169,7 +169,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=7)]
+		[XmlElement()]
 		public string observacao
 		{
 			get
@@ -193,10 +193,10 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private List<object> _items;
 
-		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME), Order=0)]
-		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio), Order=0)]
-		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio), Order=0)]
-		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial), Order=0)]
+		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME))]
+		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio))]
+		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio))]
+		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
 		public List<object> Items
 		{
 			get
@@ -226,7 +226,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private ct_protocoloDetalheDadosGuiasProtocolo _dadosGuiasProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string numeroProtocolo
 		{
 			get
@@ -239,7 +239,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal valorTotalProtocolo
 		{
 			get
@@ -252,7 +252,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public ct_protocoloDetalheGlosaProtocolo glosaProtocolo
 		{
 			get
@@ -265,7 +265,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public ct_protocoloDetalheDadosGuiasProtocolo dadosGuiasProtocolo
 		{
 			get
@@ -289,8 +289,8 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private List<object> _items;
 
-		[XmlElement("dadosGuias", typeof(ct_guiaDados), Order=0)]
-		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto), Order=0)]
+		[XmlElement("dadosGuias", typeof(ct_guiaDados))]
+		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto))]
 		public List<object> Items
 		{
 			get
@@ -316,7 +316,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private decimal _vlGlosaProtocolo;
 
-		[XmlArray(Order=0)]
+		[XmlArray()]
 		[XmlArrayItem("motivoGlosa", IsNullable=false)]
 		public List<ct_motivoGlosa> motivosGlosa
 		{
@@ -330,7 +330,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal vlGlosaProtocolo
 		{
 			get
@@ -362,7 +362,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private ct_protocoloDetalhe _detalheProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -375,7 +375,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -388,7 +388,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -401,7 +401,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=3)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioLote
 		{
 			get
@@ -414,7 +414,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_protocoloDetalhe detalheProtocolo
 		{
 			get
@@ -438,8 +438,8 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento))]
 		public object Item
 		{
 			get
@@ -463,8 +463,8 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_recursoGlosaRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_recursoGlosaRecebimento))]
 		public object Item
 		{
 			get
@@ -490,17 +490,17 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private ItemChoiceType3 _itemElementName;
 
-		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno), Order=0)]
-		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo), Order=0)]
-		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote), Order=0)]
-		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso), Order=0)]
-		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia), Order=0)]
-		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao), Order=0)]
-		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade), Order=0)]
-		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa), Order=0)]
-		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo), Order=0)]
+		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno))]
+		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo))]
+		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote))]
+		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso))]
+		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia))]
+		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao))]
+		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade))]
+		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa))]
+		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo))]
 		[XmlChoiceIdentifier("ItemElementName")]
 		public object Item
 		{
@@ -514,7 +514,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		[XmlIgnore]
 		public ItemChoiceType3 ItemElementName
 		{
@@ -539,8 +539,8 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento))]
 		public object Item
 		{
 			get
@@ -616,7 +616,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -627,7 +627,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -638,7 +638,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -649,7 +649,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -688,7 +688,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -699,7 +699,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -710,7 +710,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -984,7 +984,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -994,7 +994,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -1004,7 +1004,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -1027,7 +1027,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -1037,7 +1037,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -1047,7 +1047,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -1082,7 +1082,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -1092,7 +1092,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -1102,7 +1102,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -1112,7 +1112,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -1122,7 +1122,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -1132,7 +1132,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -1142,7 +1142,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -1152,7 +1152,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -1162,7 +1162,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -1181,7 +1181,7 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;
@@ -2731,6 +2731,1896 @@ namespace FENTETIA.TISS.TISS_3_04_01 {
         public bool ItemElementNameSpecified {
             get {
                 return !object.Equals(this._itemElementName, null);
+            }
+        }
+    }
+
+    // from TISS_3_03_03
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_dadosResumoDemonstrativo
+    {
+
+        private System.DateTime dataProtocoloField;
+
+        private string numeroProtocoloField;
+
+        private string numeroLoteField;
+
+        private decimal valorInformadoField;
+
+        private decimal valorProcessadoField;
+
+        private decimal valorLiberadoField;
+
+        private decimal? valorGlosaField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime dataProtocolo
+        {
+            get
+            {
+                return this.dataProtocoloField;
+            }
+            set
+            {
+                this.dataProtocoloField = value;
+            }
+        }
+
+        public string numeroProtocolo
+        {
+            get
+            {
+                return this.numeroProtocoloField;
+            }
+            set
+            {
+                this.numeroProtocoloField = value;
+            }
+        }
+
+        public string numeroLote
+        {
+            get
+            {
+                return this.numeroLoteField;
+            }
+            set
+            {
+                this.numeroLoteField = value;
+            }
+        }
+
+        public decimal valorInformado
+        {
+            get
+            {
+                return this.valorInformadoField;
+            }
+            set
+            {
+                this.valorInformadoField = value;
+            }
+        }
+
+        public decimal valorProcessado
+        {
+            get
+            {
+                return this.valorProcessadoField;
+            }
+            set
+            {
+                this.valorProcessadoField = value;
+            }
+        }
+
+        public decimal valorLiberado
+        {
+            get
+            {
+                return this.valorLiberadoField;
+            }
+            set
+            {
+                this.valorLiberadoField = value;
+            }
+        }
+
+        public decimal valorGlosa
+        {
+            get
+            {
+                if (this.valorGlosaField.HasValue)
+                {
+                    return this.valorGlosaField.Value;
+                }
+                else
+                {
+                    return decimal.Zero;
+                }
+            }
+            set
+            {
+                this.valorGlosaField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorGlosaSpecified
+        {
+            get
+            {
+                return this.valorGlosaField.HasValue;
+            }
+            set
+            {
+                if ((value == false))
+                {
+                    this.valorGlosaField = null;
+                }
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_demonstrativoCabecalho {
+        private string _registroANS;
+        private string _numeroDemonstrativo;
+        private string _nomeOperadora;
+        private string _numeroCNPJ;
+        private System.DateTime _dataEmissao;
+
+        public string registroANS {
+            get { return this._registroANS; }
+            set { this._registroANS = value; }
+        }
+
+        public string numeroDemonstrativo {
+            get { return this._numeroDemonstrativo; }
+            set { this._numeroDemonstrativo = value; }
+        }
+
+        public string nomeOperadora {
+            get { return this._nomeOperadora; }
+            set { this._nomeOperadora = value; }
+        }
+
+        public string numeroCNPJ {
+            get { return this._numeroCNPJ; }
+            set { this._numeroCNPJ = value; }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime dataEmissao {
+            get { return this._dataEmissao; }
+            set { this._dataEmissao = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_descontos
+    {
+
+        private dm_debitoCreditoIndicador indicadorField;
+
+        private dm_debitoCreditoTipo tipoDebitoCreditoField;
+
+        private string descricaoDbCrField;
+
+        private decimal valorDbCrField;
+
+        public dm_debitoCreditoIndicador indicador
+        {
+            get
+            {
+                return this.indicadorField;
+            }
+            set
+            {
+                this.indicadorField = value;
+            }
+        }
+
+        public dm_debitoCreditoTipo tipoDebitoCredito
+        {
+            get
+            {
+                return this.tipoDebitoCreditoField;
+            }
+            set
+            {
+                this.tipoDebitoCreditoField = value;
+            }
+        }
+
+        public string descricaoDbCr
+        {
+            get
+            {
+                return this.descricaoDbCrField;
+            }
+            set
+            {
+                this.descricaoDbCrField = value;
+            }
+        }
+
+        public decimal valorDbCr
+        {
+            get
+            {
+                return this.valorDbCrField;
+            }
+            set
+            {
+                this.valorDbCrField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_pagamentoDados
+    {
+
+        private System.DateTime dataPagamentoField;
+
+        private dm_formaPagamento formaPagamentoField;
+
+        private string bancoField;
+
+        private string agenciaField;
+
+        private string nrContaChequeField;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime dataPagamento
+        {
+            get
+            {
+                return this.dataPagamentoField;
+            }
+            set
+            {
+                this.dataPagamentoField = value;
+            }
+        }
+
+        public dm_formaPagamento formaPagamento
+        {
+            get
+            {
+                return this.formaPagamentoField;
+            }
+            set
+            {
+                this.formaPagamentoField = value;
+            }
+        }
+
+        public string banco
+        {
+            get
+            {
+                return this.bancoField;
+            }
+            set
+            {
+                this.bancoField = value;
+            }
+        }
+
+        public string agencia
+        {
+            get
+            {
+                return this.agenciaField;
+            }
+            set
+            {
+                this.agenciaField = value;
+            }
+        }
+
+        public string nrContaCheque
+        {
+            get
+            {
+                return this.nrContaChequeField;
+            }
+            set
+            {
+                this.nrContaChequeField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia {
+
+        private System.DateTime _dataInicio;
+        private System.Nullable<System.DateTime> _dataFim;
+        private ct_procedimentoDados _procRecurso;
+        private ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao _denteRegiao;
+        private string _denteFace;
+        private dm_tipoGlosa _codGlosaItem;
+        private decimal _valorRecursado;
+        private string _justificativaItem;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime dataInicio
+        {
+            get
+            {
+                return this._dataInicio;
+            }
+            set
+            {
+                this._dataInicio = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime dataFim
+        {
+            get
+            {
+                if (this._dataFim.HasValue)
+                {
+                    return this._dataFim.Value;
+                }
+                else
+                {
+                    return default(System.DateTime);
+                }
+            }
+            set
+            {
+                this._dataFim = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataFimSpecified
+        {
+            get
+            {
+                return this._dataFim.HasValue;
+            }
+            set
+            {
+                if ((value == false))
+                {
+                    this._dataFim = default(System.Nullable<System.DateTime>);
+                }
+            }
+        }
+
+        public ct_procedimentoDados procRecurso
+        {
+            get
+            {
+                return this._procRecurso;
+            }
+            set
+            {
+                this._procRecurso = value;
+            }
+        }
+
+        public ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao denteRegiao
+        {
+            get
+            {
+                return this._denteRegiao;
+            }
+            set
+            {
+                this._denteRegiao = value;
+            }
+        }
+
+        public string denteFace
+        {
+            get
+            {
+                return this._denteFace;
+            }
+            set
+            {
+                this._denteFace = value;
+            }
+        }
+
+        public dm_tipoGlosa codGlosaItem
+        {
+            get
+            {
+                return this._codGlosaItem;
+            }
+            set
+            {
+                this._codGlosaItem = value;
+            }
+        }
+
+        public decimal valorRecursado
+        {
+            get
+            {
+                return this._valorRecursado;
+            }
+            set
+            {
+                this._valorRecursado = value;
+            }
+        }
+
+        public string justificativaItem
+        {
+            get
+            {
+                return this._justificativaItem;
+            }
+            set
+            {
+                this._justificativaItem = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao {
+
+        private object _item;
+
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item
+        {
+            get
+            {
+                return this._item;
+            }
+            set
+            {
+                this._item = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamento {
+        private ct_demonstrativoCabecalho _cabecalhoDemonstrativo;
+        private ctm_demonstrativoPagamentoDadosContratado _dadosContratado;
+        private List<ctm_demonstrativoPagamentoPagamentosPorData> _pagamentos;
+        private ctm_demonstrativoPagamentoTotaisDemonstrativo _totaisDemonstrativo;
+        private string _observacao;
+
+        public ct_demonstrativoCabecalho cabecalhoDemonstrativo {
+            get { return this._cabecalhoDemonstrativo; }
+            set { this._cabecalhoDemonstrativo = value; }
+        }
+
+        public ctm_demonstrativoPagamentoDadosContratado dadosContratado {
+            get { return this._dadosContratado; }
+            set { this._dadosContratado = value; }
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("pagamentosPorData", IsNullable = false)]
+        public List<ctm_demonstrativoPagamentoPagamentosPorData> pagamentos {
+            get { return this._pagamentos; }
+            set { this._pagamentos = value; }
+        }
+
+        public ctm_demonstrativoPagamentoTotaisDemonstrativo totaisDemonstrativo {
+            get { return this._totaisDemonstrativo; }
+            set { this._totaisDemonstrativo = value; }
+        }
+
+        public string observacao {
+            get { return this._observacao; }
+            set { this._observacao = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoDadosContratado {
+        private ct_contratadoDados _dadosPrestador;
+        private string _cNES;
+
+        public ct_contratadoDados dadosPrestador {
+            get { return this._dadosPrestador; }
+            set { this._dadosPrestador = value; }
+        }
+
+        public string CNES {
+            get { return this._cNES; }
+            set { this._cNES = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoPagamentosPorData {
+        private ct_pagamentoDados _dadosPagamento;
+        private List<ct_dadosResumoDemonstrativo> _dadosResumo;
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData _totaisBrutosPorData;
+        private List<ct_descontos> _debitosCreditosPorData;
+        private ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData _totaisLiquidosPorData;
+
+        public ct_pagamentoDados dadosPagamento {
+            get { return this._dadosPagamento; }
+            set { this._dadosPagamento = value; }
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("relacaoProtocolos", IsNullable = false)]
+        public List<ct_dadosResumoDemonstrativo> dadosResumo {
+            get {
+                return this._dadosResumo;
+            }
+            set {
+                this._dadosResumo = value;
+            }
+        }
+
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData totaisBrutosPorData {
+            get { return this._totaisBrutosPorData; }
+            set { this._totaisBrutosPorData = value; }
+        }
+
+        [System.Xml.Serialization.XmlArrayItemAttribute("debitosCreditos", IsNullable = false)]
+        public List<ct_descontos> debitosCreditosPorData {
+            get { return this._debitosCreditosPorData; }
+            set { this._debitosCreditosPorData = value; }
+        }
+
+        public ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData totaisLiquidosPorData {
+            get { return this._totaisLiquidosPorData; }
+            set { this._totaisLiquidosPorData = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoPagamentosPorDataTotaisBrutosPorData {
+        private decimal _totalInformadoPorData;
+        private decimal _totalProcessadoPorData;
+        private decimal _totaLiberadoPorData;
+        private decimal _totalGlosaPorData;
+
+        public decimal totalInformadoPorData {
+            get { return this._totalInformadoPorData; }
+            set { this._totalInformadoPorData = value; }
+        }
+
+        public decimal totalProcessadoPorData {
+            get { return this._totalProcessadoPorData; }
+            set { this._totalProcessadoPorData = value; }
+        }
+
+        public decimal totaLiberadoPorData {
+            get { return this._totaLiberadoPorData; }
+            set { this._totaLiberadoPorData = value; }
+        }
+
+        public decimal totalGlosaPorData {
+            get { return this._totalGlosaPorData; }
+            set { this._totalGlosaPorData = value; }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ctm_demonstrativoPagamentoPagamentosPorDataTotaisLiquidosPorData {
+        private decimal _totalDebitosPorData;
+        private decimal _totalCreditosPorData;
+        private decimal _liquidoPorData;
+
+        public decimal totalDebitosPorData {
+            get { return this._totalDebitosPorData; }
+            set { this._totalDebitosPorData = value; }
+        }
+
+        public decimal totalCreditosPorData {
+            get { return this._totalCreditosPorData; }
+            set { this._totalCreditosPorData = value; }
+        }
+
+        public decimal liquidoPorData {
+            get { return this._liquidoPorData; }
+            set { this._liquidoPorData = value; }
+        }
+    }
+
+    // from TISS_4_00_01
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+public class ct_procedimentoExecutadoHonorIndiv {
+        
+        private string _sequencialItem;
+        
+        private System.DateTime _dataExecucao;
+        
+        private string _horaInicial;
+        
+        private bool horaInicialFieldSpecified;
+        
+        private string _horaFinal;
+        
+        private bool horaFinalFieldSpecified;
+        
+        private ct_procedimentoDados _procedimento;
+        
+        private string _quantidadeExecutada;
+        
+        private dm_viaDeAcesso _viaAcesso;
+        
+        private bool viaAcessoFieldSpecified;
+        
+        private dm_tecnicaUtilizada _tecnicaUtilizada;
+        
+        private bool tecnicaUtilizadaFieldSpecified;
+        
+        private decimal _reducaoAcrescimo;
+        
+        private decimal _valorUnitario;
+        
+        private decimal _valorTotal;
+        
+        private System.Collections.Generic.List<ct_procedimentoExecutadoHonorIndivProfissionais> _profissionais;
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string sequencialItem {
+            get {
+                return this._sequencialItem;
+            }
+            set {
+                this._sequencialItem = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataExecucao {
+            get {
+                return this._dataExecucao;
+            }
+            set {
+                this._dataExecucao = value;
+            }
+        }
+
+        public string horaInicial {
+            get {
+                return this._horaInicial;
+            }
+            set {
+                this._horaInicial = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaInicialSpecified {
+            get {
+                return this.horaInicialFieldSpecified;
+            }
+            set {
+                this.horaInicialFieldSpecified = value;
+            }
+        }
+
+        public string horaFinal {
+            get {
+                return this._horaFinal;
+            }
+            set {
+                this._horaFinal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool horaFinalSpecified {
+            get {
+                return this.horaFinalFieldSpecified;
+            }
+            set {
+                this.horaFinalFieldSpecified = value;
+            }
+        }
+
+        public ct_procedimentoDados procedimento {
+            get {
+                return this._procedimento;
+            }
+            set {
+                this._procedimento = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string quantidadeExecutada {
+            get {
+                return this._quantidadeExecutada;
+            }
+            set {
+                this._quantidadeExecutada = value;
+            }
+        }
+
+        public dm_viaDeAcesso viaAcesso {
+            get {
+                return this._viaAcesso;
+            }
+            set {
+                this._viaAcesso = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool viaAcessoSpecified {
+            get {
+                return this.viaAcessoFieldSpecified;
+            }
+            set {
+                this.viaAcessoFieldSpecified = value;
+            }
+        }
+
+        public dm_tecnicaUtilizada tecnicaUtilizada {
+            get {
+                return this._tecnicaUtilizada;
+            }
+            set {
+                this._tecnicaUtilizada = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tecnicaUtilizadaSpecified {
+            get {
+                return this.tecnicaUtilizadaFieldSpecified;
+            }
+            set {
+                this.tecnicaUtilizadaFieldSpecified = value;
+            }
+        }
+
+        public decimal reducaoAcrescimo {
+            get {
+                return this._reducaoAcrescimo;
+            }
+            set {
+                this._reducaoAcrescimo = value;
+            }
+        }
+
+        public decimal valorUnitario {
+            get {
+                return this._valorUnitario;
+            }
+            set {
+                this._valorUnitario = value;
+            }
+        }
+
+        public decimal valorTotal {
+            get {
+                return this._valorTotal;
+            }
+            set {
+                this._valorTotal = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("profissionais")]
+        public System.Collections.Generic.List<ct_procedimentoExecutadoHonorIndivProfissionais> profissionais {
+            get {
+                return this._profissionais;
+            }
+            set {
+                this._profissionais = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool sequencialItemSpecified {
+            get {
+                return !object.Equals(this._sequencialItem, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dataExecucaoSpecified {
+            get {
+                return !object.Equals(this._dataExecucao, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool procedimentoSpecified {
+            get {
+                return !object.Equals(this._procedimento, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool quantidadeExecutadaSpecified {
+            get {
+                return !object.Equals(this._quantidadeExecutada, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool reducaoAcrescimoSpecified {
+            get {
+                return !object.Equals(this._reducaoAcrescimo, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorUnitarioSpecified {
+            get {
+                return !object.Equals(this._valorUnitario, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool valorTotalSpecified {
+            get {
+                return !object.Equals(this._valorTotal, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool profissionaisSpecified {
+            get {
+                return !object.Equals(this._profissionais, null);
+            }
+        }
+}
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+public class ct_procedimentoExecutadoHonorIndivProfissionais {
+        
+        private dm_grauPart _grauParticipacao;
+        
+        private ct_procedimentoExecutadoHonorIndivProfissionaisCodProfissional _codProfissional;
+        
+        private string _nomeProfissional;
+        
+        private dm_conselhoProfissional _conselhoProfissional;
+        
+        private string _numeroConselhoProfissional;
+        
+        private dm_UF _uf;
+        
+        private dm_CBOS _cBO;
+
+        public dm_grauPart grauParticipacao {
+            get {
+                return this._grauParticipacao;
+            }
+            set {
+                this._grauParticipacao = value;
+            }
+        }
+
+        public ct_procedimentoExecutadoHonorIndivProfissionaisCodProfissional codProfissional {
+            get {
+                return this._codProfissional;
+            }
+            set {
+                this._codProfissional = value;
+            }
+        }
+
+        public string nomeProfissional {
+            get {
+                return this._nomeProfissional;
+            }
+            set {
+                this._nomeProfissional = value;
+            }
+        }
+
+        public dm_conselhoProfissional conselhoProfissional {
+            get {
+                return this._conselhoProfissional;
+            }
+            set {
+                this._conselhoProfissional = value;
+            }
+        }
+
+        public string numeroConselhoProfissional {
+            get {
+                return this._numeroConselhoProfissional;
+            }
+            set {
+                this._numeroConselhoProfissional = value;
+            }
+        }
+
+        public dm_UF UF {
+            get {
+                return this._uf;
+            }
+            set {
+                this._uf = value;
+            }
+        }
+
+        public dm_CBOS CBO {
+            get {
+                return this._cBO;
+            }
+            set {
+                this._cBO = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool grauParticipacaoSpecified {
+            get {
+                return !object.Equals(this._grauParticipacao, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool codProfissionalSpecified {
+            get {
+                return !object.Equals(this._codProfissional, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool nomeProfissionalSpecified {
+            get {
+                return !object.Equals(this._nomeProfissional, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool conselhoProfissionalSpecified {
+            get {
+                return !object.Equals(this._conselhoProfissional, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroConselhoProfissionalSpecified {
+            get {
+                return !object.Equals(this._numeroConselhoProfissional, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool CBOSpecified {
+            get {
+                return !object.Equals(this._cBO, null);
+            }
+        }
+}
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+public class ct_procedimentoExecutadoHonorIndivProfissionaisCodProfissional {
+        
+        private string _item;
+
+		private ItemChoiceType7 _itemElementName;
+
+        [System.Xml.Serialization.XmlElementAttribute("codigoPrestadorNaOperadora")]
+        [System.Xml.Serialization.XmlElementAttribute("cpfContratado")]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public string Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType7 ItemElementName {
+            get {
+                return this._itemElementName;
+            }
+            set {
+                this._itemElementName = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemElementNameSpecified {
+            get {
+                return !object.Equals(this._itemElementName, null);
+            }
+        }
+}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuia
+	{
+		private ct_guiaCabecalho _cabecalhoGuia;
+		private string _guiaSolicInternacao;
+		private string _senha;
+		private string _numeroGuiaOperadora;
+		private ctm_honorarioIndividualGuiaBeneficiario _beneficiario;
+		private ctm_honorarioIndividualGuiaLocalContratado _localContratado;
+		private ctm_honorarioIndividualGuiaDadosContratadoExecutante _dadosContratadoExecutante;
+		private ctm_honorarioIndividualGuiaDadosInternacao _dadosInternacao;
+		private List<ct_procedimentoExecutadoHonorIndiv> _procedimentosRealizados;
+		private string _observacao;
+		private decimal _valorTotalHonorarios;
+		private DateTime _dataEmissaoGuia;
+		private Signature _assinaturaDigitalGuia;
+
+		public ct_guiaCabecalho cabecalhoGuia
+		{
+			get { return this._cabecalhoGuia; }
+			set { this._cabecalhoGuia = value; }
+		}
+
+		public string guiaSolicInternacao
+		{
+			get { return this._guiaSolicInternacao; }
+			set { this._guiaSolicInternacao = value; }
+		}
+
+		public string senha
+		{
+			get { return this._senha; }
+			set { this._senha = value; }
+		}
+
+		public string numeroGuiaOperadora
+		{
+			get { return this._numeroGuiaOperadora; }
+			set { this._numeroGuiaOperadora = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaBeneficiario beneficiario
+		{
+			get { return this._beneficiario; }
+			set { this._beneficiario = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaLocalContratado localContratado
+		{
+			get { return this._localContratado; }
+			set { this._localContratado = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaDadosContratadoExecutante dadosContratadoExecutante
+		{
+			get { return this._dadosContratadoExecutante; }
+			set { this._dadosContratadoExecutante = value; }
+		}
+
+		public ctm_honorarioIndividualGuiaDadosInternacao dadosInternacao
+		{
+			get { return this._dadosInternacao; }
+			set { this._dadosInternacao = value; }
+		}
+
+		[XmlArrayItem("procedimentoRealizado", IsNullable=false)]
+		public List<ct_procedimentoExecutadoHonorIndiv> procedimentosRealizados
+		{
+			get { return this._procedimentosRealizados; }
+			set { this._procedimentosRealizados = value; }
+		}
+
+		public string observacao
+		{
+			get { return this._observacao; }
+			set { this._observacao = value; }
+		}
+
+		public decimal valorTotalHonorarios
+		{
+			get { return this._valorTotalHonorarios; }
+			set { this._valorTotalHonorarios = value; }
+		}
+
+		[XmlElement(DataType="date")]
+		public DateTime dataEmissaoGuia
+		{
+			get { return this._dataEmissaoGuia; }
+			set { this._dataEmissaoGuia = value; }
+		}
+
+		public Signature assinaturaDigitalGuia
+		{
+			get { return this._assinaturaDigitalGuia; }
+			set { this._assinaturaDigitalGuia = value; }
+		}
+
+		[XmlIgnore()]
+		public bool cabecalhoGuiaSpecified
+		{
+			get {
+				return !object.Equals(this._cabecalhoGuia, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool guiaSolicInternacaoSpecified
+		{
+			get {
+				return !object.Equals(this._guiaSolicInternacao, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool senhaSpecified
+		{
+			get {
+				return !object.Equals(this._senha, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool numeroGuiaOperadoraSpecified
+		{
+			get {
+				return !object.Equals(this._numeroGuiaOperadora, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool beneficiarioSpecified
+		{
+			get {
+				return !object.Equals(this._beneficiario, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool localContratadoSpecified
+		{
+			get {
+				return !object.Equals(this._localContratado, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dadosContratadoExecutanteSpecified
+		{
+			get {
+				return !object.Equals(this._dadosContratadoExecutante, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dadosInternacaoSpecified
+		{
+			get {
+				return !object.Equals(this._dadosInternacao, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool procedimentosRealizadosSpecified
+		{
+			get {
+				return !object.Equals(this._procedimentosRealizados, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool observacaoSpecified
+		{
+			get {
+				return !object.Equals(this._observacao, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool valorTotalHonorariosSpecified
+		{
+			get {
+				return !object.Equals(this._valorTotalHonorarios, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool dataEmissaoGuiaSpecified
+		{
+			get {
+				return !object.Equals(this._dataEmissaoGuia, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool assinaturaDigitalGuiaSpecified
+		{
+			get {
+				return !object.Equals(this._assinaturaDigitalGuia, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaBeneficiario
+	{
+		private string _numeroCarteira;
+		private dm_simNao _atendimentoRN;
+
+		public string numeroCarteira
+		{
+			get { return this._numeroCarteira; }
+			set { this._numeroCarteira = value; }
+		}
+
+		public dm_simNao atendimentoRN
+		{
+			get { return this._atendimentoRN; }
+			set { this._atendimentoRN = value; }
+		}
+
+		[XmlIgnore()]
+		public bool numeroCarteiraSpecified
+		{
+			get {
+				return !object.Equals(this._numeroCarteira, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool atendimentoRNSpecified
+		{
+			get {
+				return !object.Equals(this._atendimentoRN, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaLocalContratado
+	{
+		private ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado _codigoContratado;
+		private string _nomeContratado;
+		private string _cnes;
+
+		public ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado codigoContratado
+		{
+			get { return this._codigoContratado; }
+			set { this._codigoContratado = value; }
+		}
+
+		public string nomeContratado
+		{
+			get { return this._nomeContratado; }
+			set { this._nomeContratado = value; }
+		}
+
+		public string cnes
+		{
+			get { return this._cnes; }
+			set { this._cnes = value; }
+		}
+
+		[XmlIgnore()]
+		public bool codigoContratadoSpecified
+		{
+			get {
+				return !object.Equals(this._codigoContratado, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool nomeContratadoSpecified
+		{
+			get {
+				return !object.Equals(this._nomeContratado, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool cnesSpecified
+		{
+			get {
+				return !object.Equals(this._cnes, null);
+			}
+		}
+
+	}
+
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.3761.0")]
+	[System.Diagnostics.DebuggerStepThrough()]
+	[System.ComponentModel.DesignerCategory("code")]
+	[XmlType(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+	public class ctm_honorarioIndividualGuiaLocalContratadoCodigoContratado
+	{
+		private string _item;
+		private ItemChoiceType6 _itemElementName;
+
+		[XmlElement("cnpjLocalExecutante", typeof(string))]
+		[XmlElement("codigoNaOperadora", typeof(string))]
+		[XmlChoiceIdentifier("ItemElementName")]
+		public string Item
+		{
+			get {
+				return this._item;
+			}
+			set {
+				this._item = value;
+			}
+		}
+
+		[XmlIgnore()]
+		public ItemChoiceType6 ItemElementName
+		{
+			get {
+				return this._itemElementName;
+			}
+			set {
+				this._itemElementName = value;
+			}
+		}
+
+		[XmlIgnore()]
+		public bool ItemSpecified
+		{
+			get {
+				return !object.Equals(this._item, null);
+			}
+		}
+
+		[XmlIgnore()]
+		public bool ItemElementNameSpecified
+		{
+			get {
+				return !object.Equals(this._itemElementName, null);
+			}
+		}
+
+	}
+
+    // from TISS_3_03_03
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos {
+        
+        private string numeroLoteField;
+        
+        private string numeroProtocoloField;
+        
+        private System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuia> dadosPagamentoGuiaField;
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosTotaisPorProtocolo totaisPorProtocoloField;
+        
+        /// <remarks/>
+        public string numeroLote {
+            get {
+                return this.numeroLoteField;
+            }
+            set {
+                this.numeroLoteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroProtocolo {
+            get {
+                return this.numeroProtocoloField;
+            }
+            set {
+                this.numeroProtocoloField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dadosPagamentoGuia")]
+        public System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuia> dadosPagamentoGuia {
+            get {
+                return this.dadosPagamentoGuiaField;
+            }
+            set {
+                this.dadosPagamentoGuiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosTotaisPorProtocolo totaisPorProtocolo {
+            get {
+                return this.totaisPorProtocoloField;
+            }
+            set {
+                this.totaisPorProtocoloField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuia {
+        
+        private string numeroGuiaPrestadorField;
+        
+        private string numeroGuiaOperadoraField;
+        
+        private dm_simNao recursoField;
+        
+        private string nomeExecutanteField;
+        
+        private string carteiraBeneficiarioField;
+        
+        private string nomeBeneficiarioField;
+        
+        private System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamento> dadosPagamentoField;
+        
+        private string observacaoGuiaField;
+        
+        private decimal valorTotalInformadoGuiaField;
+        
+        private decimal valorTotalProcessadoGuiaField;
+        
+        private decimal valorTotalGlosaGuiaField;
+        
+        private decimal valorTotalFranquiaGuiaField;
+        
+        private decimal valorTotalLiberadoGuiaField;
+        
+        /// <remarks/>
+        public string numeroGuiaPrestador {
+            get {
+                return this.numeroGuiaPrestadorField;
+            }
+            set {
+                this.numeroGuiaPrestadorField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroGuiaOperadora {
+            get {
+                return this.numeroGuiaOperadoraField;
+            }
+            set {
+                this.numeroGuiaOperadoraField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_simNao recurso {
+            get {
+                return this.recursoField;
+            }
+            set {
+                this.recursoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nomeExecutante {
+            get {
+                return this.nomeExecutanteField;
+            }
+            set {
+                this.nomeExecutanteField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string carteiraBeneficiario {
+            get {
+                return this.carteiraBeneficiarioField;
+            }
+            set {
+                this.carteiraBeneficiarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string nomeBeneficiario {
+            get {
+                return this.nomeBeneficiarioField;
+            }
+            set {
+                this.nomeBeneficiarioField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("dadosPagamento")]
+        public System.Collections.Generic.List<cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamento> dadosPagamento {
+            get {
+                return this.dadosPagamentoField;
+            }
+            set {
+                this.dadosPagamentoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string observacaoGuia {
+            get {
+                return this.observacaoGuiaField;
+            }
+            set {
+                this.observacaoGuiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalInformadoGuia {
+            get {
+                return this.valorTotalInformadoGuiaField;
+            }
+            set {
+                this.valorTotalInformadoGuiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalProcessadoGuia {
+            get {
+                return this.valorTotalProcessadoGuiaField;
+            }
+            set {
+                this.valorTotalProcessadoGuiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalGlosaGuia {
+            get {
+                return this.valorTotalGlosaGuiaField;
+            }
+            set {
+                this.valorTotalGlosaGuiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalFranquiaGuia {
+            get {
+                return this.valorTotalFranquiaGuiaField;
+            }
+            set {
+                this.valorTotalFranquiaGuiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorTotalLiberadoGuia {
+            get {
+                return this.valorTotalLiberadoGuiaField;
+            }
+            set {
+                this.valorTotalLiberadoGuiaField = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamento {
+        
+        private ct_procedimentoDados procedimentoField;
+        
+        private cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamentoDenteRegiao denteRegiaoField;
+        
+        private string denteFaceField;
+        
+        private System.DateTime dataRealizacaoField;
+        
+        private string qtdProcField;
+        
+        private decimal valorInformadoField;
+        
+        private decimal valorProcessadoField;
+        
+        private decimal valorGlosaEstornoField;
+        
+        private decimal valorFranquiaField;
+        
+        private decimal valorLiberadoField;
+        
+        private System.Collections.Generic.List<dm_tipoGlosa> codigosGlosaField;
+        
+        /// <remarks/>
+        public ct_procedimentoDados procedimento {
+            get {
+                return this.procedimentoField;
+            }
+            set {
+                this.procedimentoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamentoDenteRegiao denteRegiao {
+            get {
+                return this.denteRegiaoField;
+            }
+            set {
+                this.denteRegiaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string denteFace {
+            get {
+                return this.denteFaceField;
+            }
+            set {
+                this.denteFaceField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime dataRealizacao {
+            get {
+                return this.dataRealizacaoField;
+            }
+            set {
+                this.dataRealizacaoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        public string qtdProc {
+            get {
+                return this.qtdProcField;
+            }
+            set {
+                this.qtdProcField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorInformado {
+            get {
+                return this.valorInformadoField;
+            }
+            set {
+                this.valorInformadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorProcessado {
+            get {
+                return this.valorProcessadoField;
+            }
+            set {
+                this.valorProcessadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorGlosaEstorno {
+            get {
+                return this.valorGlosaEstornoField;
+            }
+            set {
+                this.valorGlosaEstornoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorFranquia {
+            get {
+                return this.valorFranquiaField;
+            }
+            set {
+                this.valorFranquiaField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public decimal valorLiberado {
+            get {
+                return this.valorLiberadoField;
+            }
+            set {
+                this.valorLiberadoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("codigosGlosa")]
+        public System.Collections.Generic.List<dm_tipoGlosa> codigosGlosa {
+            get {
+                return this.codigosGlosaField;
+            }
+            set {
+                this.codigosGlosaField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosDadosPagamentoGuiaDadosPagamentoDenteRegiao
+    {
+
+        private object itemField;
+
+        [System.Xml.Serialization.XmlElementAttribute("codDente", typeof(dm_dente))]
+        [System.Xml.Serialization.XmlElementAttribute("codRegiao", typeof(dm_regiao))]
+        public object Item
+        {
+            get
+            {
+                return this.itemField;
+            }
+            set
+            {
+                this.itemField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.81.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolosTotaisPorProtocolo
+    {
+
+        private decimal valorTotalInformadoPorProtocoloField;
+
+        private decimal valorTotalProcessadoPorProtocoloField;
+
+        private decimal valorTotalGlosaPorProtocoloField;
+
+        private decimal valorTotalFranquiaPorProtocoloField;
+
+        private decimal valorTotalLiberadoPorProtocoloField;
+
+        public decimal valorTotalInformadoPorProtocolo
+        {
+            get
+            {
+                return this.valorTotalInformadoPorProtocoloField;
+            }
+            set
+            {
+                this.valorTotalInformadoPorProtocoloField = value;
+            }
+        }
+
+        public decimal valorTotalProcessadoPorProtocolo
+        {
+            get
+            {
+                return this.valorTotalProcessadoPorProtocoloField;
+            }
+            set
+            {
+                this.valorTotalProcessadoPorProtocoloField = value;
+            }
+        }
+
+        public decimal valorTotalGlosaPorProtocolo
+        {
+            get
+            {
+                return this.valorTotalGlosaPorProtocoloField;
+            }
+            set
+            {
+                this.valorTotalGlosaPorProtocoloField = value;
+            }
+        }
+
+        public decimal valorTotalFranquiaPorProtocolo
+        {
+            get
+            {
+                return this.valorTotalFranquiaPorProtocoloField;
+            }
+            set
+            {
+                this.valorTotalFranquiaPorProtocoloField = value;
+            }
+        }
+
+        public decimal valorTotalLiberadoPorProtocolo
+        {
+            get
+            {
+                return this.valorTotalLiberadoPorProtocoloField;
+            }
+            set
+            {
+                this.valorTotalLiberadoPorProtocoloField = value;
             }
         }
     }

@@ -1,9 +1,7 @@
 #pragma warning disable 1591
 
 namespace FENTETIA.TISS.TISS_3_04_01 {
-    using ct_descontos = FENTETIA.TISS.TISS_3_03_03.ct_descontos;
     using cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataDadosPagamento;
-    using cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataProtocolos;
     using cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataTotaisPorData;
     using cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaDadosPagamentoPorDataTotalLiquidoPorData;
     using cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo = FENTETIA.TISS.TISS_3_03_03.cto_demonstrativoOdontologiaTotaisBrutoDemonstrativo;

@@ -1,5 +1,4 @@
 namespace FENTETIA.TISS.TISS_3_04_01 {
-    using ctm_demonstrativoPagamento = FENTETIA.TISS.TISS_3_03_03.ctm_demonstrativoPagamento;
     using System.Xml.Serialization;
     
     

@@ -1,5 +1,4 @@
 namespace FENTETIA.TISS.TISS_3_04_01 {
-    using ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia = FENTETIA.TISS.TISS_3_03_03.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuia;
     using ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia = FENTETIA.TISS.TISS_3_03_03.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia;
     using System.Xml.Serialization;
     

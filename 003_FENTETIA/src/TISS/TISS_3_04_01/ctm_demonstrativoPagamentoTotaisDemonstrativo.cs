@@ -1,5 +1,4 @@
 namespace FENTETIA.TISS.TISS_3_04_01 {
-    using ct_descontos = FENTETIA.TISS.TISS_3_03_03.ct_descontos;
     using System.Xml.Serialization;
     
     

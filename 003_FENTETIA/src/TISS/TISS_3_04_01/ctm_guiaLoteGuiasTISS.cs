@@ -1,5 +1,4 @@
 namespace FENTETIA.TISS.TISS_3_04_01 {
-    using ctm_honorarioIndividualGuia = FENTETIA.TISS.TISS_4_00_01.ctm_honorarioIndividualGuia;
     /// <summary>
     /// The claims of a batch. Each list entry's runtime type picks the element name it is written
     /// under.

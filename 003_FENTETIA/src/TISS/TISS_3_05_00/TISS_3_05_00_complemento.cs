@@ -78,7 +78,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignedInfoType SignedInfo {
             get {
                 return this._signedInfo;
@@ -89,7 +89,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureValueType SignatureValue {
             get {
                 return this._signatureValue;
@@ -100,7 +100,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public KeyInfoType KeyInfo {
             get {
                 return this._keyInfo;
@@ -111,7 +111,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Object", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("Object")]
         public  System.Collections.Generic.List<ObjectType> Object {
             get {
                 return this._object;
@@ -150,7 +150,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         private string _id;
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public CanonicalizationMethodType CanonicalizationMethod {
             get {
                 return this._canonicalizationMethod;
@@ -161,7 +161,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public SignatureMethodType SignatureMethod {
             get {
                 return this._signatureMethod;
@@ -172,7 +172,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute("Reference", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("Reference")]
         public  System.Collections.Generic.List<ReferenceType> Reference {
             get {
                 return this._reference;
@@ -213,10 +213,10 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private List<object> _items;
 
-		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME), Order=0)]
-		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio), Order=0)]
-		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio), Order=0)]
-		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial), Order=0)]
+		[XmlElement("anexoOPME", typeof(ctm_autorizacaoOPME))]
+		[XmlElement("anexoQuimio", typeof(ctm_autorizacaoQuimio))]
+		[XmlElement("anexoRadio", typeof(ctm_autorizacaoRadio))]
+		[XmlElement("anexoSituacaoInicial", typeof(cto_anexoSituacaoInicial))]
 		public List<object> Items
 		{
 			get
@@ -246,7 +246,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private ct_protocoloDetalheDadosGuiasProtocolo _dadosGuiasProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string numeroProtocolo
 		{
 			get
@@ -259,7 +259,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal valorTotalProtocolo
 		{
 			get
@@ -272,7 +272,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public ct_protocoloDetalheGlosaProtocolo glosaProtocolo
 		{
 			get
@@ -285,7 +285,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=3)]
+		[XmlElement()]
 		public ct_protocoloDetalheDadosGuiasProtocolo dadosGuiasProtocolo
 		{
 			get
@@ -309,8 +309,8 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private List<object> _items;
 
-		[XmlElement("dadosGuias", typeof(ct_guiaDados), Order=0)]
-		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto), Order=0)]
+		[XmlElement("dadosGuias", typeof(ct_guiaDados))]
+		[XmlElement("dadosGuiasOdonto", typeof(ct_guiaDadosOdonto))]
 		public List<object> Items
 		{
 			get
@@ -336,7 +336,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private decimal _vlGlosaProtocolo;
 
-		[XmlArray(Order=0)]
+		[XmlArray()]
 		[XmlArrayItem("motivoGlosa", IsNullable=false)]
 		public List<ct_motivoGlosa> motivosGlosa
 		{
@@ -350,7 +350,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public decimal vlGlosaProtocolo
 		{
 			get
@@ -382,7 +382,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private ct_protocoloDetalhe _detalheProtocolo;
 
-		[XmlElement(Order=0)]
+		[XmlElement()]
 		public string registroANS
 		{
 			get
@@ -395,7 +395,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		public ct_contratadoDados dadosPrestador
 		{
 			get
@@ -408,7 +408,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=2)]
+		[XmlElement()]
 		public string numeroLote
 		{
 			get
@@ -421,7 +421,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(DataType="date", Order=3)]
+		[XmlElement(DataType="date")]
 		public DateTime dataEnvioLote
 		{
 			get
@@ -434,7 +434,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=4)]
+		[XmlElement()]
 		public ct_protocoloDetalhe detalheProtocolo
 		{
 			get
@@ -458,8 +458,8 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimento", typeof(ct_protocoloRecebimento))]
 		public object Item
 		{
 			get
@@ -485,7 +485,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         
         private ctm_consultaAtendimentoProcedimento procedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(DataType="date", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
         public System.DateTime dataAtendimento {
             get {
                 return this.dataAtendimentoField;
@@ -495,7 +495,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tipoConsulta tipoConsulta {
             get {
                 return this.tipoConsultaField;
@@ -505,7 +505,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimentoProcedimento procedimento {
             get {
                 return this.procedimentoField;
@@ -528,7 +528,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         
         private decimal valorProcedimentoField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_tabela codigoTabela {
             get {
                 return this.codigoTabelaField;
@@ -538,7 +538,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string codigoProcedimento {
             get {
                 return this.codigoProcedimentoField;
@@ -548,7 +548,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public decimal valorProcedimento {
             get {
                 return this.valorProcedimentoField;
@@ -583,7 +583,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         
         private assinaturaDigital assinaturaDigitalGuiaField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_guiaCabecalho cabecalhoConsulta {
             get {
                 return this.cabecalhoConsultaField;
@@ -593,7 +593,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string numeroGuiaOperadora {
             get {
                 return this.numeroGuiaOperadoraField;
@@ -603,7 +603,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_beneficiarioDados dadosBeneficiario {
             get {
                 return this.dadosBeneficiarioField;
@@ -613,7 +613,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaGuiaContratadoExecutante contratadoExecutante {
             get {
                 return this.contratadoExecutanteField;
@@ -623,7 +623,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ct_contratadoProfissionalDados profissionalExecutante {
             get {
                 return this.profissionalExecutanteField;
@@ -633,7 +633,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public dm_indicadorAcidente indicacaoAcidente {
             get {
                 return this.indicacaoAcidenteField;
@@ -643,7 +643,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public ctm_consultaAtendimento dadosAtendimento {
             get {
                 return this.dadosAtendimentoField;
@@ -653,7 +653,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string observacao {
             get {
                 return this.observacaoField;
@@ -663,7 +663,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public assinaturaDigital assinaturaDigitalGuia {
             get {
                 return this.assinaturaDigitalGuiaField;
@@ -682,7 +682,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
         
         private string cNESField;
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string CNES {
             get {
                 return this.cNESField;
@@ -705,17 +705,17 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private ItemChoiceType3 _itemElementName;
 
-		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno), Order=0)]
-		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo), Order=0)]
-		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote), Order=0)]
-		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso), Order=0)]
-		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia), Order=0)]
-		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao), Order=0)]
-		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade), Order=0)]
-		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa), Order=0)]
-		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao), Order=0)]
-		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo), Order=0)]
+		[XmlElement("autorizacaoServicos", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("demonstrativosRetorno", typeof(ct_demonstrativoRetorno))]
+		[XmlElement("recebimentoAnexo", typeof(operadoraPrestadorRecebimentoAnexo))]
+		[XmlElement("recebimentoLote", typeof(ct_recebimentoLote))]
+		[XmlElement("recebimentoRecursoGlosa", typeof(ct_recebimentoRecurso))]
+		[XmlElement("reciboCancelaGuia", typeof(ct_reciboCancelaGuia))]
+		[XmlElement("reciboComunicacao", typeof(ct_reciboComunicacao))]
+		[XmlElement("respostaElegibilidade", typeof(operadoraPrestadorRespostaElegibilidade))]
+		[XmlElement("respostaRecursoGlosa", typeof(ct_respostaGlosa))]
+		[XmlElement("situacaoAutorizacao", typeof(ct_situacaoAutorizacao))]
+		[XmlElement("situacaoProtocolo", typeof(ct_situacaoProtocolo))]
 		[XmlChoiceIdentifier("ItemElementName")]
 		public object Item
 		{
@@ -729,7 +729,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 			}
 		}
 
-		[XmlElement(Order=1)]
+		[XmlElement()]
 		[XmlIgnore]
 		public ItemChoiceType3 ItemElementName
 		{
@@ -754,8 +754,8 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
 
 		private object _item;
 
-		[XmlElement("mensagemErro", typeof(ct_motivoGlosa), Order=0)]
-		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento), Order=0)]
+		[XmlElement("mensagemErro", typeof(ct_motivoGlosa))]
+		[XmlElement("protocoloRecebimentoAnexo", typeof(ct_anexoRecebimento))]
 		public object Item
 		{
 			get

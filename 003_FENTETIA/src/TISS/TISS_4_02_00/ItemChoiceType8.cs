@@ -25,6 +25,15 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
         loteGuias,
 
         /// <remarks/>
+        numeroGuiaOperadora,
+
+        /// <remarks/>
+        numeroGuiaPrestador,
+
+        /// <remarks/>
+        numeroProtocolo,
+
+        /// <remarks/>
         recursoGlosa,
 
         /// <remarks/>
@@ -41,6 +50,9 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
 
         /// <remarks/>
         solicitacaoStatusRecursoGlosa,
+
+        /// <remarks/>
+        tipoGuia,
 
         /// <remarks/>
         verificaElegibilidade,

@@ -3440,6 +3440,353 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         }
     }
 
+    // from TISS_4_00_00
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamento {
+        
+        private ct_contratadoDados dadosPrestadorField;
+        
+        private ct_guiaCancelamentoTipoCancelamento tipoCancelamentoField;
+        
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this.dadosPrestadorField;
+            }
+            set {
+                this.dadosPrestadorField = value;
+            }
+        }
+        
+        public ct_guiaCancelamentoTipoCancelamento tipoCancelamento {
+            get {
+                return this.tipoCancelamentoField;
+            }
+            set {
+                this.tipoCancelamentoField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPrestadorSpecified {
+            get {
+                return (object.Equals(this.dadosPrestadorField, null) != true);
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoCancelamentoSpecified {
+            get {
+                return (object.Equals(this.tipoCancelamentoField, null) != true);
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoTipoCancelamento {
+        
+        private System.Collections.Generic.List<object> _items;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("tipoCancelamentoGuia", typeof(ct_guiaCancelamentoTipoCancelamentoTipoCancelamentoGuia))]
+        [System.Xml.Serialization.XmlElementAttribute("tipoCancelamentoLote", typeof(ct_guiaCancelamentoTipoCancelamentoTipoCancelamentoLote))]
+        public System.Collections.Generic.List<object> Items {
+            get {
+                return this._items;
+            }
+            set {
+                this._items = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemsSpecified {
+            get {
+                return !object.Equals(this._items, null);
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoTipoCancelamentoTipoCancelamentoGuia {
+        
+        private object _item;
+        
+        private ItemChoiceType8 _itemElementName;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("numeroGuiaOperadora", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("numeroGuiaPrestador", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("numeroProtocolo", typeof(string))]
+        [System.Xml.Serialization.XmlElementAttribute("tipoGuia", typeof(dm_tipoGuia))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public object Item {
+            get {
+                return this._item;
+            }
+            set {
+                this._item = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType8 ItemElementName {
+            get {
+                return this._itemElementName;
+            }
+            set {
+                this._itemElementName = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemSpecified {
+            get {
+                return !object.Equals(this._item, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ItemElementNameSpecified {
+            get {
+                return !object.Equals(this._itemElementName, null);
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_guiaCancelamentoTipoCancelamentoTipoCancelamentoLote {
+        
+        private string _numeroLote;
+        
+        private string _numeroProtocolo;
+        
+        /// <remarks/>
+        public string numeroLote {
+            get {
+                return this._numeroLote;
+            }
+            set {
+                this._numeroLote = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroProtocolo {
+            get {
+                return this._numeroProtocolo;
+            }
+            set {
+                this._numeroProtocolo = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroLoteSpecified {
+            get {
+                return !object.Equals(this._numeroLote, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroProtocoloSpecified {
+            get {
+                return !object.Equals(this._numeroProtocolo, null);
+            }
+        }
+    }
+
+    // from TISS_4_00_00
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3190.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    public class ct_elegibilidadeVerifica {
+        
+        private ct_contratadoDados _dadosPrestador;
+        
+        private string _numeroCarteira;
+        
+        private dm_tipoIdent _tipoIdent;
+
+        private bool tipoIdentFieldSpecified;
+
+        private byte[] _identificadorBeneficiario;
+        
+        private System.DateTime _validadeCarteira;
+
+        private bool validadeCarteiraFieldSpecified;
+
+        private dm_ausenciaCodValidacao _ausenciaCodValidacao;
+
+        private bool ausenciaCodValidacaoFieldSpecified;
+
+        private string _codValidacao;
+        
+        /// <remarks/>
+        public ct_contratadoDados dadosPrestador {
+            get {
+                return this._dadosPrestador;
+            }
+            set {
+                this._dadosPrestador = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string numeroCarteira {
+            get {
+                return this._numeroCarteira;
+            }
+            set {
+                this._numeroCarteira = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_tipoIdent tipoIdent {
+            get {
+                return this._tipoIdent;
+            }
+            set {
+                this._tipoIdent = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tipoIdentSpecified {
+            get {
+                return this.tipoIdentFieldSpecified;
+            }
+            set {
+                this.tipoIdentFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] identificadorBeneficiario {
+            get {
+                return this._identificadorBeneficiario;
+            }
+            set {
+                this._identificadorBeneficiario = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime validadeCarteira {
+            get {
+                return this._validadeCarteira;
+            }
+            set {
+                this._validadeCarteira = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool validadeCarteiraSpecified {
+            get {
+                return this.validadeCarteiraFieldSpecified;
+            }
+            set {
+                this.validadeCarteiraFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public dm_ausenciaCodValidacao ausenciaCodValidacao {
+            get {
+                return this._ausenciaCodValidacao;
+            }
+            set {
+                this._ausenciaCodValidacao = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool ausenciaCodValidacaoSpecified {
+            get {
+                return this.ausenciaCodValidacaoFieldSpecified;
+            }
+            set {
+                this.ausenciaCodValidacaoFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string codValidacao {
+            get {
+                return this._codValidacao;
+            }
+            set {
+                this._codValidacao = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dadosPrestadorSpecified {
+            get {
+                return !object.Equals(this._dadosPrestador, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool numeroCarteiraSpecified {
+            get {
+                return !object.Equals(this._numeroCarteira, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool identificadorBeneficiarioSpecified {
+            get {
+                return !object.Equals(this._identificadorBeneficiario, null);
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool codValidacaoSpecified {
+            get {
+                return !object.Equals(this._codValidacao, null);
+            }
+        }
+    }
+
 }
 
 #pragma warning restore 1591

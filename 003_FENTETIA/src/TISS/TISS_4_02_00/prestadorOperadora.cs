@@ -1,7 +1,5 @@
 namespace FENTETIA.TISS.TISS_4_02_00
 {
-    using ct_elegibilidadeVerifica = FENTETIA.TISS.TISS_4_00_00.ct_elegibilidadeVerifica;
-    using ct_guiaCancelamento = FENTETIA.TISS.TISS_4_00_00.ct_guiaCancelamento;
     using System.Xml.Serialization;
 
     /// <remarks/>
