@@ -95,7 +95,11 @@ namespace Business.Tests
                 var lote = new GUIA_LTG_LotesGuias { iControlePRT = 4, sTipoLote = "Guia de Consulta", sVersaoTISS = "3_02_00" };
                 BPMasterManter.Using<BPLotes>().InsertAndReturnNumeroLote(lote);
                 // ABERTO is what _RI writes for a new lote and what the guide moves read as not sent.
-                Assert.Contains("=ABERTO", Assert.Single(sql.Comandos, c => c.StartsWith("INSERT [dbo].[GUIA_LTG_LotesGuias]")));
+                string insert = Assert.Single(sql.Comandos, c => c.StartsWith("INSERT [dbo].[GUIA_LTG_LotesGuias]"));
+                Assert.Contains("=ABERTO", insert);
+                // The lote number is the table's identity, read back after the insert.
+                Assert.DoesNotContain("[iNumeroLote], [iControlePRT]", insert);
+                Assert.Contains("scope_identity()", insert);
             }
         }
 

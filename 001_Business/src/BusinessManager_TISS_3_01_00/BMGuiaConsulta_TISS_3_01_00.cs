@@ -151,14 +151,14 @@ namespace Business.BusinessManager_TISS_3_01_00
                     .FirstOrDefault().Descricao;
                 } else if(relatorio.sVersaoTISS == "4_01_00")
                 {
-                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista()
+                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista()
                     .Where(t => t.Codigo == (relatorio.sCodigoConselhoProfissional))
                     .FirstOrDefault().Descricao;
 
                 }
                 else
                 {
-                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista()
+                    relatorio.sCodigoConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista()
                     .Where(t => t.Codigo == (relatorio.sCodigoConselhoProfissional))
                     .FirstOrDefault().Descricao;
 

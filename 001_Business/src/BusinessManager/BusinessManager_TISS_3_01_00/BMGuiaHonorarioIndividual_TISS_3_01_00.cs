@@ -115,15 +115,15 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         if ( guiaRelatorio.sVersaoTISS == "2_02_03" || guiaRelatorio.sVersaoTISS == "3_02_00"
                             || guiaRelatorio.sVersaoTISS == "3_02_01" || guiaRelatorio.sVersaoTISS == "3_02_02" )
                         {
-                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
+                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
                         }
                         else if (int.Parse(guiaRelatorio.sVersaoTISS.Replace("_", "")) > 40000)
                         {
-                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
+                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
                         }
                         else
                         {
-                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
+                            profissional.sConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == profissional.sConselhoProfissional).FirstOrDefault().Descricao;
                         }
                     }
                 }

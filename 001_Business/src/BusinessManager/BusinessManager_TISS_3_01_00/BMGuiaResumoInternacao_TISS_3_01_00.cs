@@ -267,14 +267,14 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
                             if (!string.IsNullOrEmpty(equipe.sCodConselho))
                             {
-                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
+                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
                             }
                         }
                         else
                         {
                             if (!string.IsNullOrEmpty(equipe.sCodConselho))
                             {
-                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
+                                equipe.sCodConselho = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == equipe.sCodConselho).FirstOrDefault().Termo;
                             }
                         }
 

@@ -177,11 +177,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 }
                 else if (int.Parse(r.sVersaoTISS.Replace("_", "")) >= 40100)
                 {
-                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
+                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
                 }
                 else
                 {
-                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
+                    r.sCodConselhoProfissionalSol = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == guia.sCodConselhoProfissionalSol).FirstOrDefault().Descricao;
                 }
             }
 
@@ -280,14 +280,14 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     {
                         if (!String.IsNullOrEmpty(equipe.sCodConselhoProfissional))
                         {
-                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
+                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
                         }
                     }
                     else
                     {
                         if (!String.IsNullOrEmpty(equipe.sCodConselhoProfissional))
                         {
-                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
+                            equipe.sCodConselhoProfissional = FENTETIA.Fendarix.TISS_4_00_00.Dominios.TipoConselho.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
                         }
                     }
 
