@@ -86,9 +86,9 @@ namespace AtualizacaoApps.Tests
             string iniciado = Path.Combine(downloads, "MeuApp", "iniciado.txt");
             NaInterfaceGrafica(() => aplicativo.IniciarAtualizacaoAssincrona(60, true, "--teste", downloads, null, null, URL));
 
-            Assert.True(Esperar(() => File.Exists(iniciado)));
+            // The started program writes the file itself: wait for its text, not only for the file.
+            Assert.True(Esperar(() => File.Exists(iniciado) && File.ReadAllText(iniciado).Contains("MeuApp 2.0.0 iniciado --teste")));
             Assert.True(instalou);
-            Assert.Contains("MeuApp 2.0.0 iniciado --teste", File.ReadAllText(iniciado));
             Assert.False(File.Exists(Path.Combine(downloads, "MeuApp", "AppMeuApp.zip")));
         }
 
