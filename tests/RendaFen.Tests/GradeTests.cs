@@ -1,36 +1,70 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Text;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Routing;
 using Newtonsoft.Json.Linq;
 using RendaFen.DataTable;
-using RendaFenExemplo;
 using Xunit;
 
 namespace RendaFen.Tests
 {
     public class GradeTests
     {
-        [Fact]
-        public void Render_DevolveAPaginaOrdenadaEFiltradaAoPost()
+        public class Linha { public int Codigo { get; set; } public string Nome { get; set; } }
+
+        // The MVC host's part: one request with a verb, the response written to a TextWriter.
+        private class Contexto : HttpContextBase
         {
-            var dtVO = new RendaFen.DataTable.DataTable { primeiro = 10, registrosPagina = 5, orderBy = "Valor", orderType = "desc" };
-            var json = JObject.Parse(Program.Executar(Program.Grade(Program.Linhas(30), dtVO), "POST"));
+            private readonly Pedido pedido;
+            private readonly Resposta resposta;
+            public Contexto(string metodo, TextWriter saida) { pedido = new Pedido { Metodo = metodo }; resposta = new Resposta { Saida = saida }; }
+            public override HttpRequestBase Request { get { return pedido; } }
+            public override HttpResponseBase Response { get { return resposta; } }
+        }
 
-            Assert.Equal(30, (int)json["iTotalRecords"]);
-            Assert.Equal(5, (int)json["iTotalDisplayRecords"]);
+        private class Pedido : HttpRequestBase
+        {
+            public string Metodo;
+            public override string HttpMethod { get { return Metodo; } }
+        }
+
+        private class Resposta : HttpResponseBase
+        {
+            public TextWriter Saida;
+            public override string ContentType { get; set; }
+            public override Encoding ContentEncoding { get; set; }
+            public override void Write(string s) { Saida.Write(s); }
+        }
+
+        // The caller's function (DataTableUtils' comment): it builds the page and its total, Render renders them.
+        private static string Executar(string metodo)
+        {
+            var dtVO = new RendaFen.DataTable.DataTable { primeiro = 10, registrosPagina = 5 };
+            var dtResp = new DataTableRespVO<Linha> { TotalRegistros = 42, entity = new[] { new Linha { Codigo = 11, Nome = "Guia 11" }, new Linha { Codigo = 7, Nome = "Guia 7" }, new Linha { Codigo = 3, Nome = "Guia 3" } } };
+            var saida = new StringWriter();
+            new DataTableUtils().Render(dtResp, null, dtVO).ExecuteResult(new ControllerContext(new Contexto(metodo, saida), new RouteData(), new DataTableUtils()));
+            return saida.ToString();
+        }
+
+        [Fact]
+        public void Render_DevolveAsLinhasEOsTotaisDoChamadorAoPost()
+        {
+            var json = JObject.Parse(Executar("POST"));
+
+            Assert.Equal(42, (int)json["iTotalRecords"]);
+            Assert.Equal(3, (int)json["iTotalDisplayRecords"]);
             Assert.Equal(5, (int)json["iDisplayLength"]);
-            Assert.Equal(new[] { 20, 19, 18, 17, 16 }, json["aaData"].Select(l => (int)l["Codigo"]));
-
-            dtVO = new RendaFen.DataTable.DataTable { primeiro = 0, registrosPagina = 10, palavra = "Guia 2" };
-            json = JObject.Parse(Program.Executar(Program.Grade(Program.Linhas(30), dtVO), "POST"));
-            Assert.Equal(11, (int)json["iTotalRecords"]);
-            Assert.Equal(10, json["aaData"].Count());
+            Assert.Equal(new[] { 11, 7, 3 }, json["aaData"].Select(l => (int)l["Codigo"]));
+            Assert.Equal("Guia 7", (string)json["aaData"][1]["Nome"]);
         }
 
         [Fact]
         public void Render_RecusaGet()
         {
-            var resultado = Program.Grade(Program.Linhas(30), new RendaFen.DataTable.DataTable { registrosPagina = 10 });
-            Assert.Throws<InvalidOperationException>(() => Program.Executar(resultado, "GET"));
+            Assert.Throws<InvalidOperationException>(() => Executar("GET"));
         }
 
         [Fact]

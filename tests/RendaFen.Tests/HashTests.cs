@@ -1,8 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.Globalization;
-using System.IO;
-using System.Linq;
 using RendaFen.Seguranca;
 using RendaFen.Util;
 using Xunit;
@@ -20,18 +16,20 @@ namespace RendaFen.Tests
             Assert.Equal(Utils.GerarHashMD5("a??o"), Utils.GerarHashMD5("ação"));
         }
 
-        // The example prints the token for the date of its clock; two time zones 26 hours apart give two dates.
+        // Gerar_Hash reads the date of the clock; two time zones 26 hours apart give two dates.
         private static Tuple<DateTime, string> TokenEm(string fusoHorario)
         {
-            var exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RendaFenExemplo.exe");
-            var info = new ProcessStartInfo("mono", "\"" + exe + "\" hash 123 k1 k2 k3") { UseShellExecute = false, RedirectStandardOutput = true };
-            info.EnvironmentVariables["TZ"] = fusoHorario;
-            using (var p = Process.Start(info))
+            var fusoAntes = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", fusoHorario);
+            TimeZoneInfo.ClearCachedData();
+            try
             {
-                var linha = p.StandardOutput.ReadToEnd().Split('\n').First(l => l.StartsWith("Gerar_Hash"));
-                p.WaitForExit();
-                var data = DateTime.ParseExact(linha.Substring(linha.IndexOf('(') + 1, 10), "yyyy-MM-dd", CultureInfo.InvariantCulture);
-                return Tuple.Create(data, linha.Substring(linha.IndexOf(':') + 1).Trim());
+                return Tuple.Create(DateTime.Now.Date, Hash.Gerar_Hash("123", "k1", "k2", "k3"));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", fusoAntes);
+                TimeZoneInfo.ClearCachedData();
             }
         }
 
