@@ -1,6 +1,6 @@
 using System;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
     /// <summary>
     /// Extra procedure planned for a future date; decimal quantity allows fractions.

@@ -1,4 +1,4 @@
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// Form-level appeal. The property name starts lower case, unlike the other members.

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace FENTETIA.Fendarix.TISS_3_04_01.Comuns
+namespace FENTETIA.Fendarix.TISS_4_03_00.Comuns
 {
 	/// <summary>
 	/// Dental form in an appeal receipt. RecursoAcatadoGuia is a bool, so "not informed" reads as
