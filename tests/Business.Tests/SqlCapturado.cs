@@ -12,9 +12,9 @@ namespace Business.Tests
 {
     /// <summary>
     /// Test helper: while alive, Entity Framework "opens" the SQL Server connection without a
-    /// server, and every command it sends is recorded and answered without running (no rows, a new
-    /// key for an INSERT, false or zero for Any and Count, one row changed by an UPDATE), so the SQL that a business call builds
-    /// can be read.
+    /// server, and every command it sends is recorded and answered without running (no rows or the
+    /// rows given to Responder, a new key for an INSERT, false or zero for Any and Count, one row
+    /// changed by an UPDATE), so the SQL that a business call builds can be read.
     /// </summary>
     public sealed class SqlCapturado : IDisposable, IDbCommandInterceptor, IDbConnectionInterceptor
     {
@@ -28,11 +28,19 @@ namespace Business.Tests
         public void Dispose() { DbInterception.Remove(this); escopo.Dispose(); }
 
         private int chave;
+        private readonly List<KeyValuePair<string, object[]>> respostas = new List<KeyValuePair<string, object[]>>();
+
+        /// <summary>
+        /// The next query that reads the table (as its [Extent1]) gets these rows, once. Each row is
+        /// an object whose properties name the columns as the query's SELECT does (AS [nome]); a
+        /// column it does not name reads as NULL.
+        /// </summary>
+        public void Responder(string tabela, params object[] linhas) => respostas.Add(new KeyValuePair<string, object[]>("[dbo].[" + tabela + "] AS [Extent1]", linhas));
 
         /// <summary>
         /// Records the command with its parameter values. An INSERT gets back one row holding the
-        /// next key for each column it reads back (the store-generated keys); every other query gets
-        /// no rows.
+        /// next key for each column it reads back (the store-generated keys); a query of a table
+        /// given to Responder gets its rows; every other query gets no rows.
         /// </summary>
         public void ReaderExecuting(DbCommand c, DbCommandInterceptionContext<DbDataReader> i)
         {
@@ -49,6 +57,17 @@ namespace Business.Tests
                     linha.Add(++chave);
                 }
                 tabela.Rows.Add(linha.ToArray());
+            }
+            else if (respostas.Any(r => c.CommandText.Contains(r.Key)))
+            {
+                var resposta = respostas.First(r => c.CommandText.Contains(r.Key));
+                respostas.Remove(resposta);
+                // The columns of the outer SELECT, the one whose FROM is indented once.
+                string lista = Regex.Match(c.CommandText, @"^SELECT.*?\n    FROM", RegexOptions.Singleline).Value;
+                foreach (Match coluna in Regex.Matches(lista, @"AS \[(\w+)\]"))
+                    tabela.Columns.Add(coluna.Groups[1].Value, typeof(object));
+                foreach (object linha in resposta.Value)
+                    tabela.Rows.Add(tabela.Columns.Cast<DataColumn>().Select(col => linha.GetType().GetProperty(col.ColumnName)?.GetValue(linha) ?? DBNull.Value).ToArray());
             }
             else if (c.CommandText.Contains("[SingleRowTable1]") || c.CommandText.Contains("AS [GroupBy1]"))
             {

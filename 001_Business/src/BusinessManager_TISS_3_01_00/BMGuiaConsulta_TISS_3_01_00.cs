@@ -376,7 +376,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                             guia.GUIA_LTG_LotesGuias = null;
 
                         }
-                        base.Update(guia);
+                        BmGCO.Update(guia);
                         // Deletion comes after the form update, so the form no longer points to
                         // the batch being removed.
                         if (flagDel && lote != null)
@@ -399,7 +399,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                                     if (guia != null)
                                     {
                                         guia.iNumeroLote = lite.iNumeroLote;
-                                        base.Update(guia);
+                                        BmGCO.Update(guia);
                                     }
                                 }
                             }
