@@ -6,7 +6,8 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Business.BusinessProcess;
-using Business.WCF_GuiasAMIL.wcf;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+using Dominio.Models;
 using Xunit;
 using UF = FENTETIA.Fendarix.TISS_3_02_00.Dominios.UF;
 
@@ -16,6 +17,7 @@ namespace Business.Tests
     /// Library._RI (internal): messages, TISS lists by version and the report of moved guides to the
     /// AMIL service (the stand-in of stubs/AmilService, at the address of the WCF_GuiasAMIL setting).
     /// </summary>
+    [Collection("SQL capturado")]
     public class RITests
     {
         private static readonly Type RI = typeof(BPMasterManter).Assembly.GetType("Business.Library._RI");
@@ -36,29 +38,43 @@ namespace Business.Tests
         }
 
         [Fact]
-        public void GuiasMovidasChegamAoServicoAMIL()
+        public void RelatorioSPSADTPorVersaoTrazAtendimentoRNEUF()
+        {
+            // Versions whose own lists lack SimNao (3.x) or UF (4.03.00) take the list the report names.
+            foreach (string versao in new[] { "3.02.00", "4.03.00" })
+            {
+                var guia = new GUIA_GSD_GuiaSADT_TISS_3_02_00 { iControlePRT = 4, sVersaoTISS = versao.Replace(".", "_"), sAtendimentoRN = "N", sUFConselhoProfissionalSol = "35" };
+                var relatorio = BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().GetRelatorio(guia, versao);
+                Assert.Equal("Não", relatorio.sAtendimentoRN);
+                Assert.Equal("SP", relatorio.sUFConselhoProfissionalSol);
+            }
+        }
+
+        [Fact]
+        public void GuiasDeConsultaDeOutroPrestadorMudamEChegamAoServicoAMIL()
         {
             string arquivo = Path.GetTempFileName();
+            using (var sql = new SqlCapturado())
             using (new AmilService.ServidorGuiasAMIL(18741, arquivo))
             {
-                var guias = new List<GuiaAMIL>
-                {
-                    new GuiaAMIL { NumeroGuia = "20240100000015123", Lote_Numero = "41", Lote_NumeroNovo = "57", ControlePRT = 3, Lote_ControlePRT = 8, RegistroANS = "326305", TipoGuia = "GUIA CONSULTA", VersaoTISS = "3_02_00" },
-                    new GuiaAMIL { NumeroGuia = "20240100000015124", Lote_Numero = "41", Lote_NumeroNovo = "57", ControlePRT = 3 }
-                };
-                RI.GetMethod("EnviaWebServiceGuiasAMIL").Invoke(null, new object[] { guias });
-                for (int i = 0; i < 100 && File.ReadAllLines(arquivo).Length < 2; i++)
+                // The provider of the document (8); a guide of its payer filed under its old record (3), in that record's lote 41.
+                sql.Responder("SOLRAVIK_PRT_Prestadores", new { iControlePRT = 8, iControleOPR = 2, sNumeroDocumento = "11222333000181", iControleOPR1 = 2, sCodFontePagadora = "326305" });
+                sql.Responder("GUIA_GCS_GuiaConsulta_TISS_3_02_00", new { iControleGCS = 15, sRegistroANS = "326305", sNumeroGuiaPrestador = "20240100000015", iControlePRT = 3, dDataAtendimento = DateTime.Today, cValorProcedimento = 90m, dDataCadastroGuia = DateTime.Today, iNumeroLote = 41,
+                    iControlePRT1 = 3, iControleOPR = 1, sNumeroDocumento = "11222333000181", iNumeroLote1 = 41, iControlePRT2 = 3, dDataGeracao = DateTime.Today, iQuantidadeGuias = 1, sSituacaoLote = "ENVIADO", sNumeroprotocolo = "PR-41" });
+                sql.Responder("SOLRAVIK_PRT_Prestadores", new { iControlePRT = 3, iControleOPR = 1, iControleOPR1 = 1, sCodFontePagadora = "999999" });
+                sql.Responder("GUIA_LTG_LotesGuias", new { iNumeroLote = 41, iControlePRT = 3, dDataGeracao = DateTime.Today, iQuantidadeGuias = 1, sSituacaoLote = "ENVIADO" });
+
+                BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().AtualizacaoGuias("326305", "11222333000181", 8);
+
+                string lote = Assert.Single(sql.Comandos, c => c.StartsWith("INSERT [dbo].[GUIA_LTG_LotesGuias]"));
+                Assert.Contains("@0=8\n", lote);
+                Assert.Contains(sql.Comandos, c => c.StartsWith("UPDATE [dbo].[GUIA_GCS_GuiaConsulta_TISS_3_02_00]") && c.Contains("[iNumeroLote] = @5") && c.Contains("@2=8\n") && c.Contains("@5=1\n"));
+                for (int i = 0; i < 100 && File.ReadAllLines(arquivo).Length < 1; i++)
                     Thread.Sleep(100);
             }
-            string[] linhas = File.ReadAllLines(arquivo);
-            Assert.Equal(2, linhas.Length);
-            Assert.Contains("NumeroGuia=20240100000015123", linhas[0]);
-            Assert.Contains("Lote_NumeroNovo=57", linhas[0]);
-            Assert.Contains("ControlePRT=3", linhas[0]);
-            Assert.Contains("Lote_ControlePRT=8", linhas[0]);
-            Assert.Contains("RegistroANS=326305", linhas[0]);
-            Assert.Contains("VersaoTISS=3_02_00", linhas[0]);
-            Assert.Contains("NumeroGuia=20240100000015124", linhas[1]);
+            string linha = Assert.Single(File.ReadAllLines(arquivo));
+            foreach (string campo in new[] { "NumeroGuia=20240100000015", "Lote_Numero=41", "Lote_NumeroNovo=1", "ControlePRT=8", "Lote_ControlePRT=3", "Lote_RegistroANS=999999", "RegistroANS=326305", "Lote_Protocolo=PR-41", "TipoGuia=GUIA DE CONSULTA" })
+                Assert.Contains(campo, linha);
         }
     }
 }

@@ -250,11 +250,11 @@ namespace Business.Library
                                                 .ToList();
             }
 
-            // Calls the static GetLista of the class named like T, then round-trips through JSON
-            // to convert to the common Dominio list. No matching class throws a
-            // NullReferenceException.
-            object payload = Newtonsoft.Json.JsonConvert.SerializeObject(tiposDM.FirstOrDefault(
-                            t => t.Name == typeof(T).Name).GetMethod(
+            // Calls the static GetLista of the class named like T (T itself where the version has
+            // no class of that name), then round-trips through JSON to convert to the common
+            // Dominio list.
+            object payload = Newtonsoft.Json.JsonConvert.SerializeObject((tiposDM.FirstOrDefault(
+                            t => t.Name == typeof(T).Name) ?? typeof(T)).GetMethod(
                                 "GetLista", BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public).Invoke(null, null));
 
             return Newtonsoft.Json.JsonConvert.DeserializeObject<List<FENTETIA.Fendarix.Dominios.Dominio>>(payload.ToString());
