@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.Objetos;
 using Dominio.Models;
 using Dominio.Utils;
@@ -42,6 +43,18 @@ namespace Business.Tests
                 var lista = BPMasterManter.GetItensWindowsForms<SOLRAVIK_PRT_Prestadores>(new PagingParameters { Page = 1, OrderBy = "iControlePRT" });
                 Assert.Empty(lista);
                 Assert.Contains(sql.Comandos, c => c.Contains("FROM [dbo].[SOLRAVIK_PRT_Prestadores]"));
+            }
+        }
+
+        [Fact]
+        public void ProcedimentosTUSSComRelacionamentoJuntamATabela()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                Assert.Empty(BPMasterManter.Using<BPProcedimentos_TUSS_TISS_3_01_00>().ListarComRelacionamento());
+                string comando = Assert.Single(sql.Comandos);
+                Assert.Contains("FROM  [dbo].[SOLRAVIK_PRC_Procedimentos_TUSS_TISS_3_02_00] AS [Extent1]", comando);
+                Assert.Contains("JOIN [dbo].[DM_TTB_Tabelas] AS [Extent2] ON [Extent1].[sCodigoTabela] = [Extent2].[sCodigoTabela]", comando);
             }
         }
 

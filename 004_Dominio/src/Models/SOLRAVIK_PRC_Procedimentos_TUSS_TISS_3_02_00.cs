@@ -1,7 +1,7 @@
 namespace Dominio.Models
 {
     /// <summary>
-    /// TUSS procedure of the 3.02.00 tables.
+    /// TUSS procedure of the 3.02.00 tables, linked to its table through sCodigoTabela.
     /// </summary>
     public class SOLRAVIK_PRC_Procedimentos_TUSS_TISS_3_02_00
     {
@@ -10,5 +10,7 @@ namespace Dominio.Models
         public string sCodigoProcedimento { get; set; }
         public string sAutorizacaoPrevia { get; set; }
         public string sFaturamentoLiberado { get; set; }
+
+        public virtual DM_TTB_Tabelas DM_TTB_Tabelas_TUSS_TISS_3_02_00 { get; set; }
     }
 }
