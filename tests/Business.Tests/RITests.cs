@@ -39,13 +39,14 @@ namespace Business.Tests
         [Fact]
         public void RelatorioSPSADTPorVersaoTrazAtendimentoRNEUF()
         {
-            // Versions whose own lists lack SimNao (3.x) or UF (4.03.00) take the list the report names.
+            // Versions whose own lists lack SimNao or TipoConsulta (3.x) or UF (4.03.00) take the list the report names.
             foreach (string versao in new[] { "3.02.00", "4.03.00" })
             {
-                var guia = new GUIA_GSD_GuiaSADT_TISS_3_02_00 { iControlePRT = 4, sVersaoTISS = versao.Replace(".", "_"), sAtendimentoRN = "N", sUFConselhoProfissionalSol = "35" };
+                var guia = new GUIA_GSD_GuiaSADT_TISS_3_02_00 { iControlePRT = 4, sVersaoTISS = versao.Replace(".", "_"), sAtendimentoRN = "N", sUFConselhoProfissionalSol = "35", sCodTipoConsulta = "2" };
                 var relatorio = BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().GetRelatorio(guia, versao);
                 Assert.Equal("Não", relatorio.sAtendimentoRN);
                 Assert.Equal("SP", relatorio.sUFConselhoProfissionalSol);
+                Assert.Equal("Seguimento", relatorio.sDescricaoTipoConsulta);
             }
         }
 

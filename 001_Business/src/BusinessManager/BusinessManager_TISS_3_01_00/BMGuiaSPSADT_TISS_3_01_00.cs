@@ -354,7 +354,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             if (!String.IsNullOrEmpty(guia.sCodTipoConsulta))
             {
-                r.sDescricaoTipoConsulta = _RI.GetDominioTISSClass<TipoConsulta>(versao).Where(t => t.Codigo == guia.sCodTipoConsulta).FirstOrDefault().Descricao;
+                r.sDescricaoTipoConsulta = _RI.GetDominioTISSClass<Dominios_4_03_00.TipoConsulta>(versao).Where(t => t.Codigo == guia.sCodTipoConsulta).FirstOrDefault().Descricao;
             }
 
             if (!String.IsNullOrEmpty(guia.sCodMotivoSaidaObito))
