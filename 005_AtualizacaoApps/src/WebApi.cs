@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Net;
 using AtualizacaoApps.DTO;
 using FendarixConsumoAPI.DTO;
@@ -13,7 +14,7 @@ namespace AtualizacaoApps
     {
         private const String CONTROLLER = "Atualizacao";
 
-        public WebApi() { }
+        public WebApi() : this(ConfigurationManager.AppSettings["URL_ATUALIZACAO"], null) { }
 
         public WebApi(WebProxy proxy)
         {

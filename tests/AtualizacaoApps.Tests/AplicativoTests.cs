@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using AtualizacaoApps;
@@ -11,10 +13,10 @@ using Xunit;
 
 namespace AtualizacaoApps.Tests
 {
-    // One class: the tests share the update stand-in's port (App.config) and WinForms' Application.
+    // One class: the tests share WinForms' Application.
     public class AplicativoTests : IDisposable
     {
-        private const string URL = "http://127.0.0.1:18732/";
+        private readonly string URL;
         private readonly string pasta = Path.Combine(Path.GetTempPath(), "atualizacaoapps_" + Guid.NewGuid().ToString("N"));
         private readonly string pacotes, downloads;
         private readonly ServicoAtualizacao servico;
@@ -24,8 +26,12 @@ namespace AtualizacaoApps.Tests
             pacotes = Directory.CreateDirectory(Path.Combine(pasta, "pacotes")).FullName;
             downloads = Directory.CreateDirectory(Path.Combine(pasta, "downloads")).FullName + "/";
             File.WriteAllText(Path.Combine(pacotes, "aplicativos.txt"), "APP1;MeuApp");
-            servico = new ServicoAtualizacao(18732, pacotes) { Log = TextWriter.Null };
+            TcpListener porta = new TcpListener(IPAddress.Loopback, 0);
+            porta.Start();
+            servico = new ServicoAtualizacao(((IPEndPoint)porta.LocalEndpoint).Port, pacotes) { Log = TextWriter.Null };
+            porta.Stop();
             servico.Iniciar();
+            URL = "http://127.0.0.1:" + servico.Porta + "/";
         }
 
         public void Dispose()
@@ -149,6 +155,29 @@ namespace AtualizacaoApps.Tests
 
             Assert.False(retorno.Sucesso);
             Assert.Contains("500", retorno.Mensagem);
+        }
+
+        [Fact]
+        public void AtualizacaoPacotesIIS_SemUrl_BaixaDoServicoDeURL_ATUALIZACAO()
+        {
+            Pacote("2.0.0");
+            string config = Path.Combine(pasta, "host.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"URL_ATUALIZACAO\" value=\"" + URL + "\" /></appSettings></configuration>");
+            // A host program with its own app settings: an application domain whose configuration file is the one above.
+            AppDomain host = AppDomain.CreateDomain("host", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            host.SetData("pacote", Path.Combine(pasta, "pacote.zip"));
+            host.DoCallBack(BaixarPacoteIIS);
+            AppDomain.Unload(host);
+
+            Assert.Equal(File.ReadAllBytes(Path.Combine(pacotes, "APP1_2.0.0.zip")), File.ReadAllBytes(Path.Combine(pasta, "pacote.zip")));
+        }
+
+        private static void BaixarPacoteIIS()
+        {
+            ManualResetEvent concluido = new ManualResetEvent(false);
+            Aplicativo aplicativo = new Aplicativo { DownloadCompleted = (s, e) => concluido.Set() };
+            if (aplicativo.IniciarAtualizacaoPacotesIIS(new DadosApp { IdentificacaoProduto = "APP1", VersaoAplicativo = "1.0.0" }, (string)AppDomain.CurrentDomain.GetData("pacote")).Sucesso)
+                concluido.WaitOne(TimeSpan.FromSeconds(30));
         }
     }
 }
