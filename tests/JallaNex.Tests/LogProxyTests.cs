@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using JallaNex;
 using JallaNex.Lib;
 using LogApi;
@@ -9,9 +11,11 @@ using Xunit;
 
 namespace JallaNex.Tests
 {
+    [Serializable]
     public class LogProxyTests : IDisposable
     {
         private readonly string pasta = Path.Combine(Path.GetTempPath(), "jallanex_" + Guid.NewGuid().ToString("N"));
+        private readonly int porta = PortaLivre();
 
         public LogProxyTests()
         {
@@ -23,7 +27,27 @@ namespace JallaNex.Tests
             Directory.Delete(pasta, true);
         }
 
+        private static int PortaLivre()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int porta = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return porta;
+        }
+
+        // Registers from a host program whose app settings name the log API on this test's port: an application
+        // domain whose configuration file holds URL_WEB_API_FENDARIX_LOG.
         private void Registrar()
+        {
+            string config = Path.Combine(pasta, "host.config");
+            File.WriteAllText(config, "<configuration><appSettings><add key=\"URL_WEB_API_FENDARIX_LOG\" value=\"http://127.0.0.1:" + porta + "/api/\" /></appSettings></configuration>");
+            AppDomain host = AppDomain.CreateDomain("host", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            host.DoCallBack(RegistrarNoHost);
+            AppDomain.Unload(host);
+        }
+
+        private void RegistrarNoHost()
         {
             try
             {
@@ -47,7 +71,7 @@ namespace JallaNex.Tests
         public void RegistrarLog_EnviaTipoMensagemEPrioridadeDaExcecaoInterna()
         {
             string registros = Path.Combine(pasta, "registros.txt");
-            using (new LogApiServer(18731, registros))
+            using (new LogApiServer(porta, registros))
                 Registrar();
 
             JObject lote = (JObject)JObject.Parse(File.ReadAllLines(registros).Single())["lote"];
@@ -62,7 +86,7 @@ namespace JallaNex.Tests
         public void RegistrarLog_RecusadoPelaApi_GravaArquivoLocal()
         {
             // The stand-in answers Sucesso=false when it can't store the record (here its file is a folder).
-            using (new LogApiServer(18731, pasta))
+            using (new LogApiServer(porta, pasta))
                 Registrar();
 
             string local = ArquivoLocal();
