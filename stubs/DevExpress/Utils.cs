@@ -5,9 +5,9 @@ using System.Drawing.Drawing2D;
 
 namespace DevExpress.Utils
 {
-    public enum DefaultBoolean { Default, True, False }
+    public enum DefaultBoolean { Default, True }
 
-    public enum Locations { Default, Top, Left }
+    public enum Locations { Default, Top }
 
     public class AppearanceObject
     {

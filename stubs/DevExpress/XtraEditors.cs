@@ -114,9 +114,9 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
+    public enum AutoCompleteType { Default }
 
-    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime }
+    public enum MaskType { None }
 
     public class MaskProperties
     {

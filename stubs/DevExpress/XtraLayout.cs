@@ -11,7 +11,7 @@ using Padding = DevExpress.XtraLayout.Utils.Padding;
 
 namespace DevExpress.XtraLayout
 {
-    public enum SizeConstraintsType { Default, Custom }
+    public enum SizeConstraintsType { Custom }
 
     public class LayoutAppearanceCollection
     {
