@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
+using Atualizador_Peltaria_APP.Forms;
 using Atualizador_Peltaria_APP.Utils;
 using Atualizador_Peltaria_FW.Envio.ConsomeServico;
 using Atualizador_Peltaria_FW.Envio.Parametros;
@@ -70,6 +72,26 @@ namespace Atualizador.Tests
             Assert.Null(fim.Error);
             Assert.Contains("Range: bytes=" + metade + "-", servico.Log.ToString());
             Assert.Equal(pacote, File.ReadAllBytes(destino));
+        }
+
+        [Fact]
+        public void VerificarAtualizacao_na_primeira_verificacao_baixa_descompacta_e_pergunta_se_instala()
+        {
+            servico.Configurar("1.0.0");
+            var pasta = Path.Combine(servico.Pasta, "componente") + "/";
+            var verificar = new VerificarAtualizacao("AP_Conta", pasta, 1, 1, null, new SolicitacaoAplicativo { aplicativoInstalado = AplicativoInstalado.AP_CONTA, versaoAplicativo = "1.0.0" }, "Instalar?");
+            verificar.BuscarAtualizacao();
+
+            // Its first check comes after the interval, in whole minutes.
+            AtualizacaoForm pergunta = null;
+            for (var limite = DateTime.Now.AddSeconds(120); pergunta == null && DateTime.Now < limite; Thread.Sleep(200))
+                try { pergunta = Application.OpenForms.OfType<AtualizacaoForm>().FirstOrDefault(); }
+                catch (InvalidOperationException) { } // the list of open forms changed while it was read
+            verificar.Stop();
+            Assert.NotNull(pergunta);
+            pergunta.BeginInvoke(new Action(pergunta.Close));
+            Assert.Equal(File.ReadAllBytes(servico.Pacote), File.ReadAllBytes(pasta + "AP_Conta.zip"));
+            Assert.True(File.Exists(pasta + "AP_Conta.exe"));
         }
     }
 }

@@ -89,6 +89,26 @@ namespace Atualizador.Tests
             Assert.False(Campo<Control>("btnIniciarDownload").Enabled);
         }
 
+        [Fact]
+        public void Instalar_inicia_pelo_CMD_o_exe_mais_novo_e_recusa_o_que_nao_e()
+        {
+            Directory.CreateDirectory(Statics.pathArquivoAtualizacao);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MeuApp.exe"), Statics.pathArquivoAtualizacao + "AP_Conta.exe");
+            Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/CMD")) + ":" + Environment.GetEnvironmentVariable("PATH"));
+            // The downloaded AP_Conta.exe is 2.0.0: refused where 2.0.0 is installed, started where 1.0.0 is.
+            foreach (var versaoInstalada in new[] { "2.0.0", "1.0.0" })
+            {
+                servico.Configurar(versaoInstalada);
+                var atualizador = new Atualizador_Peltaria();
+                atualizador.Show();
+                atualizador.btnInstalarAplicativo_Click(null, null);
+            }
+
+            var iniciado = Statics.pathArquivoAtualizacao + "iniciado.txt";
+            Esperar(() => File.Exists(iniciado) && File.ReadAllText(iniciado) != "");
+            Assert.Equal(new[] { "MeuApp 2.0.0 iniciado " }, File.ReadAllLines(iniciado));
+        }
+
         public void Dispose()
         {
             fecharMensagens.Dispose();
