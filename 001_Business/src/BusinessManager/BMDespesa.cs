@@ -22,9 +22,9 @@ namespace Business.BusinessManager
         /// <summary>
         /// Returns true when another expense with the same code and table code exists for the same
         /// provider. For version "2_02_03" it compares only against rows of that version. For any
-        /// other version it compares against every row whose version is not "2_02_03". An entity
-        /// with iControleDES of 0 or less always gives false, so a new unsaved expense is never
-        /// reported as a duplicate.
+        /// other version it compares against every row whose version is not "2_02_03". The
+        /// entity's own id is left out of the comparison, so a new unsaved expense is checked too
+        /// and a saved one never matches itself.
         /// </summary>
         public bool GetIsDespesaCadastrada(SOLRAVIK_DES_Despesas entity, int iControlePRT, string sVersaoTISS)
         {
@@ -34,7 +34,7 @@ namespace Business.BusinessManager
             {
                 using (var cx = new FactoryConnection().GetConnection())
                 {
-                    if (entity.iControleDES > 0)
+                    if (entity.iControleDES >= 0)
                     {
                         // Leaving out the entity's own id stops a saved record from matching
                         // itself.
@@ -58,7 +58,7 @@ namespace Business.BusinessManager
                 // than "2_02_03" counts.
                 using (var cx = new FactoryConnection().GetConnection())
                 {
-                    if (entity.iControleDES > 0)
+                    if (entity.iControleDES >= 0)
                     {
                         if (cx.SOLRAVIK_DES_Despesas
                                     .FirstOrDefault(x =>
