@@ -561,6 +561,8 @@ namespace Business.BusinessManager
         {
             using (Conexao db = new FactoryConnection().GetConnection())
             {
+                if (filtrosList == null)
+                    return db.Set<GUIA_LTG_LotesGuias>().ToList();
                 int i = 0;
                 StringBuilder sb = new StringBuilder();
                 object[] values = new object[filtrosList.Count()];
@@ -572,7 +574,7 @@ namespace Business.BusinessManager
                     andorValue = string.Empty;
                     if (!string.IsNullOrEmpty(condicional.Condicional) && i < filtrosList.Count() - 1)
                         andorValue = " " + condicional.Condicional + " ";
-                    else if (condicional.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(condicional.Condicional))
                         andorValue = ")";
 
                     if (condicional.Operador.Equals("=") || condicional.Field.Equals("dDataGeracao"))
