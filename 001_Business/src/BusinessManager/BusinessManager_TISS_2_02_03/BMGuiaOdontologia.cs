@@ -172,8 +172,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_2_02_03
             {
                 var cont = 0;
                 StringBuilder sb = new StringBuilder();
-                // The filter list is dereferenced here, so a null argument throws even though it
-                // is the default value.
+                // A null filter list is treated as an empty one.
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 var valores = new object[filtrosList.Count()];
                 IQueryable<GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00> query = conn.Set<GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00>().AsQueryable();
                 string condicional = string.Empty;
@@ -204,8 +204,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_2_02_03
                     }
                     cont++;
                 }
-                // An empty filter list gives an empty predicate string.
-                return query.Where(sb.ToString(), valores).ToList();
+                // An empty filter list gives an empty predicate string, so all rows are returned.
+                return sb.Length == 0 ? query.ToList() : query.Where(sb.ToString(), valores).ToList();
             }
         }
     }
