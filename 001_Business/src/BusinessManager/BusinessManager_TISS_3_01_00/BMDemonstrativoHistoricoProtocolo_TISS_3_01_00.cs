@@ -176,20 +176,19 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 // level and a status other than "7".
                 if (imprimirTodasGuias == 0)
                 {
-                    // GroupBy runs in memory after ToList. FirstOrDefault keeps the first row per
-                    // protocol in the order the database returned it, which is not necessarily the
-                    // latest history entry.
+                    // GroupBy runs in memory after ToList. Each protocol keeps its row with the
+                    // highest iControleHistoricoProtocolo, which is its latest history entry.
                     lisHisProtocolo =
-                        query.Where(x => x.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                        query.Where(x => x.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
                 }
                 else if (imprimirTodasGuias == 1)
                 {
-                    lisHisProtocolo = query.Where(t => !string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) || t.DEMA_Protocolos.DEMA_Guias.Any(tmp => tmp.DEMA_GuiasGlosas.Count > 0) || t.DEMA_Protocolos.DEMA_Guias.Any(proc => proc.DEMA_GuiasProcedimentos.Any(pg => pg.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                    lisHisProtocolo = query.Where(t => !string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) || t.DEMA_Protocolos.DEMA_Guias.Any(tmp => tmp.DEMA_GuiasGlosas.Count > 0) || t.DEMA_Protocolos.DEMA_Guias.Any(proc => proc.DEMA_GuiasProcedimentos.Any(pg => pg.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
                 }
                 else
                 {
                     lisHisProtocolo =
-                        query.Where(t => !t.sSituacaoProtocolo.Equals("7", StringComparison.InvariantCultureIgnoreCase) && t.DEM_Demonstrativos.sVersaoTISS == versaoTISS && string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasGlosas.Count > 0) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasProcedimentos.Any(pro => pro.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                        query.Where(t => !t.sSituacaoProtocolo.Equals("7", StringComparison.InvariantCultureIgnoreCase) && t.DEM_Demonstrativos.sVersaoTISS == versaoTISS && string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasGlosas.Count > 0) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasProcedimentos.Any(pro => pro.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
                 }
             }
 
@@ -263,16 +262,15 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                     his.Historico.ForEach(delegate(DEMA_HistoricosProtocolos his_child)
                     {
-                        // Each child is filled from the parent's keys (his), not its own. Every
-                        // history entry therefore carries the parent's statement, agreement,
-                        // protocol and guides.
+                        // Each child is filled with its own statement and agreement. Protocol and
+                        // guides come from the parent's keys, which share the same protocol.
                         his_child.DEM_Demonstrativos =
                             db.DEM_Demonstrativos.FirstOrDefault(
-                                t => t.iControleDemonstrativo == his.iControleDemonstrativo);
+                                t => t.iControleDemonstrativo == his_child.iControleDemonstrativo);
 
                         his_child.DEM_Demonstrativos.DEM_Convenios =
                             db.DEM_Convenios.Where(
-                                    t => t.iControleConvenio == his.DEM_Demonstrativos.iControleConvenio)
+                                    t => t.iControleConvenio == his_child.DEM_Demonstrativos.iControleConvenio)
                                 .FirstOrDefault();
 
                         // The check uses the parent's status, so children of a "7" parent keep the
@@ -293,7 +291,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                     db.DEMA_GuiasGlosas.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
 
                                 guia.DEMA_GuiasProcedimentos =
-                                    db.DEMA_GuiasProcedimentos.Where(t => t.iControleGuia == guia.iControleGuia)
+                                    db.DEMA_GuiasProcedimentos.AsNoTracking().Where(t => t.iControleGuia == guia.iControleGuia)
                                         .ToList();
 
                                 foreach (var proc in guia.DEMA_GuiasProcedimentos)
@@ -343,7 +341,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 // sVersaoTISS is filtered twice. The second Where does not change the result.
                 lisHisProtocolo =
-                    db.DEMA_HistoricosProtocolos.Include(t => t.DEM_Demonstrativos).Where(t => t.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).Where(x => x.DEM_Demonstrativos.DEM_Convenios.iControleCNV_PELTARIA == codPrestador && x.dDataCadastro >= dataInicial && x.dDataCadastro <= dataFinal).Where(x => x.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                    db.DEMA_HistoricosProtocolos.Include(t => t.DEM_Demonstrativos).Where(t => t.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).Where(x => x.DEM_Demonstrativos.DEM_Convenios.iControleCNV_PELTARIA == codPrestador && x.dDataCadastro >= dataInicial && x.dDataCadastro <= dataFinal).Where(x => x.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
 
             }
 
@@ -408,16 +406,16 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 if (imprimirTodasGuias == 0)
                 {
                     lisHisProtocolo =
-                        query.Where(x => x.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                        query.Where(x => x.DEM_Demonstrativos.sVersaoTISS.Equals(versaoTISS)).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
                 }
                 else if (imprimirTodasGuias == 1)
                 {
-                    lisHisProtocolo = query.Where(t => !string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) || t.DEMA_Protocolos.DEMA_Guias.Any(tmp => tmp.DEMA_GuiasGlosas.Count > 0) || t.DEMA_Protocolos.DEMA_Guias.Any(proc => proc.DEMA_GuiasProcedimentos.Any(pg => pg.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                    lisHisProtocolo = query.Where(t => !string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) || t.DEMA_Protocolos.DEMA_Guias.Any(tmp => tmp.DEMA_GuiasGlosas.Count > 0) || t.DEMA_Protocolos.DEMA_Guias.Any(proc => proc.DEMA_GuiasProcedimentos.Any(pg => pg.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
                 }
                 else
                 {
                     lisHisProtocolo =
-                        query.Where(t => !t.sSituacaoProtocolo.Equals("7", StringComparison.InvariantCultureIgnoreCase) && t.DEM_Demonstrativos.sVersaoTISS == versaoTISS && string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasGlosas.Count > 0) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasProcedimentos.Any(pro => pro.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.FirstOrDefault()).ToList();
+                        query.Where(t => !t.sSituacaoProtocolo.Equals("7", StringComparison.InvariantCultureIgnoreCase) && t.DEM_Demonstrativos.sVersaoTISS == versaoTISS && string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasGlosas.Count > 0) && !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasProcedimentos.Any(pro => pro.DEMA_ProcedimentosGlosas.Count > 0))).ToList().GroupBy(x => x.iControleProtocolo).Select(t => t.OrderByDescending(x => x.iControleHistoricoProtocolo).FirstOrDefault()).ToList();
                 }
             }
 
@@ -480,11 +478,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
                             his_child.DEM_Demonstrativos =
                                 db.DEM_Demonstrativos.FirstOrDefault(
-                                    t => t.iControleDemonstrativo == his.iControleDemonstrativo);
+                                    t => t.iControleDemonstrativo == his_child.iControleDemonstrativo);
 
                             his_child.DEM_Demonstrativos.DEM_Convenios =
                                 db.DEM_Convenios.Where(
-                                        t => t.iControleConvenio == his.DEM_Demonstrativos.iControleConvenio)
+                                        t => t.iControleConvenio == his_child.DEM_Demonstrativos.iControleConvenio)
                                     .FirstOrDefault();
 
                             if (his.sSituacaoProtocolo != "7")
@@ -503,7 +501,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                         db.DEMA_GuiasGlosas.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
 
                                     guia.DEMA_GuiasProcedimentos =
-                                        db.DEMA_GuiasProcedimentos.Where(t => t.iControleGuia == guia.iControleGuia)
+                                        db.DEMA_GuiasProcedimentos.AsNoTracking().Where(t => t.iControleGuia == guia.iControleGuia)
                                             .ToList();
 
                                     foreach (var proc in guia.DEMA_GuiasProcedimentos)
@@ -689,9 +687,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
 
 
-                            // Keeps only procedures with denials. In this branch, guides with no
-                            // procedure denial end up with an empty procedure list.
-                            guia.DEMA_GuiasProcedimentos = guia.DEMA_GuiasProcedimentos.Where(x => x.DEMA_ProcedimentosGlosas.Count > 0).ToList();
+                            // Keeps only procedures without denials.
+                            guia.DEMA_GuiasProcedimentos = guia.DEMA_GuiasProcedimentos.Where(x => x.DEMA_ProcedimentosGlosas.Count == 0).ToList();
 
 
                             foreach (var proc in guia.DEMA_GuiasProcedimentos)
