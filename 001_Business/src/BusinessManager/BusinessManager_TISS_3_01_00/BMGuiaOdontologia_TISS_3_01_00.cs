@@ -176,7 +176,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
 
                     foreach (GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia in guias)
@@ -424,7 +424,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 foreach (GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00 dentes in _guia.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00)
                 {
-                    if (dentes.iControleGO != 0)
+                    if (dentes.iControleDNT != 0)
                     {
                         dentes.GUIA_GO_GuiaOdontologia_TISS_3_02_00 = null;
                         bmTemp.Update(dentes);
@@ -485,7 +485,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     {
                         concat = " " + _filtro.Condicional + " ";
                     }
-                    else if (_filtro.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(_filtro.Condicional))
                     {
                         concat = ")";
                     }
