@@ -64,13 +64,18 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 int _iContadorFiltros = 0;
                 var query = new StringBuilder();
-                var values = new object[filtrosList.Count()];
+                var values = new object[filtrosList == null ? 0 : filtrosList.Count()];
                 var result = _context.Set<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>()
                                             .Include(t => t.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00)
                                             .Include(c => c.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00)
                                             .Include(d => d.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00
                                                           .Select(p => p.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00))
                                             .AsQueryable();
+
+                if (filtrosList == null)
+                {
+                    return result.ToList();
+                }
 
 
                 var sCondicional = string.Empty;
@@ -83,7 +88,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     {
                         sCondicional = " " + item.Condicional + " ";
                     }
-                    else if (item.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(item.Condicional))
                     {
                         sCondicional = ")";
                     }
@@ -564,6 +569,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     foreach (var guia in lstGuiasProcedimentoPrincipal)
                     {
                         guia.iControlePRT = prestador.iControlePRT;
+                        _bEliminado = false;
 
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
