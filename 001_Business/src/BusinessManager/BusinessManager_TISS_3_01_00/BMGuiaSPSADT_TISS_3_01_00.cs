@@ -273,7 +273,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             equipe.sCodConselhoProfissional = ConselhoProfissional.GetLista().Where(t => t.Codigo == equipe.sCodConselhoProfissional).FirstOrDefault().Termo;
                         }
                     }
-                    else if (equipe.sCodConselhoProfissional.Substring(0, 1) == "0")
+                    else if (!String.IsNullOrEmpty(equipe.sCodConselhoProfissional) && equipe.sCodConselhoProfissional.Substring(0, 1) == "0")
                     {
                     }
                     else if (r.sVersaoTISS == "4_01_00")
@@ -483,7 +483,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     {
                         condicao = " " + filter.Condicional + " ";
                     }
-                    else if (filter.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(filter.Condicional))
                     {
                         condicao = ")";
                     }
@@ -739,6 +739,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         if (validaDelLote && Lote != null)
                         {
                             _BMLote.Delete(Lote);
+                            validaDelLote = false;
                         }
                     }
 
