@@ -185,8 +185,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sCodigoTabela = item.sCodigoTabela;
                 _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sCodigoTecnicaUtilizada = item.sCodigoTecnicaUtilizada;
                 _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sCodigoViaAcesso = item.sCodigoViaAcesso;
-                // Descriptions are cut to 150 characters; a null description throws here.
-                _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sDescricaoProcedimento = item.sDescricaoProcedimento.Length > 150 ? item.sDescricaoProcedimento.Substring(0, 150) : item.sDescricaoProcedimento;
+                // Descriptions are cut to 150 characters; a null description is copied as null.
+                _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sDescricaoProcedimento = item.sDescricaoProcedimento != null && item.sDescricaoProcedimento.Length > 150 ? item.sDescricaoProcedimento.Substring(0, 150) : item.sDescricaoProcedimento;
                 _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sHoraFinalProcedimento = item.sHoraFinalProcedimento;
                 _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.sHoraInicioProcedimento = item.sHoraInicioProcedimento;
                 _GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.iSequencialItem = item.iSequencialItem;
