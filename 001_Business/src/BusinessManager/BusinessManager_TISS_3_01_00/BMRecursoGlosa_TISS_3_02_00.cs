@@ -126,10 +126,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         #region Guias Completas
 
                         var guiasCompletasExc = new List<RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00>();
-                        // These new rows are gathered from every incoming guide, not only the one
-                        // matching recursoGuiaDB, and they are attached to recursoGuiaDB on each
-                        // pass of the outer loop.
-                        var guiasCompletasNovas = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.SelectMany(c => c.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Where(t => t.iControleGuiaCompleta == 0)).ToList();
+                        // These new rows are gathered only from the incoming guide matching
+                        // recursoGuiaDB, and they are attached to recursoGuiaDB.
+                        var guiasCompletasNovas = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.Where(c => c.iControleGuia == recursoGuiaDB.iControleGuia).SelectMany(c => c.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Where(t => t.iControleGuiaCompleta == 0)).ToList();
                         foreach (var guiaCompletaDb in recursoGuiaDB.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00)
                         {
                             // Matches by iControleGuiaCompleta across all incoming guides, so a
@@ -171,7 +170,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                         #region Guias Procedimentos
                         var guiasProcedimentosExc = new List<RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00>();
-                        var guiasProcedimentosNovas = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.SelectMany(c => c.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Where(t => t.iControleProcedimento == 0)).ToList();
+                        var guiasProcedimentosNovas = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.Where(c => c.iControleGuia == recursoGuiaDB.iControleGuia).SelectMany(c => c.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Where(t => t.iControleProcedimento == 0)).ToList();
                         
                         foreach (var procedimentoDb in recursoGuiaDB.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00)
                         {
