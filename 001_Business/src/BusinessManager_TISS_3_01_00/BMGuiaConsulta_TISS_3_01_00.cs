@@ -206,16 +206,16 @@ namespace Business.BusinessManager_TISS_3_01_00
                         condicional =  " " + filtro.Condicional + " ";
                     }
                     else
-                    if (filtro.Condicional.ToString().Equals(")"))
+                    if (")".Equals(filtro.Condicional))
                     {
                         condicional =  ")";
                     }
 
-                    // Equality and the registration date compare against the typed value. Any
-                    // other operator is called as a method with the value turned into a string.
+                    // Comparison symbols and the registration date compare against the typed value.
+                    // A named operator is called as a method with the value turned into a string.
                     // For example, Field "sNomeBeneficiario", Operador "Contains" and Valor "ANA"
                     // give "sNomeBeneficiario.Contains(@0)".
-                    if (filtro.Operador.Equals("=") || filtro.Field.Equals("dDataCadastroGuia"))
+                    if (filtro.Operador.Equals("=") || filtro.Field.Equals("dDataCadastroGuia") || !Regex.IsMatch(filtro.Operador, @"^[A-Za-z_][A-Za-z0-9_]*$"))
                     {
                         sbQuery.Append(filtro.Field + filtro.Operador + "@" + (i).ToString() + condicional);
                         sVariaveis[i] = filtro.Valor;
@@ -382,6 +382,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                         if (flagDel && lote != null)
                         {
                             excLoteGuiaBM.Delete(lote);
+                            flagDel = false;
                         }
                         
                     }
