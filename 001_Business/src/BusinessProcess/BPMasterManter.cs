@@ -237,14 +237,14 @@ namespace Business.BusinessProcess
         {
             // Expenses are queried straight from the context instead of through paging. When the
             // version is "2_02_03" only rows with that exact version match. For any other version,
-            // rows whose version differs from the one given match.
+            // rows whose version is not "2_02_03" match.
             if (typeof(T) == typeof(SOLRAVIK_DES_Despesas))
             {
                 bool isPrv300acima = sVersaoTISS != "2_02_03";
                 using (var dbC = new FactoryConnection().GetConnection())
                 {
                     IQueryable<SOLRAVIK_DES_Despesas> iq = isPrv300acima ?
-                        dbC.SOLRAVIK_DES_Despesas.Where(t => t.iControlePRT == iControle && !t.sVersaoTISS.Equals(sVersaoTISS))
+                        dbC.SOLRAVIK_DES_Despesas.Where(t => t.iControlePRT == iControle && !t.sVersaoTISS.Equals("2_02_03"))
                         : dbC.SOLRAVIK_DES_Despesas.Where(t => t.iControlePRT == iControle && t.sVersaoTISS.Equals(sVersaoTISS));
                     
                     // The last row is taken by sorting on _DefaultOrderby and skipping Count - 1.
