@@ -38,6 +38,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (Conexao bdcGuia = new FactoryConnection().GetConnection())
             {
+                if (filtrosList == null)
+                    return bdcGuia.Set<GUIA_GCS_GuiaConsulta>().ToList();
                 int i = 0;
                 StringBuilder sb = new StringBuilder();
                 object[] queryPart = new object[filtrosList.Count()];
@@ -275,7 +277,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                             listaLotesMigracao = _RI.GeraLoteMigracao(lotes, prestador, sRegistroANS, "" + "GUIA DE CONSULTA" + "", "iControleGCS");
                     }
                     catch (Exception)
-                    { }
+                    { throw; }
 
 
                     foreach (GUIA_GCS_GuiaConsulta guia in guias)
@@ -309,7 +311,11 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         }
                         _bm.Update(guia);
                         if (removerLote && loteOrigem != null)
+                        {
                             bmLotes.Delete(loteOrigem);
+                            removerLote = false;
+                            loteOrigem = null;
+                        }
                     }
 
                     if (listaLotesMigracao != null && listaLotesMigracao.Count > 0)
