@@ -430,8 +430,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         /// <param name="icontrolePRT">Controle do prestador</param>
         public void AtualizacaoGuias(string sRegistroANS, string sNumeroDocumento, int icontrolePRT)
         {
-            // LteVazio is never reset during the call. Once set, every later form update in the
-            // loop is followed by deletion of the current lteExistente.
+            // LteVazio is set when the current lteExistente has no forms left, and is reset once
+            // that lot is deleted after the form update.
             bool LteVazio = false;
             GUIA_LTG_LotesGuias lteExistente = null;
             BMLotes bmLotes = new BMLotes();
@@ -533,6 +533,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         if (LteVazio && lteExistente != null)
                         {
                             bmLotes.Delete(lteExistente);
+                            LteVazio = false;
                         }
 
                     }
