@@ -256,6 +256,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (Conexao conn = new FactoryConnection().GetConnection())
             {
+                if (filtrosList == null)
+                    return conn.Set<GUIA_GO_GuiaOdontologia>().ToList();
                 int index = 0;
                 StringBuilder _where = new StringBuilder();
 
@@ -272,7 +274,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     {
                         _aux = " " + item.Condicional + " ";
                     }
-                    else if (item.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(item.Condicional))
                     {
                         _aux = ")";
                     }
