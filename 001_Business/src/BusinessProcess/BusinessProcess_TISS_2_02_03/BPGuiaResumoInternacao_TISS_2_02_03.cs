@@ -571,7 +571,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     {
                         condicional = " " + filter.Condicional + " ";
                     }
-                    else if ((filter.Condicional.ToString()).Equals(")"))
+                    else if (")".Equals(filter.Condicional))
                     {
                         condicional = ")";
                     }
@@ -647,6 +647,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     foreach (var guia in listaDeGuias)
