@@ -731,6 +731,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 StringBuilder filtro = new StringBuilder();
                 // There is one parameter slot per filter, so @n always matches that filter's index
                 // in filtroDin.
+                if (filtrosList == null)
+                    return conn.Set<GUIA_GSD_GuiaSADT>().ToList();
                 object[] filtroDin = new object[filtrosList.Count()];
                 var result = conn.Set<GUIA_GSD_GuiaSADT>().AsQueryable();
                 string cond = string.Empty;
@@ -745,7 +747,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                             throw new ArgumentException("Condicional de filtro inválido: " + item.Condicional);
                         cond = " " + item.Condicional + " ";
                     }
-                    else if (item.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(item.Condicional))
                     {
                         cond = ")";
                     }
@@ -876,7 +878,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         }
 
                     }
-                    catch (Exception) { }
+                    catch (Exception) { throw; }
 
                     foreach (var guia in guias)
                     {
