@@ -43,13 +43,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// Passes the manager's query back to the caller with no local materialisation.
+        /// Runs the manager's query and returns its results as an in-memory query.
         /// </summary>
         public IQueryable<DEMP_PagamentosPorData> Find(Expression<Func<DEMP_PagamentosPorData, bool>> expression)
         {
             using (BMDemonstrativoPagamentosPorData_TISS_3_01_00 _bmDemonstrativoPagamentosPorData_TISS_3_01_00 = new BMDemonstrativoPagamentosPorData_TISS_3_01_00())
             {
-                return _bmDemonstrativoPagamentosPorData_TISS_3_01_00.Find(expression);
+                return _bmDemonstrativoPagamentosPorData_TISS_3_01_00.Find(expression).ToList().AsQueryable();
             }
         }
 
