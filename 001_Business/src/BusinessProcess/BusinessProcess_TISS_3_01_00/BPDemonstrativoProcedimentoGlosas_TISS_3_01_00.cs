@@ -35,14 +35,14 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
 
         /// <summary>
-        /// The query is deferred and runs after the manager is disposed. Use List(expression) when
+        /// The results are loaded before the manager is disposed. Use List(expression) when
         /// the results must be materialized.
         /// </summary>
         public IQueryable<DEMA_ProcedimentosGlosas> Find(Expression<Func<DEMA_ProcedimentosGlosas, bool>> expression)
         {
             using (BMDemonstrativoProcedimentosGlosas_TISS_3_01_00 gvBMDemonstrativoProcedimentosGlosas_TISS_3_01_00 = new BMDemonstrativoProcedimentosGlosas_TISS_3_01_00())
             {
-                return gvBMDemonstrativoProcedimentosGlosas_TISS_3_01_00.Find(expression);
+                return gvBMDemonstrativoProcedimentosGlosas_TISS_3_01_00.Find(expression).ToList().AsQueryable();
             }
         }
 
