@@ -40,15 +40,15 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
 
         /// <summary>
-        /// The IQueryable outlives the manager that built it, because it only runs when enumerated.
-        /// Enumerating after return can hit a disposed context. Use List(expression) for loaded
+        /// The rows are loaded while the manager that built the query is still open.
+        /// The returned IQueryable can be enumerated after return. Use List(expression) for loaded
         /// results.
         /// </summary>
         public IQueryable<DEMA_GuiasProcedimentos> Find(Expression<Func<DEMA_GuiasProcedimentos, bool>> expression)
         {
             using (BMDemonstrativoProcedimentos_TISS_3_01_00 gvBMDemonstrativoProcedimentos_TISS_3_01_00 = new BMDemonstrativoProcedimentos_TISS_3_01_00())
             {
-                return gvBMDemonstrativoProcedimentos_TISS_3_01_00.Find(expression);
+                return gvBMDemonstrativoProcedimentos_TISS_3_01_00.Find(expression).ToList().AsQueryable();
             }
         }
 
