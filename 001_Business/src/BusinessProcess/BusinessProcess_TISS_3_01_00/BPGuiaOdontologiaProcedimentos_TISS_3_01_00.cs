@@ -21,13 +21,16 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
         /// <summary>
         /// Returns the batch number of the form whose iControleGO equals ID. A null result means
-        /// the form has not been placed in a batch yet.
+        /// the form has not been placed in a batch yet; a missing form throws MSG01.
         /// </summary>
         public int? HasNumLote(int ID)
         {
             using (BMGuiaOdontologia _bmGuiaOdontologia = new BMGuiaOdontologia())
             {
-                return _bmGuiaOdontologia.FindBy(t => t.iControleGO == ID).iNumeroLote;
+                var guia = _bmGuiaOdontologia.FindBy(t => t.iControleGO == ID);
+                if (guia != null)
+                    return guia.iNumeroLote;
+                throw new ExceptionTratada(Library._RI.Mensagem("MSG01"));
             }
         }
 
