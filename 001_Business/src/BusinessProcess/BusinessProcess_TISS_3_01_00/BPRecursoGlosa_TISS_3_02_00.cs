@@ -33,7 +33,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         {
             using (var bm = new BMRecursoGlosa_TISS_3_02_00())
             {
-                return bm.Find(expression);
+                return bm.Find(expression).ToList().AsQueryable();
             }
         }
 
