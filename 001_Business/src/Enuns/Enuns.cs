@@ -17,7 +17,8 @@ namespace Business.Enuns
         /// <returns></returns>
         public static string ToDisplayName(this Enum enumerado)
         {
-            object[] attributes = enumerado.GetType().GetCustomAttributes(typeof(DisplayNameAttribute), true);
+            var campo = enumerado.GetType().GetField(enumerado.ToString());
+            object[] attributes = campo != null ? campo.GetCustomAttributes(typeof(DisplayNameAttribute), true) : new object[0];
             return attributes.FirstOrDefault() is DisplayNameAttribute ? (attributes.FirstOrDefault() as DisplayNameAttribute).DisplayName : String.Empty;
         }
     }
