@@ -121,7 +121,7 @@ namespace System
         {
             try
             {
-                return tipo.GetMethods().FirstOrDefault(x => x.Name == "Parse").Invoke(null, new object[] { value });
+                return (Nullable.GetUnderlyingType(tipo) ?? tipo).GetMethods().FirstOrDefault(x => x.Name == "Parse").Invoke(null, new object[] { value });
             }
             catch
             {
@@ -245,7 +245,7 @@ namespace System
 
             // Column types mirror property types, so values added below must match those types in
             // the same property order.
-            consideredData.GetType().GetProperties().ToList().ForEach(x => dt.Columns.Add(x.Name, x.PropertyType));
+            consideredData.GetType().GetProperties().ToList().ForEach(x => dt.Columns.Add(x.Name, Nullable.GetUnderlyingType(x.PropertyType) ?? x.PropertyType));
 
             lista.ForEach(data =>
             {
