@@ -138,14 +138,15 @@ namespace FENTETIA.Fendarix.Comuns.Abstract
         return
           procedimentos.Cast<object>().Any(
             p =>
+              Math.Abs(
               (short) p.GetType().GetProperty("QuantidadeExecutada").GetValue(
                 p, null) *
               (decimal) p.GetType().GetProperty("ValorUnitario").GetValue(
                 p, null) *
               (decimal) p.GetType().GetProperty("ReducaoAcrescimo").GetValue(
-                p, null) !=
+                p, null) -
               (decimal) p.GetType().GetProperty("ValorTotal").GetValue(p
-                , null));
+                , null)) > 0.005m);
       }
       // Other guide types report false here, while the expense check below reports null for them.
       return false;
