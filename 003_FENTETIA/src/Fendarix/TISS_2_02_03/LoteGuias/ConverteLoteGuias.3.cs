@@ -361,6 +361,7 @@ namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
                     // ValorTotalOPM set, an empty item array is sent alongside the total.
                     if (guiaResumoInternacao.Opm?.Count > 0 || guiaResumoInternacao.ValorTotalOPM != null)
                     {
+                        guia.OPMUtilizadas = new ct_OPMUtilizada();
                         var opms = new List<ct_OPMUtilizadaIdentificacaoOPM>();
                         if (guiaResumoInternacao.Opm != null)
                         {
