@@ -238,9 +238,8 @@ namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
                 switch (lote.TipoGuias)
                 {
                     case EnumTipoGuia.GuiaConsulta:
-                        // When the per-type conversion fails, its error sits in erroTiss, but
-                        // execution still reaches the hash step, which overwrites erroTiss with
-                        // the serialization result and may throw on a null mensagemTiss.
+                        // When the per-type conversion fails, its error sits in erroTiss and is
+                        // returned before the hash step.
                         retorno = Converter(lote.GuiasConsulta, lote.Cabecalho, lote.NumeroLote.ToString(), out mensagemTiss, out erroTiss);
                         break;
                     case EnumTipoGuia.GuiaSPSADT:
@@ -253,6 +252,8 @@ namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
                         retorno = Converter(lote.GuiasHonorarioIndividual, lote.Cabecalho, lote.NumeroLote.ToString(), out mensagemTiss, out erroTiss);
                         break;
                 }
+                if (!retorno && erroTiss != null)
+                    return false;
                 #region hash
                 // The hash is computed over the message as serialized before the epilogue is
                 // attached, so the epilogue never contributes to its own hash; moving the epilogue
