@@ -231,6 +231,7 @@ namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
                     // after this point.
                     if (!string.IsNullOrWhiteSpace(guiaSPSADT.NomeTabela))
                     {
+                        M.ct_diagnosticoAtendimento diagnosticoOriginal = guia.diagnosticoAtendimento;
                         guia.diagnosticoAtendimento = new M.ct_diagnosticoAtendimento();
                         guia.diagnosticoAtendimento.CID = new M.ct_diagnostico();
                         // ParseEnum receives the message and a path string along with the text
@@ -251,12 +252,13 @@ namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
                             guia.diagnosticoAtendimento.tempoReferidoEvolucaoDoenca.unidadeTempo = Util.ParseEnum<M.st_unidadeTempo>(guia, "diagnosticoAtendimento.tempoReferidoEvolucaoDoenca.unidadeTempo", guiaSPSADT.UnidadeTempo);
                         }
                         // The diagnosis object was just replaced, so indicadorAcidenteSpecified is
-                        // read from the new object, not from the incoming one, and
-                        // IndicadorAcidente is set only if that new object reports it as
-                        // specified.
-                        if (guia.diagnosticoAtendimento.indicadorAcidenteSpecified)
+                        // read from the incoming object, and the indicator is copied both to
+                        // IndicadorAcidente and to the new object when it is specified.
+                        if (diagnosticoOriginal.indicadorAcidenteSpecified)
                         {
-                            guiaSPSADT.IndicadorAcidente = Util.ReplaceItem(guia.diagnosticoAtendimento.indicadorAcidente);
+                            guiaSPSADT.IndicadorAcidente = Util.ReplaceItem(diagnosticoOriginal.indicadorAcidente);
+                            guia.diagnosticoAtendimento.indicadorAcidente = diagnosticoOriginal.indicadorAcidente;
+                            guia.diagnosticoAtendimento.indicadorAcidenteSpecified = true;
                         }
                     }
 
