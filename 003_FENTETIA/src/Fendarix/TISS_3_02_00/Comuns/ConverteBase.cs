@@ -3080,12 +3080,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                         procAutorizado.CodigoProcedimento = procAutorizadoWS.procSolic.codigoProcedimento;
                         procAutorizado.DescricaoProcedimento = procAutorizadoWS.procSolic.descricaoProcedimento;
                         //Dente/Regiao
-                        if (procAutorizadoWS.denteRegiao.Item.GetType() == typeof(dm_dente))
+                        if (procAutorizadoWS.denteRegiao != null && procAutorizadoWS.denteRegiao.Item.GetType() == typeof(dm_dente))
                         {
                             procAutorizado.TipoDenteRegiao = DenteRegiao.CodDente;
                             procAutorizado.DenteRegiao = Util.ReplaceItem((dm_dente)procAutorizadoWS.denteRegiao.Item);
                         }
-                        else
+                        else if (procAutorizadoWS.denteRegiao != null)
                         {//dm_regiao
                             procAutorizado.TipoDenteRegiao = DenteRegiao.CodRegiao;
                             procAutorizado.DenteRegiao = (procAutorizadoWS.denteRegiao.Item).ToString();
