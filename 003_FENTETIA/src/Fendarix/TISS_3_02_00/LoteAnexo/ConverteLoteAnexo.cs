@@ -209,6 +209,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteAnexo
                             servicoAutorizado.MotivosNegativa = new List<MotivoGlosa>();
 
                             // Lista de Motivos da Negativa
+                            if (servicoTiss.motivosNegativa != null)
                             foreach (ct_motivoGlosa motivoTiss in servicoTiss.motivosNegativa)
                                 servicoAutorizado.MotivosNegativa.Add(new MotivoGlosa
                                 {
