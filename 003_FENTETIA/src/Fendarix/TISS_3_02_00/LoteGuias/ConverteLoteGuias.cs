@@ -1970,9 +1970,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
                     odonto.NomeTitular = guiaOdontoTiss.nomeTitular;
                     odonto.NomeProfSolic = guiaOdontoTiss.dadosProfissionaisResponsaveis.nomeProfSolic;
                     odonto.CroSolic = guiaOdontoTiss.dadosProfissionaisResponsaveis.croSolic;
-                    // The UF is copied without checking ufSolicSpecified, so an unset value comes
-                    // back as the enum default rather than null.
-                    odonto.UfSolic = Util.ReplaceItem(guiaOdontoTiss.dadosProfissionaisResponsaveis.ufSolic);
+                    // The UF is copied only when ufSolicSpecified is set, so an unset value stays
+                    // null.
+                    if (guiaOdontoTiss.dadosProfissionaisResponsaveis.ufSolicSpecified)
+                        odonto.UfSolic = Util.ReplaceItem(guiaOdontoTiss.dadosProfissionaisResponsaveis.ufSolic);
                     
                     if (guiaOdontoTiss.dadosProfissionaisResponsaveis.cbosSolicSpecified)
                         odonto.CbosSolic = Util.ReplaceItem(guiaOdontoTiss.dadosProfissionaisResponsaveis.cbosSolic);
@@ -1984,7 +1985,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
                     odonto.CnesExec = guiaOdontoTiss.dadosProfissionaisResponsaveis.cnesExec;
                     odonto.NomeProfExec2 = guiaOdontoTiss.dadosProfissionaisResponsaveis.nomeProfExec2;
                     odonto.CroExec2 = guiaOdontoTiss.dadosProfissionaisResponsaveis.croExec2;
-                    odonto.UfExec2 = Util.ReplaceItem(guiaOdontoTiss.dadosProfissionaisResponsaveis.ufExec2);
+                    if (guiaOdontoTiss.dadosProfissionaisResponsaveis.ufExec2Specified)
+                        odonto.UfExec2 = Util.ReplaceItem(guiaOdontoTiss.dadosProfissionaisResponsaveis.ufExec2);
                     odonto.CbosExec2 = Util.ReplaceItem(guiaOdontoTiss.dadosProfissionaisResponsaveis.cbosExec2);
 
                     odonto.ProcedimentosExecutados = new List<ProcedimentoExecutadoGuiasOdonto>();
