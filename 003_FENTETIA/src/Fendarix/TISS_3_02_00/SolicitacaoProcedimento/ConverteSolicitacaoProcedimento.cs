@@ -1151,8 +1151,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento
                 }
                 prorrogacao.Observacao = odontoSolicitacaoGuia.observacao;
 
-                // The initial-situation annex is copied only when present. The loop below expects
-                // situacaoClinica to be non-null.
+                // The initial-situation annex is copied only when present. The loop below runs
+                // only when situacaoClinica is present.
                 if (odontoSolicitacaoGuia.odontoInicial != null)
                 {
                     prorrogacao.OdontoInicial = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.OdontoInicial();
@@ -1163,6 +1163,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento
                     prorrogacao.OdontoInicial.NomeBeneficiario = odontoSolicitacaoGuia.odontoInicial.nomeBeneficiario;
                     prorrogacao.OdontoInicial.NumeroCarteira = odontoSolicitacaoGuia.odontoInicial.numeroCarteira;
                     prorrogacao.OdontoInicial.Dentes = new List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dente>();
+                    if (odontoSolicitacaoGuia.odontoInicial.ct_situacaoInicial.situacaoClinica != null)
                     foreach (var dente in odontoSolicitacaoGuia.odontoInicial.ct_situacaoInicial.situacaoClinica)
                     {
                         var d = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dente();
