@@ -620,7 +620,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa
         /// Builds the schema dental receipt from the model. The same enum-parsing and single-item
         /// rules apply as for the medical receipt.
         /// </summary>
-        protected bool Converter(sReciboGlosaOdonto reciboGlosaOdonto, out tReciboGlosaOdonto reciboGlosaOdontoTiss, sErroTiss erroTiss)
+        protected bool Converter(sReciboGlosaOdonto reciboGlosaOdonto, out tReciboGlosaOdonto reciboGlosaOdontoTiss, out sErroTiss erroTiss)
         {
             erroTiss = null;
             reciboGlosaOdontoTiss = new tReciboGlosaOdonto();
@@ -725,7 +725,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa
         /// Builds the schema status receipt from the model. The prestador identifier is written
         /// under the choice element that TipoDadosPrestador selects.
         /// </summary>
-        protected bool Converter(sReciboGlosaStatus reciboGlosaStatus, out tReciboGlosaStatus reciboGlosaStatusTiss, sErroTiss erroTiss)
+        protected bool Converter(sReciboGlosaStatus reciboGlosaStatus, out tReciboGlosaStatus reciboGlosaStatusTiss, out sErroTiss erroTiss)
         {
             erroTiss = null;
             reciboGlosaStatusTiss = new tReciboGlosaStatus();
