@@ -235,6 +235,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                             servicoOPME.CodigoRefFabricante = servicoOPMETiss.codigoRefFabricante; 
                             servicoOPME.AutorizacaoFuncionamento = servicoOPMETiss.autorizacaoFuncionamento; 
                             servicoOPME.MotivosNegativa = new List<MotivoGlosa>();
+                            if (servicoOPMETiss.motivosNegativa != null)
                             foreach (ct_motivoGlosa motivoGlosa in servicoOPMETiss.motivosNegativa)
                             {
                                 servicoOPME.MotivosNegativa.Add(new MotivoGlosa()
