@@ -156,13 +156,13 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
 
                             // MotivoGlosa is created only when there is at least one reason, so an
                             // empty list leaves it null. The loop below then runs zero times and
-                            // never touches the null list. glosasProcedimento itself must be
-                            // present, otherwise this dereference throws and the whole list fails.
-                            if (procedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                            // never touches the null list. A missing glosasProcedimento leaves
+                            // MotivoGlosa and ValorGlosaProcedimento unset.
+                            if (procedimento.glosasProcedimento != null && procedimento.glosasProcedimento.motivoGlosa.Count > 0)
                             {
                                 procedimentoSolic.MotivoGlosa = new List<global::FENTETIA.Fendarix.TISS_3_02_01.Comuns.MotivoGlosa>();
                             }
-                            foreach (TISS.TISS_3_02_01.ct_motivoGlosa motivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
+                            if (procedimento.glosasProcedimento != null) foreach (TISS.TISS_3_02_01.ct_motivoGlosa motivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
                             {
                                 procedimentoSolic.MotivoGlosa.Add(new global::FENTETIA.Fendarix.TISS_3_02_01.Comuns.MotivoGlosa()
                                 {
@@ -171,7 +171,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                                 });
                             }
 
-                            procedimentoSolic.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
+                            if (procedimento.glosasProcedimento != null) procedimentoSolic.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
 
                             guiaSolic.ProcedimentosRealizados.Add(procedimentoSolic);
                         }
@@ -248,20 +248,20 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                             procedimentoSolic.DescricaoProcedimento = procedimento.procedimento.descricaoProcedimento;
 
                             // The runtime type of the choice item tells tooth from region.
-                            // Anything that is not dm_dente counts as a region, and a null
-                            // denteRegiao or Item throws.
-                            if (procedimento.denteRegiao.Item.GetType() == typeof(TISS.TISS_3_02_01.dm_dente))
+                            // Anything that is not dm_dente counts as a region, a null denteRegiao
+                            // leaves both fields unset, and a null Item throws.
+                            if (procedimento.denteRegiao != null && procedimento.denteRegiao.Item.GetType() == typeof(TISS.TISS_3_02_01.dm_dente))
                             {
                                 procedimentoSolic.TipoDenteRegiao = DenteRegiao.CodDente;
                             }
-                            else
+                            else if (procedimento.denteRegiao != null)
                             {
                                 procedimentoSolic.TipoDenteRegiao = DenteRegiao.CodRegiao;
                             }
 
                             // The code is stored the same way for both choices. TipoDenteRegiao is
                             // what lets the reverse conversion parse it back into the right enum.
-                            procedimentoSolic.DenteRegiao = Util.ReplaceItem(procedimento.denteRegiao.Item);
+                            if (procedimento.denteRegiao != null) procedimentoSolic.DenteRegiao = Util.ReplaceItem(procedimento.denteRegiao.Item);
                             procedimentoSolic.DenteFace = procedimento.denteFace;
                             // qtdProc travels as text in the message and is held as a short in the
                             // model. The reverse conversion writes it back with ToString.
@@ -274,13 +274,13 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                             procedimentoSolic.DataRealizacao = procedimento.dataRealizacao;
 
                             // Same rule as for medical guides: an empty reason list leaves
-                            // MotivoGlosa null, and a missing glosasProcedimento fails the whole
-                            // list.
-                            if (procedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                            // MotivoGlosa null, and a missing glosasProcedimento leaves both
+                            // glosses fields unset.
+                            if (procedimento.glosasProcedimento != null && procedimento.glosasProcedimento.motivoGlosa.Count > 0)
                             {
                                 procedimentoSolic.MotivoGlosa = new List<global::FENTETIA.Fendarix.TISS_3_02_01.Comuns.MotivoGlosa>();
                             }
-                            foreach (TISS.TISS_3_02_01.ct_motivoGlosa motivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
+                            if (procedimento.glosasProcedimento != null) foreach (TISS.TISS_3_02_01.ct_motivoGlosa motivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
                             {
                                 procedimentoSolic.MotivoGlosa.Add(new global::FENTETIA.Fendarix.TISS_3_02_01.Comuns.MotivoGlosa()
                                 {
@@ -289,7 +289,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                                 });
                             }
 
-                            procedimentoSolic.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
+                            if (procedimento.glosasProcedimento != null) procedimentoSolic.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
 
                             guiaSolic.ProcedimentosRealizados.Add(procedimentoSolic);
                         }
