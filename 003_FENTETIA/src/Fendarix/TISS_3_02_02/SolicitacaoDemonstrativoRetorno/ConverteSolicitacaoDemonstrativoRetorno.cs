@@ -483,8 +483,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno
                     analiseConta.CNES = demonstrativoConta.dadosPrestador.CNES;
 
                     // A missing or empty dadosConta leaves DadosProtocolo null, not as an empty
-                    // list. The converter going the other way does not accept a null
-                    // DadosProtocolo.
+                    // list. The converter going the other way treats a null DadosProtocolo as
+                    // having no protocols.
                     if (demonstrativoConta.dadosConta != null
                         && demonstrativoConta.dadosConta.Count > 0)
                     {
@@ -1424,10 +1424,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno
                     demonstrativoWS.dadosPrestador.CNES = demonstrativo.CNES;
 
                     demonstrativoWS.dadosConta = new List<tisss_3_02_02_padrao.ctm_demonstrativoAnaliseContaDadosProtocolo>();
-                    // DadosProtocolo must not be null. The incoming converter leaves it null when
-                    // the message had no protocols, so converting such an object back out throws
-                    // and fails.
-                    foreach (fendarixComuns.DadoProtocolo dadoProtocolo in demonstrativo.DadosProtocolo)
+                    // The incoming converter leaves DadosProtocolo null when the message had no
+                    // protocols. A null list is converted as having no protocols.
+                    foreach (fendarixComuns.DadoProtocolo dadoProtocolo in demonstrativo.DadosProtocolo ?? new List<fendarixComuns.DadoProtocolo>())
                     {
                         tisss_3_02_02_padrao.ctm_demonstrativoAnaliseContaDadosProtocolo dadoProtocoloWS = new tisss_3_02_02_padrao.ctm_demonstrativoAnaliseContaDadosProtocolo();
                         dadoProtocoloWS.numeroLotePrestador = dadoProtocolo.NumeroLotePrestador;
