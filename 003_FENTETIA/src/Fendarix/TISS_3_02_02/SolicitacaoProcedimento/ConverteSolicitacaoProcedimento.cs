@@ -1094,7 +1094,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento
           prorrogacao.OdontoInicial.NomeBeneficiario = odontoSolicitacaoGuia.odontoInicial.nomeBeneficiario;
           prorrogacao.OdontoInicial.NumeroCarteira = odontoSolicitacaoGuia.odontoInicial.numeroCarteira;
           prorrogacao.OdontoInicial.Dentes = new List<Dente>();
-          foreach (ct_situacaoClinicaDentes dente in odontoSolicitacaoGuia.odontoInicial.ct_situacaoInicial.situacaoClinica)
+          foreach (ct_situacaoClinicaDentes dente in odontoSolicitacaoGuia.odontoInicial.ct_situacaoInicial.situacaoClinica ?? new List<ct_situacaoClinicaDentes>())
           {
             Dente itemDente = new Dente();
             itemDente.ElementoDentario = dente.elementoDentario.ReplaceItem();
