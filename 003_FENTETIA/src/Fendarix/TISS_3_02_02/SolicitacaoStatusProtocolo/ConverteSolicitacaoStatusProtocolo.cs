@@ -179,19 +179,22 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusProtocolo
                             {
                                 procedimentoRealizado.FatorReducaoAcrescimo = procedimento.fatorReducaoAcrescimo;
                             }
-                            // glosasProcedimento must be present on every procedure. The reason
+                            // A missing glosasProcedimento leaves the denial fields null. The reason
                             // list is created only when there is at least one reason, so
                             // MotivoGlosa stays null when there are none. The loop below does
                             // nothing on an empty list, so it never touches the null list.
-                            if (procedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                            if (procedimento.glosasProcedimento != null)
                             {
-                                procedimentoRealizado.MotivoGlosa = new List<MotivoGlosa>();
+                                if (procedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                                {
+                                    procedimentoRealizado.MotivoGlosa = new List<MotivoGlosa>();
+                                }
+                                foreach (tissV3_02_02.ct_motivoGlosa ctMotivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
+                                {
+                                    procedimentoRealizado.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = ctMotivoGlosa.codigoGlosa.ReplaceItem(), DescricaoGlosa = ctMotivoGlosa.descricaoGlosa });
+                                }
+                                procedimentoRealizado.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
                             }
-                            foreach (tissV3_02_02.ct_motivoGlosa ctMotivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
-                            {
-                                procedimentoRealizado.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = ctMotivoGlosa.codigoGlosa.ReplaceItem(), DescricaoGlosa = ctMotivoGlosa.descricaoGlosa });
-                            }
-                            procedimentoRealizado.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
 
                             guiaMedica.ProcedimentosRealizados.Add(procedimentoRealizado);
                         }
@@ -267,15 +270,18 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusProtocolo
                             procedimentoOdonto.DescricaoProcedimento = procedimento.procedimento.descricaoProcedimento;
                             // The tooth-or-region choice is decided by the item's runtime type.
                             // Anything that is not dm_dente is recorded as a region code.
-                            if (procedimento.denteRegiao.Item.GetType() == typeof(tissV3_02_02.dm_dente))
+                            if (procedimento.denteRegiao != null)
                             {
-                                procedimentoOdonto.TipoDenteRegiao = DenteRegiao.CodDente;
+                                if (procedimento.denteRegiao.Item.GetType() == typeof(tissV3_02_02.dm_dente))
+                                {
+                                    procedimentoOdonto.TipoDenteRegiao = DenteRegiao.CodDente;
+                                }
+                                else
+                                {
+                                    procedimentoOdonto.TipoDenteRegiao = DenteRegiao.CodRegiao;
+                                }
+                                procedimentoOdonto.DenteRegiao = procedimento.denteRegiao.Item.ReplaceItem();
                             }
-                            else
-                            {
-                                procedimentoOdonto.TipoDenteRegiao = DenteRegiao.CodRegiao;
-                            }
-                            procedimentoOdonto.DenteRegiao = procedimento.denteRegiao.Item.ReplaceItem();
                             procedimentoOdonto.DenteFace = procedimento.denteFace;
                             // qtdProc travels as text in the exchange format. It is parsed into a
                             // short here and written back with ToString at the outbound side.
@@ -302,15 +308,18 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusProtocolo
                             procedimentoOdonto.DataRealizacao = procedimento.dataRealizacao;
                             // Same rule as the medical procedures: MotivoGlosa is null unless the
                             // exchange format carried at least one reason.
-                            if (procedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                            if (procedimento.glosasProcedimento != null)
                             {
-                                procedimentoOdonto.MotivoGlosa = new List<MotivoGlosa>();
+                                if (procedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                                {
+                                    procedimentoOdonto.MotivoGlosa = new List<MotivoGlosa>();
+                                }
+                                foreach (tissV3_02_02.ct_motivoGlosa ctMotivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
+                                {
+                                    procedimentoOdonto.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = ctMotivoGlosa.codigoGlosa.ReplaceItem(), DescricaoGlosa = ctMotivoGlosa.descricaoGlosa }); 
+                                }
+                                procedimentoOdonto.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
                             }
-                            foreach (tissV3_02_02.ct_motivoGlosa ctMotivoGlosa in procedimento.glosasProcedimento.motivoGlosa)
-                            {
-                                procedimentoOdonto.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = ctMotivoGlosa.codigoGlosa.ReplaceItem(), DescricaoGlosa = ctMotivoGlosa.descricaoGlosa }); 
-                            }
-                            procedimentoOdonto.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
 
                             guiaOdonto.ProcedimentosRealizados.Add(procedimentoOdonto);
                         }
