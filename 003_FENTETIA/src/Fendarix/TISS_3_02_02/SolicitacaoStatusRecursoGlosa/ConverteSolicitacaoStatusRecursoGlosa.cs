@@ -520,7 +520,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa
         #endregion
 
         #region Converter ReciboGlosaOdonto para ct_glosaReciboOdonto
-        protected bool Converter(Comuns.ReciboGlosaOdonto reciboGlosaOdonto, out ct_glosaReciboOdonto reciboGlosaOdontoTiss, ErroTiss erroTiss)
+        protected bool Converter(Comuns.ReciboGlosaOdonto reciboGlosaOdonto, out ct_glosaReciboOdonto reciboGlosaOdontoTiss, out ErroTiss erroTiss)
         {
             erroTiss = null;
             reciboGlosaOdontoTiss = new ct_glosaReciboOdonto();
@@ -629,7 +629,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa
         #endregion
 
         #region Converter ReciboGlosaStatus para ct_respostaGlosaReciboGlosaStatus
-        protected bool Converter(Comuns.ReciboGlosaStatus reciboGlosaStatus, out ct_respostaGlosaReciboGlosaStatus reciboGlosaStatusTiss, ErroTiss erroTiss)
+        protected bool Converter(Comuns.ReciboGlosaStatus reciboGlosaStatus, out ct_respostaGlosaReciboGlosaStatus reciboGlosaStatusTiss, out ErroTiss erroTiss)
         {
             erroTiss = null;
             reciboGlosaStatusTiss = new ct_respostaGlosaReciboGlosaStatus();
@@ -664,6 +664,23 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa
             return false;
         }
         #endregion
+
+        private bool Converter(Comuns.MotivoGlosa motivoGlosa, out ct_motivoGlosa motivoGlosaTiss, out ErroTiss erroTiss)
+        {
+            erroTiss = null;
+            motivoGlosaTiss = new ct_motivoGlosa();
+            try
+            {
+                motivoGlosaTiss.codigoGlosa = Fendarix.TISS_3_02_02.Infra.Util.ParseEnum<TISS.TISS_3_02_02.dm_tipoGlosa>(motivoGlosaTiss, "codigoGlosa", motivoGlosa.CodigoGlosa);
+                motivoGlosaTiss.descricaoGlosa = motivoGlosa.DescricaoGlosa;
+                return true;
+            }
+            catch (Exception e)
+            {
+                erroTiss = new ErroTiss(e, "Falha ao converter MotivoGlosa");
+            }
+            return false;
+        }
 
         #region Converter SituacaoProtocoloRecurso para situacaoProtocoloRecursoWS
         public bool Converter(SituacaoProtocoloRecurso situacaoProtocolo, CabecalhoTransacao cabecalhoResposta, out situacaoProtocoloRecursoWS situacaoProtocoloTiss, out ErroTiss erroTiss)
