@@ -410,9 +410,9 @@ namespace FENTETIA.Fendarix.TISS_3_03_00.Comuns
                         procedimento.DescricaoProcedimento = procedimentoWS.procSolic.descricaoProcedimento;
 
                         // denteRegiao is a choice between a tooth code enum and a region value.
-                        // The runtime type of Item decides which kind the model records. A null
-                        // Item throws here and is reported through the catch.
-                        if (procedimentoWS.denteRegiao.Item.GetType() == typeof(TISS.TISS_3_03_00.dm_dente))
+                        // The runtime type of Item decides which kind the model records. A missing
+                        // element or a null Item leaves the tooth fields empty.
+                        if (procedimentoWS.denteRegiao != null && procedimentoWS.denteRegiao.Item != null && procedimentoWS.denteRegiao.Item.GetType() == typeof(TISS.TISS_3_03_00.dm_dente))
                         {
                             procedimento.TipoDenteRegiao = DenteRegiao.CodDente;
                             // Only the tooth enum goes through ReplaceItem. The region branch uses
@@ -420,7 +420,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_00.Comuns
                             // DenteRegiao.
                             procedimento.DenteRegiao = Util.ReplaceItem(procedimentoWS.denteRegiao.Item);
                         }
-                        else
+                        else if (procedimentoWS.denteRegiao != null && procedimentoWS.denteRegiao.Item != null)
                         {
                             procedimento.TipoDenteRegiao = DenteRegiao.CodRegiao;
                             procedimento.DenteRegiao = procedimentoWS.denteRegiao.Item.ToString();
