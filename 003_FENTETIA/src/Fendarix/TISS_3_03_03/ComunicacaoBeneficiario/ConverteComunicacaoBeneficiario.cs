@@ -108,6 +108,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_03.ComunicacaoBeneficiario
                     reciboComunicacao.IdentificadorBeneficiario = dadosRecibo.beneficiarioComunicacao.dadosBeneficiario.identificadorBeneficiario;
                     reciboComunicacao.DataEvento = dadosRecibo.beneficiarioComunicacao.dataEvento;
                     reciboComunicacao.TipoEvento = dadosRecibo.beneficiarioComunicacao.tipoEvento.ToString();
+                    reciboComunicacao.TipoDadosInternacao = dadosRecibo.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(dm_motivoSaida) ? DadosInternacao.MotivoEncerramento : DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Util.ReplaceItem(dadosRecibo.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A receipt that was accepted can still carry a denial message. It is copied
