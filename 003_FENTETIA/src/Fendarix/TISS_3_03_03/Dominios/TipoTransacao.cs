@@ -40,6 +40,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_03.Dominios
             dominio = new Dominio() { Descricao = "CANCELAMENTO_GUIA_RECIBO" }; Lista.Add(dominio);
             dominio = new Dominio() { Descricao = "RECIBO_COMUNICACAO" }; Lista.Add(dominio);
             dominio = new Dominio() { Descricao = "RESPOSTA_RECURSO_GLOSA" }; Lista.Add(dominio);
+            dominio = new Dominio() { Descricao = "SITUACAO_ELEGIBILIDADE" }; Lista.Add(dominio);
         }
 
         public static new List<Dominio> GetLista()
