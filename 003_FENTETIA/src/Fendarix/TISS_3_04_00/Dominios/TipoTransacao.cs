@@ -54,6 +54,8 @@ namespace FENTETIA.Fendarix.TISS_3_04_00.Dominios
 
 			Lista.Add(new Comuns.Dominio () { Descricao = "STATUS_AUTORIZACAO" });
 
+			Lista.Add(new Comuns.Dominio () { Descricao = "SITUACAO_ELEGIBILIDADE" });
+
 			Lista.Add(new Comuns.Dominio () { Descricao = "CANCELAMENTO_GUIA_RECIBO" });
 
 			Lista.Add(new Comuns.Dominio () { Descricao = "RECIBO_COMUNICACAO" });
