@@ -15,13 +15,13 @@ namespace FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoStatusRecursoGlosa
         [XmlElement("Retorno", Order = 1)]
         public TipoSituacaoProtocoloRecurso Retorno { get; set; }
 
-        [XmlElement("Retorno", Order = 2)]
+        [XmlElement("ReciboGlosa", Order = 2)]
         public ReciboGlosa ReciboGlosa { get; set; }
 
-        [XmlElement("Retorno", Order = 3)]
+        [XmlElement("ReciboGlosaOdonto", Order = 3)]
         public ReciboGlosaOdonto ReciboGlosaOdonto { get; set; }
 
-        [XmlElement("Retorno", Order = 4)]
+        [XmlElement("ReciboGlosaStatus", Order = 4)]
         public ReciboGlosaStatus ReciboGlosaStatus { get; set; }
 
         [XmlElement("Erro", Order = 5)]
