@@ -87,6 +87,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.FENDARIX_TISS_SOAP
             // Cleared first so the completion event never carries the result of an earlier call
             // made on this instance.
             ResponseRequest = null;
+            bool falhou = false;
             try
             {
              taskServicesAsync = new Task(() =>
@@ -107,6 +108,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.FENDARIX_TISS_SOAP
                     }
                     catch (Exception ex)
                     {
+                        falhou = true;
                         ServicesArgs args = new ServicesArgs()
                         {
                             HasError = true,
@@ -125,9 +127,11 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.FENDARIX_TISS_SOAP
                 try
                 {
                     taskServicesAsync.Wait();
+                    if (falhou)
+                        return;
                     ServicesArgs args = new ServicesArgs()
                     {
-                        HasError = false,
+                        HasError = erro != null,
                         ResponseRequest = null,
                         ExceptionError = null
                     };
@@ -171,6 +175,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.FENDARIX_TISS_SOAP
 
         public void SendWebServiceAndConvertTO<T>(ParametrosSoap parametrosSoap, ref T recebimento) where T : class
         {
+            erro = null;
             try
             {
                 // The envelope builder renames the "ans" prefix to "ansTISS". This turns it back
@@ -325,6 +330,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.FENDARIX_TISS_SOAP
         /// </summary>
         public void SendToWebservice<T>(ParametrosSoap parametrosSoap, ref T recebimento) where T : class
         {
+            erro = null;
             parametrosSoap.soapXMLEnvio = parametrosSoap.soapXMLEnvio.Replace("ansTISS", "ans");
             _webRequest = CreateWebRequest(parametrosSoap.enderecoWebService, parametrosSoap.proxy, parametrosSoap.tissWebService, typeof(T).Name, parametrosSoap.Headers);
 
