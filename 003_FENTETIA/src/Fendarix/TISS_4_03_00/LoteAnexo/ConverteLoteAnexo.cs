@@ -257,8 +257,8 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteAnexo
                 }
                 protocoloTiss.cabecalho = CabecalhoWSObject;
 
-                // A rejection carries only the gloss reason and returns before the hash is set, so
-                // error receipts go out without a hash.
+                // A rejection carries only the gloss reason and is hashed and returned right after
+                // that reason is set.
                 if (protocolo.Retorno == TipoProtocoloRecebimento.MensagemErro)
                 {
                     ct_motivoGlosa motivo = new ct_motivoGlosa();
@@ -268,6 +268,13 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteAnexo
                     motivo.descricaoGlosa = protocolo.MensagemErro.DescricaoGlosa;
 
                     protocoloTiss.loteAnexo.Item = motivo;
+
+                    string xmlErro;
+                    if (!Util.SerializarTISS(protocoloTiss, out xmlErro, out erroTiss))
+                    {
+                        return false;
+                    }
+                    protocoloTiss.hash = hashTiss.GerarHash(xmlErro);
 
                     return true;
                 }
