@@ -1441,9 +1441,9 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                                     Temp.Comuns.ProcedimentoRealizadoOdonto procedimentoRealizado = new Temp.Comuns.ProcedimentoRealizadoOdonto();
 
                                     procedimentoRealizado.SequencialItem = Convert.ToInt16(procedimento.sequencialItem);
-                                    // Dental procedures are expected to always carry
-                                    // glosasProcedimento. Its value is read without a null guard.
-                                    if (procedimento.glosasProcedimento.motivoGlosa != null)
+                                    // Dental procedures may omit glosasProcedimento, as
+                                    // the writer does when there are no reasons; it is read only when present.
+                                    if (procedimento.glosasProcedimento != null && procedimento.glosasProcedimento.motivoGlosa != null)
                                     {
                                         procedimentoRealizado.MotivoGlosa = new List<Temp.Comuns.MotivoGlosa>();
 
@@ -1453,7 +1453,10 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                                         }
                                     }
 
-                                    procedimentoRealizado.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
+                                    if (procedimento.glosasProcedimento != null)
+                                    {
+                                        procedimentoRealizado.ValorGlosaProcedimento = procedimento.glosasProcedimento.valorGlosaProcedimento;
+                                    }
                                     procedimentoRealizado.CodigoTabela = Infra.Util.ReplaceItem(procedimento.procedimento.codigoTabela);
                                     procedimentoRealizado.CodigoProcedimento = procedimento.procedimento.codigoProcedimento;
                                     procedimentoRealizado.DescricaoProcedimento = procedimento.procedimento.descricaoProcedimento;
@@ -2248,9 +2251,12 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                 odonto.NomeEmpresa = guiaOdonto.nomeEmpresa;
                 odonto.NomeProfSolic = guiaOdonto.dadosProfissionaisResponsaveis.nomeProfSolic;
                 odonto.CroSolic = guiaOdonto.dadosProfissionaisResponsaveis.croSolic;
-                // ufSolic is read even when its Specified flag is false, so the default enum value
-                // comes through.
-                odonto.UfSolic = Infra.Util.ReplaceItem(guiaOdonto.dadosProfissionaisResponsaveis.ufSolic);
+                // ufSolic is read only when its Specified flag is true, so an absent value stays
+                // null.
+                if (guiaOdonto.dadosProfissionaisResponsaveis.ufSolicSpecified)
+                {
+                    odonto.UfSolic = Infra.Util.ReplaceItem(guiaOdonto.dadosProfissionaisResponsaveis.ufSolic);
+                }
                 if (guiaOdonto.dadosProfissionaisResponsaveis.cbosSolicSpecified)
                 {
                     odonto.CbosSolic = Infra.Util.ReplaceItem(guiaOdonto.dadosProfissionaisResponsaveis.cbosSolic);
@@ -2261,7 +2267,10 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                 odonto.CnesExec = guiaOdonto.dadosProfissionaisResponsaveis.cnesExec;
                 odonto.NomeProfExec2 = guiaOdonto.dadosProfissionaisResponsaveis.nomeProfExec2;
                 odonto.CroExec2 = guiaOdonto.dadosProfissionaisResponsaveis.croExec2;
-                odonto.UfExec2 = Infra.Util.ReplaceItem(guiaOdonto.dadosProfissionaisResponsaveis.ufExec2);
+                if (guiaOdonto.dadosProfissionaisResponsaveis.ufExec2Specified)
+                {
+                    odonto.UfExec2 = Infra.Util.ReplaceItem(guiaOdonto.dadosProfissionaisResponsaveis.ufExec2);
+                }
                 odonto.CbosExec2 = Infra.Util.ReplaceItem(guiaOdonto.dadosProfissionaisResponsaveis.cbosExec2);
 
                 odonto.ProcedimentosExecutados = new List<Temp.Comuns.ProcedimentoExecutadoGuiasOdonto>();
@@ -2323,14 +2332,16 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                 }
                 odonto.Observacao = guiaOdonto.observacao;
 
-                // When the annex is present, its situation block and tooth list are read without
-                // null guards.
+                // When the annex is present, its situation block is read without a null guard, and
+                // the tooth list is read only when present.
                 if(guiaOdonto.odontoInicial != null)
                 {
                     odonto.NumeroGuiaAnexo = guiaOdonto.odontoInicial.numeroGuiaAnexo;
                     odonto.NumeroGuiaReferenciada = guiaOdonto.odontoInicial.numeroGuiaReferenciada;
                     odonto.OdontoInicialNumeroGuiaOperadora = guiaOdonto.odontoInicial.numeroGuiaOperadora;
 
+                    if (guiaOdonto.odontoInicial.ct_situacaoInicial.situacaoClinica != null)
+                    {
                     odonto.Dentes = new List<Temp.Comuns.Dente>();
                     foreach(TISS.ct_situacaoClinicaDentes dente in guiaOdonto.odontoInicial.ct_situacaoInicial.situacaoClinica)
                     {
@@ -2339,6 +2350,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                         denteFendarix.CondicaoClinica = Infra.Util.ReplaceItem(dente.condicaoClinica);
 
                         odonto.Dentes.Add(denteFendarix);
+                    }
                     }
                     if(guiaOdonto.odontoInicial.ct_situacaoInicial.doencaPeriodontalSpecified)
                     {
