@@ -189,13 +189,16 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusProtocolo
                             // The reasons list is created only when there is at least one reason.
                             // The loop below then adds nothing for an empty list, so the model
                             // keeps null when there are no reasons.
-                            if (procedimentoWS.glosasProcedimento.motivoGlosa.Count > 0)
-                                procedimento.MotivoGlosa = new List<MotivoGlosa>();
+                            if (procedimentoWS.glosasProcedimento != null)
+                            {
+                                if (procedimentoWS.glosasProcedimento.motivoGlosa.Count > 0)
+                                    procedimento.MotivoGlosa = new List<MotivoGlosa>();
 
-                            foreach (TISS.TISS_4_03_00.ct_motivoGlosa motivoGlosaWS in procedimentoWS.glosasProcedimento.motivoGlosa)
-                                procedimento.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = Infra.Util.ReplaceItem(motivoGlosaWS.codigoGlosa), DescricaoGlosa = motivoGlosaWS.descricaoGlosa });
+                                foreach (TISS.TISS_4_03_00.ct_motivoGlosa motivoGlosaWS in procedimentoWS.glosasProcedimento.motivoGlosa)
+                                    procedimento.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = Infra.Util.ReplaceItem(motivoGlosaWS.codigoGlosa), DescricaoGlosa = motivoGlosaWS.descricaoGlosa });
 
-                            procedimento.ValorGlosaProcedimento = procedimentoWS.glosasProcedimento.valorGlosaProcedimento;
+                                procedimento.ValorGlosaProcedimento = procedimentoWS.glosasProcedimento.valorGlosaProcedimento;
+                            }
 
                             guiaMedica.ProcedimentosRealizados.Add(procedimento);
                         }
@@ -277,14 +280,17 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusProtocolo
                             // denteRegiao is a choice: the runtime type of Item tells a tooth code
                             // (dm_dente) from a region code. Any type other than dm_dente is
                             // recorded as a region.
-                            if (procedimentoWS.denteRegiao.Item.GetType() == typeof(TISS.TISS_4_03_00.dm_dente))
-                                procedimento.TipoDenteRegiao = DenteRegiao.CodDente;
-                            else
-                                procedimento.TipoDenteRegiao = DenteRegiao.CodRegiao;
+                            if (procedimentoWS.denteRegiao != null)
+                            {
+                                if (procedimentoWS.denteRegiao.Item.GetType() == typeof(TISS.TISS_4_03_00.dm_dente))
+                                    procedimento.TipoDenteRegiao = DenteRegiao.CodDente;
+                                else
+                                    procedimento.TipoDenteRegiao = DenteRegiao.CodRegiao;
 
-                            // The enum member itself is stored. TipoDenteRegiao, set above,
-                            // records which enum to parse it back into.
-                            procedimento.DenteRegiao = Infra.Util.ReplaceItem(procedimentoWS.denteRegiao.Item);
+                                // The enum member itself is stored. TipoDenteRegiao, set above,
+                                // records which enum to parse it back into.
+                                procedimento.DenteRegiao = Infra.Util.ReplaceItem(procedimentoWS.denteRegiao.Item);
+                            }
                             procedimento.DenteFace = procedimentoWS.denteFace;
                             // qtdProc arrives as text and is parsed into a short. The object and
                             // field name are passed along with the value.
@@ -306,13 +312,16 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusProtocolo
 
                             // As on the medical path, the list exists only when at least one
                             // reason exists, so no reasons leaves null.
-                            if (procedimentoWS.glosasProcedimento.motivoGlosa.Count > 0)
-                                procedimento.MotivoGlosa = new List<MotivoGlosa>();
+                            if (procedimentoWS.glosasProcedimento != null)
+                            {
+                                if (procedimentoWS.glosasProcedimento.motivoGlosa.Count > 0)
+                                    procedimento.MotivoGlosa = new List<MotivoGlosa>();
 
-                            foreach (TISS.TISS_4_03_00.ct_motivoGlosa motivoGlosaWS in procedimentoWS.glosasProcedimento.motivoGlosa)
-                                procedimento.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = Infra.Util.ReplaceItem(motivoGlosaWS.codigoGlosa), DescricaoGlosa = motivoGlosaWS.descricaoGlosa });
+                                foreach (TISS.TISS_4_03_00.ct_motivoGlosa motivoGlosaWS in procedimentoWS.glosasProcedimento.motivoGlosa)
+                                    procedimento.MotivoGlosa.Add(new MotivoGlosa { CodigoGlosa = Infra.Util.ReplaceItem(motivoGlosaWS.codigoGlosa), DescricaoGlosa = motivoGlosaWS.descricaoGlosa });
 
-                            procedimento.ValorGlosaProcedimento = procedimentoWS.glosasProcedimento.valorGlosaProcedimento;
+                                procedimento.ValorGlosaProcedimento = procedimentoWS.glosasProcedimento.valorGlosaProcedimento;
+                            }
 
                             guiaOdonto.ProcedimentosRealizados.Add(procedimento);
                         }
