@@ -649,10 +649,10 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusRecursoGlosa
         /// <param name="reciboGlosaOdonto">Objeto de <see cref="T:FENTETIA.Fendarix.TISS_4_03_00.Comuns.ReciboGlosaOdonto"/></param>
         /// <param name="reciboGlosaOdontoTiss">Objeto de <see cref="ct_glosaReciboOdonto"/></param>
         /// <returns>Retorna true se o objeto foi convertido com sucesso.</returns>
-        protected bool Converter(Comuns.ReciboGlosaOdonto reciboGlosaOdonto, out ct_glosaReciboOdonto reciboGlosaOdontoTiss, ErroTiss erroTiss)
+        protected bool Converter(Comuns.ReciboGlosaOdonto reciboGlosaOdonto, out ct_glosaReciboOdonto reciboGlosaOdontoTiss, out ErroTiss erroTiss)
         {
-            // erroTiss is a by-value parameter here, so the null assignment and the error built in
-            // the catch never reach the caller. Only the false return signals failure.
+            // erroTiss is an out parameter here, so the error built in the catch reaches the
+            // caller together with the false return.
             erroTiss = null;
             reciboGlosaOdontoTiss = new ct_glosaReciboOdonto();
 
@@ -775,10 +775,10 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoStatusRecursoGlosa
         /// </summary>
         /// <param name="reciboGlosaStatus">Objeto de <see cref="T:FENTETIA.Fendarix.TISS_4_03_00.Comuns.ReciboGlosaStatus"/></param>
         /// <param name="reciboGlosaStatusTiss">Objeto de <see cref="ct_respostaGlosaReciboGlosaStatus"/></param>
-        protected bool Converter(Comuns.ReciboGlosaStatus reciboGlosaStatus, out ct_respostaGlosaReciboGlosaStatus reciboGlosaStatusTiss, ErroTiss erroTiss)
+        protected bool Converter(Comuns.ReciboGlosaStatus reciboGlosaStatus, out ct_respostaGlosaReciboGlosaStatus reciboGlosaStatusTiss, out ErroTiss erroTiss)
         {
-            // As in the dental receipt, erroTiss is not an out parameter, so callers learn of a
-            // failure only from the false return.
+            // As in the dental receipt, erroTiss is an out parameter, so callers receive the
+            // error together with the false return.
             erroTiss = null;
             reciboGlosaStatusTiss = new ct_respostaGlosaReciboGlosaStatus();
 
