@@ -9,9 +9,9 @@ namespace FENTETIA.TISS.TISS_2_02_03
         private cabecalhoTransacao cabecalhoField;
 
         /// <summary>
-        /// The property carries only XmlArrayItem, so it is written as a wrapper element named
-        /// after the property. Each entry becomes a child element that is also named
-        /// situacaoAutorizacao. A null array drops the wrapper, while an empty array writes an
+        /// The property carries XmlArray and XmlArrayItem, so it is written as an unqualified wrapper
+        /// element named after the property. Each entry becomes a child element named
+        /// dadosAutorizacao. A null array drops the wrapper, while an empty array writes an
         /// empty wrapper.
         /// </summary>
         private ct_situacaoAutorizacaoDadosAutorizacao[] situacaoAutorizacaoField;
@@ -33,7 +33,8 @@ namespace FENTETIA.TISS.TISS_2_02_03
         }
 
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName = "situacaoAutorizacao", IsNullable = false)]
+        [System.Xml.Serialization.XmlArrayAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlArrayItemAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName = "dadosAutorizacao", IsNullable = false)]
         public ct_situacaoAutorizacaoDadosAutorizacao[] situacaoAutorizacao
         {
             // Returns the stored array itself, so changes the caller makes to its elements show up
