@@ -35,7 +35,7 @@ namespace FENTETIA.TISS.TISS_3_02_01 {
             this.identificacaoTransacao.sequencialTransacao = cabecalho.identificacaoTransacao.sequencialTransacao;
             this.identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
             this.identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
-            this.falhaNegocio = cabecalho.falhaNegocio;
+            this._falhaNegocio = cabecalho._falhaNegocio;
             this.origem = new cabecalhoTransacaoOrigem();
             if (cabecalho.origem.Item.GetType() == typeof(string)) {
                 this.origem.Item = cabecalho.origem.Item;
