@@ -43,7 +43,7 @@ namespace FENTETIA.TISS.TISS_3_03_00 {
             identificacaoTransacao.sequencialTransacao = cabecalho.identificacaoTransacao.sequencialTransacao;
             identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
             identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
-            falhaNegocio = cabecalho.falhaNegocio;
+            _falhaNegocio = cabecalho._falhaNegocio;
             
             origem = new cabecalhoTransacaoOrigem();
             if (cabecalho.origem.Item.GetType() == typeof(string)) {
