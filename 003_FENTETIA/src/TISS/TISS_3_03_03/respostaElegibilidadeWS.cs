@@ -62,6 +62,7 @@ namespace FENTETIA.TISS.TISS_3_03_03
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signatures
         {
             get
