@@ -34,7 +34,7 @@ namespace FENTETIA.TISS.TISS_3_05_00 {
             this.identificacaoTransacao.sequencialTransacao = cabecalho.identificacaoTransacao.sequencialTransacao;
             this.identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
             this.identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
-            this.falhaNegocio = cabecalho.falhaNegocio;
+            this._falhaNegocio = cabecalho._falhaNegocio;
             this.origem = new cabecalhoTransacaoOrigem();
             if (cabecalho.origem.Item.GetType() == typeof(string))
             {
