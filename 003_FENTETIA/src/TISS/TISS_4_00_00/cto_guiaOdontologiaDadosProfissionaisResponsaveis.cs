@@ -36,6 +36,8 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         private bool ufExec2FieldSpecified;
         
         private dm_CBOS _cbosExec2;
+        
+        private bool cbosExec2FieldSpecified;
 
         public string nomeProfSolic {
             get {
@@ -172,6 +174,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
             }
             set {
                 this._cbosExec2 = value;
+                this.cbosExec2FieldSpecified = true;
             }
         }
 
@@ -234,7 +237,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this.cbosExec2FieldSpecified;
             }
         }
 }
