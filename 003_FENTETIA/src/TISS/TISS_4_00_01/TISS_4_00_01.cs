@@ -38,6 +38,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
             identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
             identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
             falhaNegocio = cabecalho.falhaNegocio;
+            falhaNegocioSpecified = cabecalho.falhaNegocioSpecified;
             origem = new cabecalhoTransacaoOrigem();
             if (cabecalho.origem.Item.GetType() == typeof(string))
             {
