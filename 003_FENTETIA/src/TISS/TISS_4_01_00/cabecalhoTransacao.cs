@@ -22,6 +22,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             this.identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
             this.identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
             this.falhaNegocio = cabecalho.falhaNegocio;
+            this.falhaNegocioSpecified = cabecalho.falhaNegocioSpecified;
             this.origem = new cabecalhoTransacaoOrigem();
             if (cabecalho.origem.Item.GetType() == typeof(string)) {
                 this.origem.Item = cabecalho.origem.Item;
