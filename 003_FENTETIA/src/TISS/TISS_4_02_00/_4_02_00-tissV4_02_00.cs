@@ -38,6 +38,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             this.identificacaoTransacao.dataRegistroTransacao = cabecalho.identificacaoTransacao.dataRegistroTransacao;
             this.identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
             this.falhaNegocio = cabecalho.falhaNegocio;
+            this.falhaNegocioSpecified = cabecalho.falhaNegocioSpecified;
 
             this.origem = new cabecalhoTransacaoOrigem();
             if (cabecalho.origem.Item.GetType() == typeof(string)) {
