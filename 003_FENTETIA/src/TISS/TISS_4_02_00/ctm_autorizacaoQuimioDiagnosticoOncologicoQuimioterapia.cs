@@ -14,9 +14,15 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
         
         private dm_tumor tumorField;
         
+        private bool tumorFieldSpecified;
+        
         private dm_nodulo noduloField;
         
+        private bool noduloFieldSpecified;
+        
         private dm_metastase metastaseField;
+        
+        private bool metastaseFieldSpecified;
         
         private dm_tipoQuimioterapia tipoQuimioterapiaField;
         
@@ -39,6 +45,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             }
             set {
                 this.tumorField = value;
+                this.tumorFieldSpecified = true;
             }
         }
         
@@ -49,6 +56,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             }
             set {
                 this.noduloField = value;
+                this.noduloFieldSpecified = true;
             }
         }
         
@@ -59,6 +67,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             }
             set {
                 this.metastaseField = value;
+                this.metastaseFieldSpecified = true;
             }
         }
         
@@ -94,7 +103,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this.tumorField, null);
+                return this.tumorFieldSpecified;
             }
         }
         
@@ -102,7 +111,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this.noduloField, null);
+                return this.noduloFieldSpecified;
             }
         }
         
@@ -110,7 +119,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this.metastaseField, null);
+                return this.metastaseFieldSpecified;
             }
         }
         
