@@ -36,6 +36,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             this.identificacaoTransacao.horaRegistroTransacao = cabecalho.identificacaoTransacao.horaRegistroTransacao;
 
             this.falhaNegocio = cabecalho.falhaNegocio;
+            this.falhaNegocioSpecified = cabecalho.falhaNegocioSpecified;
 
 
 
