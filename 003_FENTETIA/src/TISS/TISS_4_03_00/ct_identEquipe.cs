@@ -10,6 +10,8 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
     public class ct_identEquipe {
         
         private dm_grauPart _grauPart;
+
+        private bool _grauPartSet;
         
         private ct_identEquipeCodProfissional _codProfissional;
         
@@ -29,6 +31,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._grauPart = value;
+                this._grauPartSet = true;
             }
         }
 
@@ -89,7 +92,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool grauPartSpecified {
             get {
-                return !object.Equals(this._grauPart, null);
+                return this._grauPartSet;
             }
         }
 
