@@ -16,7 +16,7 @@ namespace Dominio.Utils
         /// </summary>
         public static void ChangeDatabase(this DbContext source, string initialCatalog = "", string dataSource = "", string userId = "", string password = "", bool integratedSecuity = true, string configConnectionStringName = "")
         {
-            // A missing config entry or bad connection string returns silently, leaving the
+            // A missing config entry or bad connection string throws, leaving the
             // context's connection unchanged.
             try
             {
@@ -63,7 +63,7 @@ namespace Dominio.Utils
             catch (Exception)
             {
                 //no connection string named configConnectionStringName
-                return;
+                throw;
             }
         }
     }
