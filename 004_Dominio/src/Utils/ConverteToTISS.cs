@@ -1402,6 +1402,60 @@ namespace Dominio.Utils
                         Message = erro30300.Message
                     };
                 }
+                else if (erro30400 != null)
+                {
+                    r.erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new System.Exception(erro30400.Message), erro30400.Descricao)
+                    {
+                        InnerMessage = erro30400.InnerMessage,
+                        InnerStackTrace = erro30400.InnerStackTrace,
+                        Message = erro30400.Message
+                    };
+                }
+                else if (erro30401 != null)
+                {
+                    r.erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new System.Exception(erro30401.Message), erro30401.Descricao)
+                    {
+                        InnerMessage = erro30401.InnerMessage,
+                        InnerStackTrace = erro30401.InnerStackTrace,
+                        Message = erro30401.Message
+                    };
+                }
+                else if (erro30500 != null)
+                {
+                    r.erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new System.Exception(erro30500.Message), erro30500.Descricao)
+                    {
+                        InnerMessage = erro30500.InnerMessage,
+                        InnerStackTrace = erro30500.InnerStackTrace,
+                        Message = erro30500.Message
+                    };
+                }
+                else if (erro40000 != null)
+                {
+                    r.erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new System.Exception(erro40000.Message), erro40000.Descricao)
+                    {
+                        InnerMessage = erro40000.InnerMessage,
+                        InnerStackTrace = erro40000.InnerStackTrace,
+                        Message = erro40000.Message
+                    };
+                }
+                else if (erro40001 != null)
+                {
+                    r.erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new System.Exception(erro40001.Message), erro40001.Descricao)
+                    {
+                        InnerMessage = erro40001.InnerMessage,
+                        InnerStackTrace = erro40001.InnerStackTrace,
+                        Message = erro40001.Message
+                    };
+                }
+                else if (erro40100 != null)
+                {
+                    r.erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new System.Exception(erro40100.Message), erro40100.Descricao)
+                    {
+                        InnerMessage = erro40100.InnerMessage,
+                        InnerStackTrace = erro40100.InnerStackTrace,
+                        Message = erro40100.Message
+                    };
+                }
                 else { r.erro = erro30200; }
 
             }
@@ -1431,10 +1485,10 @@ namespace Dominio.Utils
             var r = new RetornoTISS_DTO();
 
             //Converçoẽs de tipos 
-            var tipoConversao = Activator.CreateInstance(BuscarClassPorVersaoTiss("TipoConversao", parametrosCabecalho.VersaoTISS));
             var conteudoXML = String.Empty;
             try
             {
+                var tipoConversao = Activator.CreateInstance(BuscarClassPorVersaoTiss("TipoConversao", parametrosCabecalho.VersaoTISS));
                 var tipoLote = lote.GetType().GetGenericArguments()[0].Name;
 
                 /*
