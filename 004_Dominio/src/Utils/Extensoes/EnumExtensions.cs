@@ -100,7 +100,7 @@ namespace Dominio.Utils.Extensoes
             var tipoEnum = Assembly.Load(assemblyName).GetTypes().Where(t => t.Name.Equals(nomeDescricao.Value)).FirstOrDefault();
 
             //casting do enum
-            return (T)Enum.Parse(typeof(T), tipoEnum.Name);
+            return (T)Enum.Parse(typeof(T), nomeDescricao.Value);
         }
 
         /// <summary>
