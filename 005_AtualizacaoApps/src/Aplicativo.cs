@@ -154,7 +154,7 @@ namespace AtualizacaoApps
             this.dados = dados;
 
             // nova versão
-            objResult = new WebApi().BuscarAtualizacao(dados.IdentificacaoProduto, dados.VersaoAplicativo, url);
+            objResult = new WebApi(System.Configuration.ConfigurationManager.AppSettings["URL_ATUALIZACAO"], proxy).BuscarAtualizacao(dados.IdentificacaoProduto, dados.VersaoAplicativo, url);
             // executar download caso exista uma nova versão
             if (objResult.Sucesso && objResult.Retorno != null && objResult.Retorno.Status)
             {
@@ -544,7 +544,7 @@ namespace AtualizacaoApps
                         FileVersionInfo Info = FileVersionInfo.GetVersionInfo(ExeFile);
                         if (Info != null)
                         {
-                            retorno = (String.IsNullOrEmpty(Info.ProductVersion) || !(Convert.ToInt32(Info.ProductVersion.Trim().Replace(".", "")) > Convert.ToInt32(dados.VersaoAplicativo.Trim().Replace(".", ""))));
+                            retorno = (String.IsNullOrEmpty(Info.ProductVersion) || !(CompararVersoes(Info.ProductVersion, dados.VersaoAplicativo) > 0));
                             fileVersion = Info.ProductVersion;
                         }
                         else retorno = true;
@@ -554,6 +554,19 @@ namespace AtualizacaoApps
                 return retorno;
             }
             catch { return true; }
+        }
+
+        private static Int32 CompararVersoes(String a, String b)
+        {
+            String[] pa = a.Trim().Split('.');
+            String[] pb = b.Trim().Split('.');
+            for (Int32 i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                Int32 va = i < pa.Length ? Convert.ToInt32(pa[i]) : 0;
+                Int32 vb = i < pb.Length ? Convert.ToInt32(pb[i]) : 0;
+                if (va != vb) return va.CompareTo(vb);
+            }
+            return 0;
         }
 
         private String GetAppPath(String path)
