@@ -337,7 +337,14 @@ namespace Atualizador_Peltaria_APP.Forms
                                     zipFile = new ZipFile(Statics.pathArquivoAtualizacao + txtAplicativoInstalado.Text  + ".zip");
                                     zipFile.ExtractAll(Statics.pathArquivoAtualizacao, ExtractExistingFileAction.OverwriteSilently);
                                     string[] file = Directory.GetFiles(Statics.pathArquivoAtualizacao, "*.exe", SearchOption.AllDirectories);
-                                    File.Move(file[0], Statics.pathArquivoAtualizacao + "AP_Conta.exe");
+                                    string destino = Statics.pathArquivoAtualizacao + "AP_Conta.exe";
+                                    string origem = Array.Find(file, f => !string.Equals(Path.GetFullPath(f), Path.GetFullPath(destino), StringComparison.OrdinalIgnoreCase)) ?? file[0];
+                                    if (!string.Equals(Path.GetFullPath(origem), Path.GetFullPath(destino), StringComparison.OrdinalIgnoreCase))
+                                    {
+                                        if (File.Exists(destino))
+                                            File.Delete(destino);
+                                        File.Move(origem, destino);
+                                    }
                                     XtraMessageBox.Show("Download realizado com sucesso!");
                                     setButtonVisible.Invoke(btnPausarDownload, false);
                                     setButtonVisible.Invoke(btnIniciarDownload, true);
@@ -396,7 +403,7 @@ namespace Atualizador_Peltaria_APP.Forms
                         if (string.IsNullOrEmpty(fileYmodem.ProductVersion))
                             result = true;
                         else
-                            result = Convert.ToInt32(fileYmodem.ProductVersion.Trim().Replace(".", "")) <= Convert.ToInt32(txtVersaoAplicativoInstalado.Text.Trim().Replace(".", ""));
+                            result = CompararVersoes(fileYmodem.ProductVersion, txtVersaoAplicativoInstalado.Text) <= 0;
                     }
                     else
                     {
@@ -436,6 +443,30 @@ namespace Atualizador_Peltaria_APP.Forms
             btnPausarDownload.Enabled = false;
             btnIniciarDownload.Enabled = true;
             download.StopDownload();
+        }
+
+        private static int CompararVersoes(string a, string b)
+        {
+            string[] pa = (a ?? string.Empty).Trim().Split('.');
+            string[] pb = (b ?? string.Empty).Trim().Split('.');
+            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
+            {
+                long na = i < pa.Length ? ParteNumerica(pa[i]) : 0;
+                long nb = i < pb.Length ? ParteNumerica(pb[i]) : 0;
+                if (na != nb)
+                    return na.CompareTo(nb);
+            }
+            return 0;
+        }
+
+        private static long ParteNumerica(string parte)
+        {
+            string texto = parte.Trim();
+            int fim = 0;
+            while (fim < texto.Length && char.IsDigit(texto[fim]))
+                fim++;
+            long numero;
+            return long.TryParse(texto.Substring(0, fim), out numero) ? numero : 0;
         }
 
         private void DeleteAllFiles(string _path)
