@@ -103,6 +103,8 @@ namespace Atualizador_Peltaria_APP.Utils
                     if ((ct.IsCancellationRequested || IsStopped) && !IsCanceled) {
                         IsStopped = false;
                         stream.Close();
+                        response.Close();
+                        fileStream.Close();
                         e = new DownloadEvents(null, true, false, false, 0);
                         OnCompleted(e);
                         return;
