@@ -6,8 +6,8 @@ namespace Atualizador_Peltaria_APP.Utils
 {
     public class OperatingSystemInfo
     {
-        static string subKey64 = @"HKEY_LOCAL_MACHINE\SOFTWARE\Wow6432Node\Microsoft\Windows NT\CurrentVersion";
-        static string subKey32 = @"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows NT\CurrentVersion";
+        static string subKey64 = @"SOFTWARE\Wow6432Node\Microsoft\Windows NT\CurrentVersion";
+        static string subKey32 = @"SOFTWARE\Microsoft\Windows NT\CurrentVersion";
         /// <summary>
         /// Retorna o Nome do Sistema Operacional, juntamente com Arquitetura e sua Versão.
         /// </summary>
@@ -51,13 +51,11 @@ namespace Atualizador_Peltaria_APP.Utils
             {
                 RegistryKey localKeys = Registry.LocalMachine;
                 RegistryKey subKeyFind = null;
-                if(Directory.Exists(subKey64))
-                    subKeyFind = localKeys.OpenSubKey(subKey64);
+                subKeyFind = localKeys.OpenSubKey(subKey64);
 
                 RegistryKey localKeys32 = Registry.LocalMachine;
                 RegistryKey subKeyFind32 = null;
-                if (Directory.Exists(subKey32))
-                    subKeyFind32 = localKeys32.OpenSubKey(subKey32);
+                subKeyFind32 = localKeys32.OpenSubKey(subKey32);
 
                 if (subKeyFind != null)
                     systemArchitecture = subKeyFind.GetValue("ProductName") != null ? 64 : 0;
