@@ -43,7 +43,7 @@ namespace Atualizador_Peltaria_APP.Utils
                             case SystemType.OS_ARCHITECTURE:
                                 if (os["OSArchitecture"] != null)
                                 {
-                                    result = getOSArchitecture().ToString();
+                                    result = os["OSArchitecture"].ToString().Contains("64") ? "64" : "32";
                                 }
                                 break;
                         }
