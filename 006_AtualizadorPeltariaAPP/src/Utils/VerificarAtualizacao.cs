@@ -12,6 +12,7 @@ using Atualizador_Peltaria_FW.Envio.Parametros;
 using Atualizador_Peltaria_FW.Envio.ConsomeServico;
 using System.Threading;
 using System.Net.NetworkInformation;
+using System.Linq;
 
 namespace Atualizador_Peltaria_APP.Utils
 {
@@ -161,7 +162,8 @@ namespace Atualizador_Peltaria_APP.Utils
                     Task taskDescompactar = new Task(() => {
                         try {
                             zipFile = new ZipFile(DOWNLOAD_PATH + NomeAplicativo + ".zip");
-                            zipFile.ExtractAll(DOWNLOAD_PATH);
+                            File.Delete(DOWNLOAD_PATH + NomeAplicativo + ".exe");
+                            zipFile.ExtractAll(DOWNLOAD_PATH, ExtractExistingFileAction.OverwriteSilently);
 
                             //Pega o caminho do executavel dentro do diretorio
                             var filesExecutaveis = Directory.GetFiles(DOWNLOAD_PATH, ("*.exe"), SearchOption.AllDirectories);
@@ -217,13 +219,23 @@ namespace Atualizador_Peltaria_APP.Utils
 
                 if (info != null) {
                     if (string.IsNullOrEmpty(info.ProductVersion)) Deve = true;
-                    else Deve = Convert.ToInt32(info.ProductVersion.Trim().Replace(".", "")) <= Convert.ToInt32(System.Windows.Forms.Application.ProductVersion.Trim().Replace(".", ""));
+                    else Deve = LerVersao(info.ProductVersion) <= LerVersao(System.Windows.Forms.Application.ProductVersion);
                 }
                 else Deve = true;
             }
 
 
             return Deve;
+        }
+
+        private static Version LerVersao(string texto) {
+            var partes = texto.Trim().Split('.');
+            var numeros = new int[4];
+            for (int i = 0; i < partes.Length && i < 4; i++) {
+                string digitos = new string(partes[i].TakeWhile(char.IsDigit).ToArray());
+                int.TryParse(digitos, out numeros[i]);
+            }
+            return new Version(numeros[0], numeros[1], numeros[2], numeros[3]);
         }
 
         /// <summary>
