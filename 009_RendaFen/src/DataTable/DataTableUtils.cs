@@ -31,7 +31,7 @@ namespace RendaFen.DataTable
             return Json(new
             {
                 iTotalRecords = dtResp.TotalRegistros,
-                iTotalDisplayRecords = dtResp.entity.Count(),
+                iTotalDisplayRecords = dtResp.TotalRegistros,
                 iDisplayLength = dtVO.registrosPagina,
                 aaData = dtResp.entity
             }, JsonRequestBehavior.DenyGet);
