@@ -50,6 +50,7 @@ namespace RendaFen.Email
             }
             else
             {
+                _config = null;
                 _host = mailSettings.Host;
                 _porta = mailSettings.Port.ToString();
                 _userName = mailSettings.UserName;
@@ -85,7 +86,7 @@ namespace RendaFen.Email
             int timeout = 0, int sleep = 0, MailSettings mailSettings = null)
         {
             // Existe essa rotina, caso haja algum problema no web.config de smtp irá tentar retorna um try catch, como estava na nossa adimin
-            if (_config == null) Config(mailSettings);
+            if (_config == null || mailSettings != null) Config(mailSettings);
             try
             {
                 var credential = new NetworkCredential(_userName, _password);
@@ -108,7 +109,6 @@ namespace RendaFen.Email
                 if (!string.IsNullOrEmpty(arquivo)) email.Attachments.Add(new Attachment(arquivo));
 
                 //Carrega dados do SMTP
-                smtp.EnableSsl = false;
                 smtp.UseDefaultCredentials = false;
                 smtp.Credentials = credential;
                 
