@@ -332,8 +332,8 @@ namespace RendaFen.Util
                     }
 
                     // Values are written without HTML encoding, and the output has no leading
-                    // space. AppendFormat treats '{' and '}' in the text as format markers.
-                    sb.AppendFormat(atributo + "= \"" + valor + "\"");
+                    // space. '{' and '}' in the text are written as they are.
+                    sb.Append(atributo + "= \"" + valor + "\"");
 
                     if (i != objAttr.GetProperties().Length - 1)
                     {
