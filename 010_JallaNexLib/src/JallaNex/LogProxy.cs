@@ -18,7 +18,7 @@ namespace JallaNex
         public LogProxy() { }
         public void RegistrarLog(LogError logError, Exception exception, string pathFile)
         {
-            string filePath = null;
+            string filePath = pathFile;
             string logExceptionStr = null;
             string logLoteStr = null;
 
@@ -37,8 +37,8 @@ namespace JallaNex
                 LogErrorFull logException = JsonConvert.DeserializeObject<LogErrorFull>(JsonConvert.SerializeObject(GetException(logError, exception)));
                 LogLoteException logLote = JsonConvert.DeserializeObject<LogLoteException>(JsonConvert.SerializeObject(GetLote(logError, exception)));
 
-                // Set only after serialization succeeds; an earlier failure reaches the fallback
-                // with a null folder, which makes the file write fail inside SaveLog.
+                // The folder is already set at declaration, so an earlier failure still reaches
+                // the fallback with the caller's folder.
                 filePath = pathFile;
 
                 ObjetoRetorno<bool> retorno = Exec<ObjetoRetorno<bool>, ParametrosRegistraLog>(Method.POST, "LOG_EXA_ExcecaoAplicacao", "RegistrarLog", null, new ParametrosRegistraLog
