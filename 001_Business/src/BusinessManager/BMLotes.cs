@@ -561,7 +561,7 @@ namespace Business.BusinessManager
         {
             using (Conexao db = new FactoryConnection().GetConnection())
             {
-                if (filtrosList == null)
+                if (filtrosList == null || filtrosList.Count == 0)
                     return db.Set<GUIA_LTG_LotesGuias>().ToList();
                 int i = 0;
                 StringBuilder sb = new StringBuilder();
