@@ -72,7 +72,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                                           .Select(p => p.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00))
                                             .AsQueryable();
 
-                if (filtrosList == null)
+                if (filtrosList == null || filtrosList.Count == 0)
                 {
                     return result.ToList();
                 }
@@ -564,6 +564,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     foreach (var guia in lstGuiasProcedimentoPrincipal)
