@@ -467,11 +467,14 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 int contador = 0;
                 StringBuilder sqlWhere = new StringBuilder();
-                // filtrosList must not be null. There is one positional argument per filter,
-                // referenced as @0, @1 and so on.
+                // A null filter list is treated as an empty one. There is one positional argument
+                // per filter, referenced as @0, @1 and so on.
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 object[] args = new object[filtrosList.Count()];
 
                 var query = _db.Set<GUIA_GO_GuiaOdontologia_TISS_3_02_00>().Include(t => t.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00).Include(d => d.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00).AsQueryable();
+                if (filtrosList.Count == 0)
+                    return query.ToList();
 
                 string concat = string.Empty;
 
