@@ -466,6 +466,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 var index = 0;
                 var dynamicFilter = new StringBuilder();
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 var objParams = new object[filtrosList.Count()];
 
                 #region Cria montagem de Filtro Dinamico
@@ -475,6 +476,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                           .Include(t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00)
                           .Include(c => c.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Select(p => p.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00))
                           .AsQueryable();
+                if (filtrosList.Count == 0)
+                    return query.ToList();
                 string condicao = string.Empty;
                 foreach (FilterDTO filter in filtrosList)
                 {
@@ -699,7 +702,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
 
                     foreach (var guia in Guias)
