@@ -185,9 +185,12 @@ namespace Business.BusinessManager_TISS_3_01_00
             {
                 int i = 0;
                 StringBuilder sbQuery = new StringBuilder();
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 object[] sVariaveis = new object[filtrosList.Count()];
                 var consulta = (from t in con.Set<GUIA_GCS_GuiaConsulta_TISS_3_02_00>().AsQueryable()
                                 select t);
+                if (filtrosList.Count == 0)
+                    return consulta.ToList();
                 string condicional = string.Empty;
                 foreach (var filtro in filtrosList)
                 {
@@ -329,6 +332,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
                     foreach (GUIA_GCS_GuiaConsulta_TISS_3_02_00 guia in lstBMGCO)
                     {
