@@ -265,9 +265,12 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 Int32 i = 0;
                 StringBuilder builder = new StringBuilder();
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 Object[] values = new object[filtrosList.Count()];
 
                 IQueryable<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00> guias = contexto.Set<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>().Include(t => t.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Select(p => p.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00)).AsQueryable();
+                if (filtrosList.Count == 0)
+                    return guias.ToList();
 
                 string complemento = string.Empty;
 
@@ -348,6 +351,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     foreach (var guia in guiasMigracao)
