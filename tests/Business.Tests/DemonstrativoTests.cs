@@ -95,5 +95,39 @@ namespace Business.Tests
                 Assert.Contains("=3\n", Insert(sql, "DEMA_HistoricosProtocolos") + "\n");
             }
         }
+
+        // A statement row (also the columns of a history row's joined statement), and the history row of statement 10 + i.
+        private static object Demonstrativo(int id) => new { iControleDemonstrativo = id, iControleConvenio = 7, dDataEmissao = new DateTime(2024, 3, 1), nValorInformadoBruto = 0m, nValorProcessadoBruto = 0m, nValorLiberadoBruto = 0m, nTotalDebitosDemonstrativo = 0m, nTotalCreditosDemonstrativo = 0m, nValorLiberadoDemonstrativo = 0m };
+        private static object Historico(int i) => new { iControleHistoricoProtocolo = i, iControleProtocolo = 5, iControleDemonstrativo = 10 + i, sSituacaoProtocolo = "3", nValorInformadoProtocolo = 0m, nValorProcessadoProtocolo = 0m, nValorLiberadoProtocolo = 0m, dDataCadastro = new DateTime(2024, 3, i),
+            iControleDemonstrativo1 = 10 + i, iControleConvenio = 7, dDataEmissao = new DateTime(2024, 3, i), nValorInformadoBruto = 0m, nValorProcessadoBruto = 0m, nValorLiberadoBruto = 0m, nTotalDebitosDemonstrativo = 0m, nTotalCreditosDemonstrativo = 0m, nValorLiberadoDemonstrativo = 0m, iControleProtocolo1 = 5, dDataProtocolo = new DateTime(2024, 2, 1) };
+
+        [Fact]
+        public void HistoricoTrazAUltimaLinhaDoProtocoloEAsAnterioresComSeuDemonstrativo()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                // Statements 11, 12 and 13 each gave protocol 5 a history row (1, 2, 3); its guide 8 has a procedure by the surgeon ("00").
+                var protocolo = new { iControleProtocolo = 5, dDataProtocolo = new DateTime(2024, 2, 1) };
+                sql.Responder("DEMA_HistoricosProtocolos", Historico(1), Historico(2), Historico(3));
+                sql.Responder("DEM_Demonstrativos", Demonstrativo(13));
+                sql.Responder("DEMA_Protocolos", protocolo);
+                sql.Responder("DEMA_Guias");
+                sql.Responder("DEMA_HistoricosProtocolos", Historico(2), Historico(1));
+                foreach (int demonstrativo in new[] { 12, 11 })
+                {
+                    sql.Responder("DEM_Demonstrativos", Demonstrativo(demonstrativo));
+                    sql.Responder("DEMA_Protocolos", protocolo);
+                    sql.Responder("DEMA_Guias", new { iControleGuia = 8, iControleProtocolo = 5, dDataInicioFat = new DateTime(2024, 1, 20), nValorInformadoGuia = 0m, nValorProcessadoGuia = 0m, nValorLiberadoGuia = 0m });
+                    sql.Responder("DEMA_GuiasProcedimentos", new { iControleProcedimento = 9, iControleGuia = 8, dDataRealizacao = new DateTime(2024, 1, 20), sGrauParticipacao = "00" });
+                }
+
+                var historico = Assert.Single(BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistorico(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), 4, 0, "3_02_00"));
+
+                Assert.Equal(3, historico.iControleHistoricoProtocolo);
+                Assert.Equal(new[] { 12, 11 }, historico.Historico.Select(h => h.DEM_Demonstrativos.iControleDemonstrativo));
+                Assert.Contains(sql.Comandos, c => c.Contains("FROM [dbo].[DEM_Demonstrativos]") && c.EndsWith("=12"));
+                Assert.All(historico.Historico, h => Assert.Equal("Cirurgião", h.DEMA_Protocolos.DEMA_Guias.Single().DEMA_GuiasProcedimentos.Single().sGrauParticipacao));
+            }
+        }
     }
 }
