@@ -85,6 +85,21 @@ namespace Business.Tests
         }
 
         [Fact]
+        public void FiltroSemListaVazioSemConectivoOuComSimboloViraWhereSql()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                BPMasterManter.Using<BPLotes>().GetFilterResult();
+                BPMasterManter.Using<BPLotes>().GetFilterResult(new List<FilterDTO> { new FilterDTO("iQuantidadeGuias", "=", 3, null) });
+                BPMasterManter.Using<BPGuiaOdontologiaProcedimentos_TISS_3_01_00>().GetFilterResult(new List<FilterDTO>());
+                BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().GetFilterResult(new List<FilterDTO> { new FilterDTO("iControlePRT", ">", 3) });
+                Assert.Equal(4, sql.Comandos.Count);
+                Assert.Contains("WHERE 3 = [Extent1].[iQuantidadeGuias]", sql.Comandos[1]);
+                Assert.Contains("WHERE [Extent1].[iControlePRT] > 3", sql.Comandos[3]);
+            }
+        }
+
+        [Fact]
         public void GuiaSemNumeroRecebeONumeroGeradoEAComNumeroOMantem()
         {
             using (var sql = new SqlCapturado())
@@ -123,6 +138,16 @@ namespace Business.Tests
             {
                 Assert.Null(BPMasterManter.LastOrDefault<SOLRAVIK_DES_Despesas>("iControleDES", "3_02_00", 9));
                 Assert.Contains(sql.Comandos, c => c.Contains("FROM [dbo].[SOLRAVIK_DES_Despesas]") && c.Contains("[sVersaoTISS]"));
+            }
+        }
+
+        [Fact]
+        public void DespesaNovaComCodigoJaCadastradoEDuplicada()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                sql.Responder("SOLRAVIK_DES_Despesas", new { iControleDES = 5, iControlePRT = 9, sCodigoDespesa = "60000775", sCodigoTabela = "19", sVersaoTISS = "3_02_00" });
+                Assert.True(BPMasterManter.Using<BPDespesa>().GetIsDespesaCadastrada(new SOLRAVIK_DES_Despesas { sCodigoDespesa = "60000775", sCodigoTabela = "19" }, 9, "3_02_00"));
             }
         }
     }
