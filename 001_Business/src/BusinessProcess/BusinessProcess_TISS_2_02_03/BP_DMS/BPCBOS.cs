@@ -30,15 +30,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS
         }
 
         /// <summary>
-        /// The IQueryable is returned after its manager has been disposed. Enumerating it later
-        /// depends on the manager's query still working without that context, so materialize
-        /// results only as the manager allows.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DM_TCB_CBOS> Find(Expression<Func<DM_TCB_CBOS, bool>> expression)
         {
             using (BMCBOS BMS = new BMCBOS())
             {
-                return BMS.Find(expression);
+                return BMS.Find(expression).ToList().AsQueryable();
             }
         }
 
