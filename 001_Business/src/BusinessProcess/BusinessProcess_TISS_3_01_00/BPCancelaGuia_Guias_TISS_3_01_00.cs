@@ -37,15 +37,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The IQueryable is returned from inside the using block, so the manager is already
-        /// disposed when the caller enumerates it; whether that still works depends on the manager,
-        /// and materialising with List is the form that finishes inside the block.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00> Find(Expression<Func<Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00, bool>> expression)
         {
             using (BMCancelaGuia_Guias_TISS_3_01_00 bmGuia = new BMCancelaGuia_Guias_TISS_3_01_00())
             {
-                return bmGuia.Find(expression);
+                return bmGuia.Find(expression).ToList().AsQueryable();
             }
         }
 
