@@ -37,14 +37,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The IQueryable escapes the using block and is enumerated only after the manager is
-        /// disposed.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00> Find(Expression<Func<Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00, bool>> expression)
         {
             using (BMCancelaGuia_TISS_3_01_00 bmGuia = new BMCancelaGuia_TISS_3_01_00())
             {
-                return bmGuia.Find(expression);
+                return bmGuia.Find(expression).ToList().AsQueryable();
             }
         }
 
