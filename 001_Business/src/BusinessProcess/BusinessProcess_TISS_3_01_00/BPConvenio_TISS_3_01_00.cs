@@ -33,14 +33,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The IQueryable outlives the manager; use List(expression) to get results loaded before
-        /// disposal.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEM_Convenios> Find(Expression<Func<DEM_Convenios, bool>> expression)
         {
             using (BMConvenio_TISS_3_01_00 bmUsu = new BMConvenio_TISS_3_01_00())
             {
-                return bmUsu.Find(expression);
+                return bmUsu.Find(expression).ToList().AsQueryable();
             }
         }
 
