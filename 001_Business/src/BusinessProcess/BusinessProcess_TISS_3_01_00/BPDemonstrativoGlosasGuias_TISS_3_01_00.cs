@@ -33,13 +33,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The returned IQueryable is enumerated after its manager is disposed.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEMA_GuiasGlosas> Find(Expression<Func<DEMA_GuiasGlosas, bool>> expression)
         {
             using (BMDemonstrativoGlosasGuias_TISS_3_01_00 bmGuia = new BMDemonstrativoGlosasGuias_TISS_3_01_00())
             {
-                return bmGuia.Find(expression);
+                return bmGuia.Find(expression).ToList().AsQueryable();
             }
         }
 
