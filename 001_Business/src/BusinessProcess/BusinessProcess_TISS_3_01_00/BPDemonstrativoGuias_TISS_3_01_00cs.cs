@@ -40,15 +40,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
 
         /// <summary>
-        /// The manager is disposed when this method returns, but the IQueryable is only run when it
-        /// is enumerated. Enumerating it afterwards may fail if the manager's context is disposed
-        /// along with it. Use List(expression) when results are needed outside this call.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEMA_Guias> Find(Expression<Func<DEMA_Guias, bool>> expression)
         {
             using (BMDemonstrativoGuias_TISS_3_01_00 gvBMDemonstrativoGuias_TISS_3_01_00 = new BMDemonstrativoGuias_TISS_3_01_00())
             {
-                return gvBMDemonstrativoGuias_TISS_3_01_00.Find(expression);
+                return gvBMDemonstrativoGuias_TISS_3_01_00.Find(expression).ToList().AsQueryable();
             }
         }
 
