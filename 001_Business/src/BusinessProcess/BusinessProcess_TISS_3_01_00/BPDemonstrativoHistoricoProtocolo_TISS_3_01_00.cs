@@ -37,14 +37,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
 
         /// <summary>
-        /// The IQueryable is returned from inside the using block, so it runs only after the
-        /// manager is disposed. Call List(expression) to get results that are already loaded.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEMA_HistoricosProtocolos> Find(Expression<Func<DEMA_HistoricosProtocolos, bool>> expression)
         {
             using (BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 gvBMDemonstrativoHistoricoProtocolo_TISS_3_01_00 = new BMDemonstrativoHistoricoProtocolo_TISS_3_01_00())
             {
-                return gvBMDemonstrativoHistoricoProtocolo_TISS_3_01_00.Find(expression);
+                return gvBMDemonstrativoHistoricoProtocolo_TISS_3_01_00.Find(expression).ToList().AsQueryable();
             }
         }
 
