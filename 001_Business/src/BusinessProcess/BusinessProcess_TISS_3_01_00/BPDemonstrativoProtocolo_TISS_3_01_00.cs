@@ -40,14 +40,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The query comes from a manager that is disposed before return; enumerating it afterwards
-        /// depends on it not needing that manager's context.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEMA_Protocolos> Find(Expression<Func<DEMA_Protocolos, bool>> expression)
         {
             using (var bm = new BMDemonstrativoProtocolo_TISS_3_01_00())
             {
-                return bm.Find(expression);
+                return bm.Find(expression).ToList().AsQueryable();
             }
         }
 
