@@ -30,14 +30,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The returned query outlives the disposed manager, so it runs only when enumerated, after
-        /// the using block has closed.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEM_Demonstrativos> Find(Expression<Func<DEM_Demonstrativos, bool>> expression)
         {
             using (var bm = new BMDemonstrativo_TISS_3_01_00())
             {
-                return bm.Find(expression);
+                return bm.Find(expression).ToList().AsQueryable();
             }
         }
 
