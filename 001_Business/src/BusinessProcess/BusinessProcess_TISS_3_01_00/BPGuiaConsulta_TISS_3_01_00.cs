@@ -23,7 +23,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
             using (var bm = new BMGuiaConsulta_TISS_3_01_00())
             {
-                return bm.Find(expression);
+                return bm.Find(expression).ToList().AsQueryable();
             }
         }
 
