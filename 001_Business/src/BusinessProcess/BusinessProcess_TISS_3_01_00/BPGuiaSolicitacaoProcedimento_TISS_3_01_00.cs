@@ -41,7 +41,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         public IQueryable<GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00> Find(Expression<System.Func<GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00, bool>> expression)
         {
             using (var infraBase = new BMGuiaSolicitacaoProcedimento_TISS_3_01_00())
-                return (infraBase.Find(expression));
+                return (infraBase.Find(expression).ToList().AsQueryable());
         }
 
         /// <summary>
