@@ -30,7 +30,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         public IQueryable<GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00> Find(Expression<System.Func<GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00, bool>> expression)
         {
             using (var infraBase = new BMGuiaSolicitacaoSADT_MotivoNegativa_TISS_3_01_00())
-                return (infraBase.Find(expression));
+                return (infraBase.Find(expression).ToList().AsQueryable());
         }
 
         /// <summary>
