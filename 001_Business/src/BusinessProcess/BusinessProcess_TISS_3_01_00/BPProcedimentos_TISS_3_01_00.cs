@@ -37,13 +37,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// Returns the manager's query for the expression unchanged. No results are loaded here.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<SOLRAVIK_PRC_Procedimentos_TISS_3_02_00> Find(Expression<Func<SOLRAVIK_PRC_Procedimentos_TISS_3_02_00, bool>> expression)
         {
             using (BMProcedimentos_TISS_3_01_00 _bmProcedimentos = new BMProcedimentos_TISS_3_01_00())
             {
-                return _bmProcedimentos.Find(expression);
+                return _bmProcedimentos.Find(expression).ToList().AsQueryable();
             }
         }
 
