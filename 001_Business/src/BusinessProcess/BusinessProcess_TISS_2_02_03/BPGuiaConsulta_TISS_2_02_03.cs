@@ -38,7 +38,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (Conexao bdcGuia = new FactoryConnection().GetConnection())
             {
-                if (filtrosList == null)
+                if (filtrosList == null || filtrosList.Count == 0)
                     return bdcGuia.Set<GUIA_GCS_GuiaConsulta>().ToList();
                 int i = 0;
                 StringBuilder sb = new StringBuilder();
