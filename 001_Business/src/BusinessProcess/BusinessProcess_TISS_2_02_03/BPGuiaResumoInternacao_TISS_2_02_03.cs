@@ -557,6 +557,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (var conexao = new FactoryConnection().GetConnection())
             {
+                if (filtrosList == null || filtrosList.Count == 0)
+                    return conexao.Set<GUIA_GRI_GuiaResumoInternacao>().ToList();
                 var i = 0;
                 var query = new System.Text.StringBuilder();
                 object[] arrayFiltros = new object[filtrosList.Count()];
