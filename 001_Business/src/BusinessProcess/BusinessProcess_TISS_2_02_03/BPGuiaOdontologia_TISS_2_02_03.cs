@@ -256,7 +256,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (Conexao conn = new FactoryConnection().GetConnection())
             {
-                if (filtrosList == null)
+                if (filtrosList == null || filtrosList.Count == 0)
                     return conn.Set<GUIA_GO_GuiaOdontologia>().ToList();
                 int index = 0;
                 StringBuilder _where = new StringBuilder();
@@ -345,6 +345,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     foreach (var guia in guias)
