@@ -352,10 +352,12 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         /// <returns>lista de guias dos filtrados.</returns>
         public List<GUIA_GHI_GuiaHonorarioIndividual> GetFilterResult(List<FilterDTO> filtrosList = null)
         {
-            // Builds a Dynamic LINQ where string with @n placeholders, one per filter. filtrosList
-            // must not be null despite its default, since Count() is called on it.
+            // Builds a Dynamic LINQ where string with @n placeholders, one per filter. A null or
+            // empty filtrosList returns every form.
             using (Conexao conn = new FactoryConnection().GetConnection())
             {
+                if (filtrosList == null || filtrosList.Count == 0)
+                    return conn.Set<GUIA_GHI_GuiaHonorarioIndividual>().ToList();
                 int i = 0;
                 StringBuilder where = new StringBuilder();
                 object[] obj = new object[filtrosList.Count()];
@@ -466,8 +468,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     try
                     {
                         // Groups by lot number only the forms that have a lot, so new lots are
-                        // built for the target provider. Any failure here is swallowed: lstLotes
-                        // stays null and the forms are still moved, just without new lots.
+                        // built for the target provider. A failure here stops the move.
                         List<IGrouping<int?, GUIA_GHI_GuiaHonorarioIndividual>> lotes =
                         lstGuiaHonorario.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
 
@@ -477,7 +478,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         }
                     }
                     catch (Exception)
-                    { }
+                    { throw; }
 
                     foreach (GUIA_GHI_GuiaHonorarioIndividual guia in lstGuiaHonorario)
                     {
