@@ -29,6 +29,17 @@ namespace Dominio.Tests
         }
 
         [Fact]
+        public void ChangeDatabaseSemEntradaNoConfigLancaErroEMantemOBanco()
+        {
+            using (var db = new FactoryConnection().GetConnection())
+            {
+                string antes = db.Database.Connection.ConnectionString;
+                Assert.ThrowsAny<Exception>(() => db.ChangeDatabase(initialCatalog: "Faturamento2", configConnectionStringName: "SemEntrada"));
+                Assert.Equal(antes, db.Database.Connection.ConnectionString);
+            }
+        }
+
+        [Fact]
         public void ChangeEFConnectionStringReescreveACopiaDoConfig()
         {
             // Runs in its own AppDomain whose config file is a copy, so the copy is what changes.

@@ -38,6 +38,12 @@ namespace Dominio.Tests
         }
 
         [Fact]
+        public void GetItemDeEnumSemTipoDeMesmoNome()
+        {
+            Assert.Equal(SituacaoLoteTISS.PENDENTE, SituacaoLoteTISS.ABERTO.GetItem<SituacaoLoteTISS>("PENDENTE"));
+        }
+
+        [Fact]
         public void EnumExtensionsDescricaoEItemPelaDescricao()
         {
             Assert.Equal("GUIA SADT", TipoGuiaTISS.GUIA_GSD_GuiaSADT.ToDescription());
