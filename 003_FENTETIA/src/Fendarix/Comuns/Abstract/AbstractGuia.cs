@@ -169,14 +169,15 @@ namespace FENTETIA.Fendarix.Comuns.Abstract
         return
           despesas.Cast<object>().Any(
             p =>
+              Math.Abs(
               (decimal)p.GetType().GetProperty("QuantidadeExecutada").GetValue(
                 p, null) *
               (decimal)p.GetType().GetProperty("ValorUnitario").GetValue(
                 p, null) *
               (decimal)p.GetType().GetProperty("ReducaoAcrescimo").GetValue(
-                p, null) !=
+                p, null) -
               (decimal)p.GetType().GetProperty("ValorTotal").GetValue(
-                p, null));
+                p, null)) > 0.005m);
       }
       return null;
     }
