@@ -312,6 +312,45 @@ namespace FENTETIA.Tests
             Assert.False(guia.AlgumProcedimentoComTotalInvalido());
             procedimento.ValorTotal = 29.99m;
             Assert.True(guia.AlgumProcedimentoComTotalInvalido());
+
+            // 3 x 10.33 x 0.7 = 21.693, stored rounded to the cent.
+            procedimento.QuantidadeExecutada = 3; procedimento.ValorUnitario = 10.33m; procedimento.ReducaoAcrescimo = 0.7m; procedimento.ValorTotal = 21.69m;
+            Assert.False(guia.AlgumProcedimentoComTotalInvalido());
+            guia.OutrasDespesas = new List<Despesa> { new Despesa { QuantidadeExecutada = 3, ValorUnitario = 10.33m, ReducaoAcrescimo = 0.7m, ValorTotal = 21.69m } };
+            Assert.False(guia.AlgumaDespesaComTotalInvalido());
+        }
+
+        // A protocol status whose procedure has no glosses (so the glosses block is left out) reads back.
+        [Fact]
+        public void A_protocol_status_with_a_procedure_without_glosses_reads_back()
+        {
+            var conversor = new ConverteSolicitacaoStatusProtocolo();
+            var situacao = new SituacaoProtocolo
+            {
+                Retorno = TipoSituacaoAnexo.SituacaoProtocolo,
+                SituacaoDoProtocolo = new SituacaoProtocoloResposta
+                {
+                    IdentificacaoOperadora = "999999", TipoDadosPrestador = DadosExecutante.CodigoPrestador, DadosPrestador = "123456", TipoLote = TipoLoteProtocolo.DetalheLote,
+                    DetalheLote = new DetalheLoteStatus
+                    {
+                        StatusProtocolo = "1", NumeroProtocolo = "P-7", NumeroLote = "1001", DataEnvioLote = new DateTime(2026, 12, 6), TipoGuiaTiss = TipoGuiaTiss.Medicas,
+                        GuiasMedicas = new List<GuiaMedica> { new GuiaMedica { NumeroGuiaPrestador = "100101", NumeroCarteira = "0012345600017", AtendimentoRN = "N",
+                            ProcedimentosRealizados = new List<ProcedimentoRealizado> { new ProcedimentoRealizado { SequencialItem = 1, DataExecucao = new DateTime(2026, 12, 1), CodigoTabela = "22",
+                                CodigoProcedimento = "10101012", QuantidadeExecutada = 1, ValorUnitario = 150m, ValorTotal = 150m } } } }
+                    }
+                }
+            };
+            situacaoProtocoloWS situacaoTiss;
+            ErroTiss erro;
+            string xml;
+            Assert.True(conversor.Converter(situacao, new CabecalhoTransacao(TipoSolicitacao.Envio, "SITUACAO_PROTOCOLO", "999999", "123456"), out situacaoTiss, out erro));
+            Assert.True(Util.SerializarTISS(situacaoTiss, out xml, out erro));
+
+            situacaoProtocoloWS lida;
+            SituacaoProtocolo modelo;
+            Assert.True(Util.DeserializarTISS(xml, out lida, out erro));
+            Assert.True(conversor.Converter(lida, out modelo, out erro), erro?.Message + " " + erro?.InnerMessage);
+            Assert.Equal("10101012", modelo.SituacaoDoProtocolo.DetalheLote.GuiasMedicas.Single().ProcedimentosRealizados.Single().CodigoProcedimento);
         }
     }
 }
