@@ -1311,6 +1311,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoProcedimento
                     // Dentes is always created here, even when no teeth are listed.
                     solOdonto.OdontoInicial.Dentes = new List<Dente>();
 
+                    if (odontoSolicitacaoGuia.odontoInicial.ct_situacaoInicial.situacaoClinica != null)
                     foreach (var dente in odontoSolicitacaoGuia.odontoInicial.ct_situacaoInicial.situacaoClinica)
                     {
                         var situacaoClinica = new Dente();
