@@ -184,7 +184,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoDemonstrativoRetorno
                     d.CNES = demonstrativoWs.dadosPrestador.CNES;
 
                     // Protocols are read only when present. With none, DadosProtocolo stays null,
-                    // while the converter going the other way iterates it without a null check.
+                    // which the converter going the other way treats as having no protocols.
                     if (demonstrativoWs.dadosConta != null && demonstrativoWs.dadosConta.Count > 0)
                     {
                         d.DadosProtocolo = new List<DadoProtocolo>();
@@ -1347,9 +1347,9 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.SolicitacaoDemonstrativoRetorno
                     demonstrativoWs.dadosPrestador.CNES = demonstrativo.CNES;
 
                     demonstrativoWs.dadosConta = new List<ctm_demonstrativoAnaliseContaDadosProtocolo>();
-                    // DadosProtocolo is iterated without a null check, so a statement without
-                    // protocols throws here, and the whole list fails.
-                    foreach (DadoProtocolo dadoProtocolo in demonstrativo.DadosProtocolo)
+                    // The incoming converter leaves DadosProtocolo null when the message had no
+                    // protocols. A null list is converted as having no protocols.
+                    foreach (DadoProtocolo dadoProtocolo in demonstrativo.DadosProtocolo ?? new List<DadoProtocolo>())
                     {
                         ctm_demonstrativoAnaliseContaDadosProtocolo dadoProtocoloWs = new ctm_demonstrativoAnaliseContaDadosProtocolo();
 
