@@ -96,8 +96,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.ComunicacaoBeneficiario
 
                     reciboComunicacao.DataEvento = reciboComunicacaoBeneficiado.beneficiarioComunicacao.dataEvento;
                     reciboComunicacao.TipoEvento = reciboComunicacaoBeneficiado.beneficiarioComunicacao.tipoEvento.ToString();
-                    // Only the value of dadosInternacao is copied here. TipoDadosInternacao is not
-                    // set on the receipt in this direction.
+                    reciboComunicacao.TipoDadosInternacao = reciboComunicacaoBeneficiado.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(dm_motivoSaida) ? DadosInternacao.MotivoEncerramento : DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Util.ReplaceItem(reciboComunicacaoBeneficiado.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A receipt can carry an error message alongside its data, and that message

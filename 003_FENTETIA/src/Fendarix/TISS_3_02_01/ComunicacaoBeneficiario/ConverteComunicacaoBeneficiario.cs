@@ -94,8 +94,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.ComunicacaoBeneficiario
                     reciboComunicacao.IdentificadorBeneficiario = recibo.beneficiarioComunicacao.dadosBeneficiario.identificadorBeneficiario;
                     reciboComunicacao.DataEvento = recibo.beneficiarioComunicacao.dataEvento;
                     reciboComunicacao.TipoEvento = recibo.beneficiarioComunicacao.tipoEvento.ToString();
-                    // The receipt's admission data comes back only as a code string.
-                    // TipoDadosInternacao is not set on this path, so it keeps its default value.
+                    reciboComunicacao.TipoDadosInternacao = recibo.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(TISS_WS_3_02_01.dm_motivoSaida) ? DadosInternacao.MotivoEncerramento : DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Util.ReplaceItem(recibo.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A successful receipt may still carry an error message. Without one,

@@ -113,8 +113,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_00.ComunicacaoBeneficiario
 
                     reciboComunicacao.DataEvento = recibo.beneficiarioComunicacao.dataEvento;
                     reciboComunicacao.TipoEvento = recibo.beneficiarioComunicacao.tipoEvento.ToString();
-                    // TipoDadosInternacao is not set on this path, so only the text of the stay
-                    // detail is carried over.
+                    reciboComunicacao.TipoDadosInternacao = recibo.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(TISS.dm_motivoSaida) ? Comuns.DadosInternacao.MotivoEncerramento : Comuns.DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Infra.Util.ReplaceItem(recibo.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A receipt may still carry a refusal reason alongside an accepted status; it

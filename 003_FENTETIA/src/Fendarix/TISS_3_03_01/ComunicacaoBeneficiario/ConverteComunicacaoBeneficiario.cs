@@ -104,6 +104,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_01.ComunicacaoBeneficiario
 
                     // ReplaceItem turns the enum value back into text; the same call reads the
                     // glosa code.
+                    reciboComunicacao.TipoDadosInternacao = reciboComunicacaoTissTemp.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(TISS.TISS_3_03_01.dm_motivoSaida) ? Comuns.DadosInternacao.MotivoEncerramento : Comuns.DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Infra.Util.ReplaceItem(reciboComunicacaoTissTemp.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A successful receipt can still carry an error message, and it is copied into

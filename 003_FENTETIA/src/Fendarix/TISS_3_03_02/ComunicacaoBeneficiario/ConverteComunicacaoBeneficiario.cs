@@ -105,9 +105,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_02.ComunicacaoBeneficiario
                     reciboComunicacao.IdentificadorBeneficiario = recibo.beneficiarioComunicacao.dadosBeneficiario.identificadorBeneficiario;
                     reciboComunicacao.DataEvento = recibo.beneficiarioComunicacao.dataEvento;
                     reciboComunicacao.TipoEvento = recibo.beneficiarioComunicacao.tipoEvento.ToString();
-                    // Only the text of the admission data is copied, and TipoDadosInternacao stays
-                    // at its default. Callers cannot tell an exit reason from an admission type
-                    // using this receipt alone.
+                    reciboComunicacao.TipoDadosInternacao = recibo.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(TISSComunicacao.dm_motivoSaida) ? Comuns.DadosInternacao.MotivoEncerramento : Comuns.DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Util.ReplaceItem(recibo.beneficiarioComunicacao.dadosInternacao.Item);
                     // A receipt may still carry a rejection reason, and it is copied only when one
                     // is present.

@@ -135,6 +135,7 @@ namespace FENTETIA.Fendarix.TISS_3_04_00.ComunicacaoBeneficiario
                         reciboComunicacaoItem.beneficiarioComunicacao.dadosBeneficiario.identificadorBeneficiario;
                     reciboComunicacao.DataEvento = reciboComunicacaoItem.beneficiarioComunicacao.dataEvento;
                     reciboComunicacao.TipoEvento = reciboComunicacaoItem.beneficiarioComunicacao.tipoEvento.ToString();
+                    reciboComunicacao.TipoDadosInternacao = reciboComunicacaoItem.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(dm_motivoSaida) ? DadosInternacao.MotivoEncerramento : DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Infra.Util.ReplaceItem(reciboComunicacaoItem.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A receipt can carry an error message alongside its data. MensagemErro stays

@@ -102,6 +102,7 @@ namespace FENTETIA.Fendarix.TISS_3_04_01.ComunicacaoBeneficiario
                     reciboComunicacao.TipoEvento = treciboComunicacao.beneficiarioComunicacao.tipoEvento.ToString();
                     // Util.ReplaceItem turns the enum item into the string kept in the internal
                     // model; it is used the same way for glosa codes.
+                    reciboComunicacao.TipoDadosInternacao = treciboComunicacao.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(dm_motivoSaida) ? DadosInternacao.MotivoEncerramento : DadosInternacao.TipoInternacao;
                     reciboComunicacao.DadosInternacao = Util.ReplaceItem(treciboComunicacao.beneficiarioComunicacao.dadosInternacao.Item);
 
                     // A successful receipt can still carry a rejection message, so MensagemErro

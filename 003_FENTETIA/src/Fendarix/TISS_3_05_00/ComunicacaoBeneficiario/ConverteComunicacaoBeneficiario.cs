@@ -107,8 +107,7 @@ namespace FENTETIA.Fendarix.TISS_3_05_00.ComunicacaoBeneficiario
 					reciboComunicacao.IdentificadorBeneficiario = comunicacao.beneficiarioComunicacao.dadosBeneficiario.identificadorBeneficiario;
 					reciboComunicacao.DataEvento = comunicacao.beneficiarioComunicacao.dataEvento;
 					reciboComunicacao.TipoEvento = comunicacao.beneficiarioComunicacao.tipoEvento.ToString();
-					// Only the text of the value is kept here, not which of the two enum types it
-					// came from. TipoDadosInternacao is not set on this path.
+					reciboComunicacao.TipoDadosInternacao = comunicacao.beneficiarioComunicacao.dadosInternacao.Item.GetType() == typeof(dm_motivoSaida) ? DadosInternacao.MotivoEncerramento : DadosInternacao.TipoInternacao;
 					reciboComunicacao.DadosInternacao = comunicacao.beneficiarioComunicacao.dadosInternacao.Item.ReplaceItem();
 					// A successful receipt can still carry an error message, so it is copied when
 					// present.
