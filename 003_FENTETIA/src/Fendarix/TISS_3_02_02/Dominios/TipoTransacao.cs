@@ -18,6 +18,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_02.Dominios
             Lista.Add(new Dominio { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
             Lista.Add(new Dominio { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
             Lista.Add(new Dominio { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            Lista.Add(new Dominio { Descricao = "SITUACAO_ELEGIBILIDADE" });
             Lista.Add(new Dominio { Descricao = "CANCELA_GUIA" });
             Lista.Add(new Dominio { Descricao = "COMUNICACAO_BENEFICIARIO" });
             Lista.Add(new Dominio { Descricao = "RECURSO_GLOSA" });

@@ -22,6 +22,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_00.Dominios
             Lista.Add(new Value { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
             Lista.Add(new Value { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
             Lista.Add(new Value { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            Lista.Add(new Value { Descricao = "SITUACAO_ELEGIBILIDADE" });
             Lista.Add(new Value { Descricao = "CANCELA_GUIA" });
             Lista.Add(new Value { Descricao = "COMUNICACAO_BENEFICIARIO" });
             Lista.Add(new Value { Descricao = "RECURSO_GLOSA" });

@@ -17,6 +17,7 @@ namespace FENTETIA.Fendarix.TISS_3_03_01.Dominios
             Lista.Add(new Comuns.Dominio() { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
             Lista.Add(new Comuns.Dominio() { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
             Lista.Add(new Comuns.Dominio() { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            Lista.Add(new Comuns.Dominio() { Descricao = "SITUACAO_ELEGIBILIDADE" });
             Lista.Add(new Comuns.Dominio() { Descricao = "CANCELA_GUIA" });
             Lista.Add(new Comuns.Dominio() { Descricao = "COMUNICACAO_BENEFICIARIO" });
             Lista.Add(new Comuns.Dominio() { Descricao = "RECURSO_GLOSA" });

@@ -23,6 +23,7 @@ namespace FENTETIA.Fendarix.TISS_4_00_00.Dominios
             TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "SOLICITACAO_PROCEDIMENTOS" });
             TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "SOLICITA_STATUS_AUTORIZACAO" });
             TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "VERIFICA_ELEGIBILIDADE" });
+            TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "SITUACAO_ELEGIBILIDADE" });
             TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "CANCELA_GUIA" });
             TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "COMUNICACAO_BENEFICIARIO" });
             TipoTransacao.Lista.Add(new Comuns.Dominio() { Descricao = "RECURSO_GLOSA" });

@@ -42,6 +42,10 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.Dominios
       });
       TipoTransacao.Lista.Add(new Dominio()
       {
+        Descricao = "SITUACAO_ELEGIBILIDADE"
+      });
+      TipoTransacao.Lista.Add(new Dominio()
+      {
         Descricao = "CANCELA_GUIA"
       });
       TipoTransacao.Lista.Add(new Dominio()
