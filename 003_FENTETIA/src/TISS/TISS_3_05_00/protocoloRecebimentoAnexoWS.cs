@@ -49,6 +49,7 @@ namespace FENTETIA.TISS.TISS_3_05_00
             }
         }
 
+        [System.Xml.Serialization.XmlElementAttribute("Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signatures {
             get {
                 return this._signatures;
