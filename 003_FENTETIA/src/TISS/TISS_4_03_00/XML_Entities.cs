@@ -480,6 +480,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signatures {
             get {
                 return this._signatures;
@@ -652,6 +653,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signatures {
             get {
                 return this._signatures;
@@ -970,6 +972,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute("Signature", Namespace = "http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signatures {
             get {
                 return this._signatures;
