@@ -525,6 +525,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
         private bool ufExec2FieldSpecified;
 
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
         
         /// <remarks/>
         public string nomeProfSolic {
@@ -676,6 +677,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
         
@@ -747,7 +749,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
     }
