@@ -11,6 +11,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
     public class ct_identEquipe {
         
         private dm_grauPart _grauPart;
+        private bool _grauPartSet;
 
         private ct_identEquipeCodProfissional _codProfissional;
 
@@ -31,6 +32,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
             }
             set {
                 this._grauPart = value;
+                this._grauPartSet = true;
             }
         }
         
@@ -97,7 +99,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool grauPartSpecified {
             get {
-                return !object.Equals(this._grauPart, null);
+                return this._grauPartSet;
             }
         }
 
