@@ -312,10 +312,13 @@ namespace FENTETIA.TISS.TISS_4_00_00
         private ct_diagnosticoOncologico _diagQuimio;
         
         private dm_tumor _tumor;
+        private bool _tumorSet;
         
         private dm_nodulo _nodulo;
+        private bool _noduloSet;
         
         private dm_metastase _metastase;
+        private bool _metastaseSet;
         
         private dm_tipoQuimioterapia _tipoQuimioterapia;
         
@@ -336,6 +339,7 @@ namespace FENTETIA.TISS.TISS_4_00_00
             }
             set {
                 this._tumor = value;
+                this._tumorSet = true;
             }
         }
         
@@ -345,6 +349,7 @@ namespace FENTETIA.TISS.TISS_4_00_00
             }
             set {
                 this._nodulo = value;
+                this._noduloSet = true;
             }
         }
         
@@ -354,6 +359,7 @@ namespace FENTETIA.TISS.TISS_4_00_00
             }
             set {
                 this._metastase = value;
+                this._metastaseSet = true;
             }
         }
         
@@ -382,17 +388,17 @@ namespace FENTETIA.TISS.TISS_4_00_00
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
-            get { return !object.Equals(this._tumor, null); }
+            get { return this._tumorSet; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
-            get { return !object.Equals(this._nodulo, null); }
+            get { return this._noduloSet; }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
-            get { return !object.Equals(this._metastase, null); }
+            get { return this._metastaseSet; }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
