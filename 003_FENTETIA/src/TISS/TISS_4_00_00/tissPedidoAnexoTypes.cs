@@ -175,10 +175,13 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
         private ct_diagnosticoOncologico diagQuimioField;
         
         private dm_tumor tumorField;
+        private bool tumorFieldSet;
         
         private dm_nodulo noduloField;
+        private bool noduloFieldSet;
         
         private dm_metastase metastaseField;
+        private bool metastaseFieldSet;
         
         private dm_tipoQuimioterapia tipoQuimioterapiaField;
         
@@ -206,13 +209,14 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
             }
             set {
                 this.tumorField = value;
+                this.tumorFieldSet = true;
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this.tumorField, null);
+                return this.tumorFieldSet;
             }
         }
         
@@ -222,13 +226,14 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
             }
             set {
                 this.noduloField = value;
+                this.noduloFieldSet = true;
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this.noduloField, null);
+                return this.noduloFieldSet;
             }
         }
         
@@ -238,13 +243,14 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
             }
             set {
                 this.metastaseField = value;
+                this.metastaseFieldSet = true;
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this.metastaseField, null);
+                return this.metastaseFieldSet;
             }
         }
         
