@@ -2550,6 +2550,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         private bool ufExec2FieldSpecified;
         
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
 
         public string nomeProfSolic {
             get {
@@ -2686,6 +2687,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
 
@@ -2748,7 +2750,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
 }
@@ -3459,6 +3461,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         private bool ufExec2FieldSpecified;
 
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
         
         /// <remarks/>
         public string nomeProfSolic {
@@ -3610,6 +3613,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
         
@@ -3681,7 +3685,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
     }
