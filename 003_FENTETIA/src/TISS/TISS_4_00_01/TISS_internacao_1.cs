@@ -12,6 +12,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
 	public class ct_identEquipe
 	{
 		private dm_grauPart _grauPart;
+		private bool _grauPartSet;
 		private ct_identEquipeCodProfissional _codProfissional;
 		private string _nomeProf;
 		private dm_conselhoProfissional _conselho;
@@ -22,7 +23,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
 		public dm_grauPart grauPart
 		{
 			get { return this._grauPart; }
-			set { this._grauPart = value; }
+			set { this._grauPart = value; this._grauPartSet = true; }
 		}
 
 		public ct_identEquipeCodProfissional codProfissional
@@ -65,7 +66,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
 		public bool grauPartSpecified
 		{
 			get {
-				return !object.Equals(this._grauPart, null);
+				return this._grauPartSet;
 			}
 		}
 
