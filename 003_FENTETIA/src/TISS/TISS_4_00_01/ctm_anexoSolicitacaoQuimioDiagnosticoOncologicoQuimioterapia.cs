@@ -11,10 +11,13 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
         private ct_diagnosticoOncologico _diagQuimio;
         
         private dm_tumor _tumor;
+        private bool _tumorSet;
 
         private dm_nodulo _nodulo;
+        private bool _noduloSet;
 
         private dm_metastase _metastase;
+        private bool _metastaseSet;
 
         private dm_tipoQuimioterapia _tipoQuimioterapia;
 
@@ -35,6 +38,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
             }
             set {
                 this._tumor = value;
+                this._tumorSet = true;
             }
         }
 
@@ -44,6 +48,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
             }
             set {
                 this._nodulo = value;
+                this._noduloSet = true;
             }
         }
 
@@ -53,6 +58,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
             }
             set {
                 this._metastase = value;
+                this._metastaseSet = true;
             }
         }
 
@@ -84,21 +90,21 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this._tumor, null);
+                return this._tumorSet;
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this._nodulo, null);
+                return this._noduloSet;
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this._metastase, null);
+                return this._metastaseSet;
             }
         }
 
