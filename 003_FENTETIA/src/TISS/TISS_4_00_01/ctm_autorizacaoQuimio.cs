@@ -374,10 +374,13 @@ namespace FENTETIA.TISS.TISS_4_00_01
         private ct_diagnosticoOncologico _diagQuimio;
 
         private dm_tumor _tumor;
+        private bool _tumorSet;
 
         private dm_nodulo _nodulo;
+        private bool _noduloSet;
 
         private dm_metastase _metastase;
+        private bool _metastaseSet;
 
         private dm_tipoQuimioterapia _tipoQuimioterapia;
 
@@ -404,6 +407,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
             set
             {
                 this._tumor = value;
+                this._tumorSet = true;
             }
         }
 
@@ -416,6 +420,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
             set
             {
                 this._nodulo = value;
+                this._noduloSet = true;
             }
         }
 
@@ -428,6 +433,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
             set
             {
                 this._metastase = value;
+                this._metastaseSet = true;
             }
         }
 
@@ -469,7 +475,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
         {
             get
             {
-                return !object.Equals(this._tumor, null);
+                return this._tumorSet;
             }
         }
 
@@ -478,7 +484,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
         {
             get
             {
-                return !object.Equals(this._nodulo, null);
+                return this._noduloSet;
             }
         }
 
@@ -487,7 +493,7 @@ namespace FENTETIA.TISS.TISS_4_00_01
         {
             get
             {
-                return !object.Equals(this._metastase, null);
+                return this._metastaseSet;
             }
         }
 
