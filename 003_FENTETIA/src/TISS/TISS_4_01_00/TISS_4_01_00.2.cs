@@ -325,10 +325,13 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         private ct_diagnosticoOncologico _diagQuimio;
 
         private dm_tumor _tumor;
+        private bool _tumorSet;
 
         private dm_nodulo _nodulo;
+        private bool _noduloSet;
 
         private dm_metastase _metastase;
+        private bool _metastaseSet;
 
         private dm_tipoQuimioterapia _tipoQuimioterapia;
 
@@ -351,6 +354,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
             set {
                 this._tumor = value;
+                this._tumorSet = true;
             }
         }
         
@@ -361,6 +365,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
             set {
                 this._nodulo = value;
+                this._noduloSet = true;
             }
         }
         
@@ -371,6 +376,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
             set {
                 this._metastase = value;
+                this._metastaseSet = true;
             }
         }
         
@@ -406,7 +412,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this._tumor, null);
+                return this._tumorSet;
             }
         }
         
@@ -414,7 +420,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this._nodulo, null);
+                return this._noduloSet;
             }
         }
         
@@ -422,7 +428,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this._metastase, null);
+                return this._metastaseSet;
             }
         }
         
