@@ -2479,6 +2479,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         private bool ufExec2FieldSpecified;
         
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
 
         public string nomeProfSolic {
             get {
@@ -2615,6 +2616,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
 
@@ -2677,7 +2679,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
 }
@@ -3388,6 +3390,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         private bool ufExec2FieldSpecified;
 
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
         
         /// <remarks/>
         public string nomeProfSolic {
@@ -3539,6 +3542,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
         
@@ -3610,7 +3614,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
     }
