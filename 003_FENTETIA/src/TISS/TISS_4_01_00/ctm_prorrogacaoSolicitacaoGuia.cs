@@ -1102,10 +1102,13 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         private ct_diagnosticoOncologico diagQuimioField;
 
         private dm_tumor tumorField;
+        private bool tumorFieldSet;
 
         private dm_nodulo noduloField;
+        private bool noduloFieldSet;
 
         private dm_metastase metastaseField;
+        private bool metastaseFieldSet;
 
         private dm_tipoQuimioterapia tipoQuimioterapiaField;
 
@@ -1126,6 +1129,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
             set {
                 this.tumorField = value;
+                this.tumorFieldSet = true;
             }
         }
 
@@ -1135,6 +1139,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
             set {
                 this.noduloField = value;
+                this.noduloFieldSet = true;
             }
         }
 
@@ -1144,6 +1149,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
             }
             set {
                 this.metastaseField = value;
+                this.metastaseFieldSet = true;
             }
         }
 
@@ -1175,21 +1181,21 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this.tumorField, null);
+                return this.tumorFieldSet;
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this.noduloField, null);
+                return this.noduloFieldSet;
             }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this.metastaseField, null);
+                return this.metastaseFieldSet;
             }
         }
 
