@@ -2072,6 +2072,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         private bool ufExec2FieldSpecified;
         
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
 
         public string nomeProfSolic {
             get {
@@ -2208,6 +2209,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
 
@@ -2270,7 +2272,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
 }
@@ -2978,6 +2980,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         private bool ufExec2FieldSpecified;
 
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
 
         /// <remarks/>
         public string nomeProfSolic {
@@ -3129,6 +3132,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
 
@@ -3200,7 +3204,7 @@ public class cto_guiaOdontologiaProcedimentosExecutadosDenteRegiao {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
     }
