@@ -748,6 +748,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         private bool ufExec2FieldSpecified;
 
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
 
         /// <remarks/>
         public string nomeProfSolic {
@@ -899,6 +900,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
 
@@ -970,7 +972,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
     }
