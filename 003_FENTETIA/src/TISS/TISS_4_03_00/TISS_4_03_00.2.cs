@@ -328,10 +328,13 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         private ct_diagnosticoOncologico _diagQuimio;
         
         private dm_tumor _tumor;
+        private bool _tumorSet;
         
         private dm_nodulo _nodulo;
+        private bool _noduloSet;
         
         private dm_metastase _metastase;
+        private bool _metastaseSet;
         
         private dm_tipoQuimioterapia _tipoQuimioterapia;
         
@@ -354,6 +357,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._tumor = value;
+                this._tumorSet = true;
             }
         }
 
@@ -364,6 +368,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._nodulo = value;
+                this._noduloSet = true;
             }
         }
 
@@ -374,6 +379,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._metastase = value;
+                this._metastaseSet = true;
             }
         }
 
@@ -409,7 +415,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this._tumor, null);
+                return this._tumorSet;
             }
         }
         
@@ -417,7 +423,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this._nodulo, null);
+                return this._noduloSet;
             }
         }
         
@@ -425,7 +431,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this._metastase, null);
+                return this._metastaseSet;
             }
         }
         
