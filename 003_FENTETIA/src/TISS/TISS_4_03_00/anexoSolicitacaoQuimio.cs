@@ -561,10 +561,13 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         private ct_diagnosticoOncologico _diagQuimio;
 
         private dm_tumor _tumor;
+        private bool _tumorSet;
 
         private dm_nodulo _nodulo;
+        private bool _noduloSet;
 
         private dm_metastase _metastase;
+        private bool _metastaseSet;
 
         private dm_tipoQuimioterapia _tipoQuimioterapia;
 
@@ -585,6 +588,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._tumor = value;
+                this._tumorSet = true;
             }
         }
 
@@ -594,6 +598,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._nodulo = value;
+                this._noduloSet = true;
             }
         }
 
@@ -603,6 +608,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
             set {
                 this._metastase = value;
+                this._metastaseSet = true;
             }
         }
 
@@ -634,21 +640,21 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool tumorSpecified {
             get {
-                return !object.Equals(this._tumor, null);
+                return this._tumorSet;
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool noduloSpecified {
             get {
-                return !object.Equals(this._nodulo, null);
+                return this._noduloSet;
             }
         }
         
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool metastaseSpecified {
             get {
-                return !object.Equals(this._metastase, null);
+                return this._metastaseSet;
             }
         }
         
