@@ -896,6 +896,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         private bool ufExec2FieldSpecified;
         
         private dm_CBOS _cbosExec2;
+        private bool _cbosExec2Set;
 
         public string nomeProfSolic {
             get {
@@ -1032,6 +1033,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
             }
             set {
                 this._cbosExec2 = value;
+                this._cbosExec2Set = true;
             }
         }
 
@@ -1094,7 +1096,7 @@ public class cto_guiaOdontologiaDadosProfissionaisResponsaveis {
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool cbosExec2Specified {
             get {
-                return !object.Equals(this._cbosExec2, null);
+                return this._cbosExec2Set;
             }
         }
 }
