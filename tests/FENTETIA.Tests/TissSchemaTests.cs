@@ -102,5 +102,15 @@ namespace FENTETIA.Tests
             Assert.Equal(dm_UF.Item35, lidaConsulta.profissionalExecutante.UF);
             Assert.Equal(dm_conselhoProfissional.Item06, lidaConsulta.profissionalExecutante.conselhoProfissional);
         }
+
+        // A team member whose participation degree was never set writes no grauPart element.
+        [Fact]
+        public void Membro_da_equipe_sem_grau_de_participacao_nao_grava_grauPart()
+        {
+            var membro = new ct_identEquipe { nomeProf = "Ana", conselho = dm_conselhoProfissional.Item06, numeroConselhoProfissional = "5555", UF = dm_UF.Item35, CBOS = dm_CBOS.Item225125 };
+            Assert.True(Util.SerializarTISS(membro, out string xml, out ErroTiss erro), erro?.ToString());
+            Assert.DoesNotContain("grauPart", xml);
+            Assert.Contains("<ans:nomeProf>Ana</ans:nomeProf>", xml);
+        }
     }
 }
