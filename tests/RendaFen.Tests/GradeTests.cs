@@ -55,7 +55,7 @@ namespace RendaFen.Tests
             var json = JObject.Parse(Executar("POST"));
 
             Assert.Equal(42, (int)json["iTotalRecords"]);
-            Assert.Equal(3, (int)json["iTotalDisplayRecords"]);
+            Assert.Equal(42, (int)json["iTotalDisplayRecords"]);
             Assert.Equal(5, (int)json["iDisplayLength"]);
             Assert.Equal(new[] { 11, 7, 3 }, json["aaData"].Select(l => (int)l["Codigo"]));
             Assert.Equal("Guia 7", (string)json["aaData"][1]["Nome"]);
