@@ -174,9 +174,8 @@ namespace System
                     {
                         if (property != null && property.CanWrite && columns.Contains(property.Name) && row[property.Name] != DBNull.Value)
                         {
-                            // ChangeType needs the cell to convert to the exact property type;
-                            // nullable property types make it throw.
-                            var convertedValue = Convert.ChangeType(row[property.Name], property.PropertyType);
+                            // ChangeType converts to the property type, or to the underlying type of a nullable one.
+                            var convertedValue = Convert.ChangeType(row[property.Name], Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
                             property.SetValue(item, convertedValue, null);
                         }
                     }
