@@ -8,7 +8,6 @@ using Xunit;
 
 namespace RendaFen.Tests
 {
-    // Only MailSettings here: after one send with the config file, Email keeps those settings for the process.
     public class EmailTests : IDisposable
     {
         private readonly SmtpSink sink = new SmtpSink();
@@ -59,6 +58,28 @@ namespace RendaFen.Tests
             var retorno = Correio.Enviar(destinatarios: "ana@exemplo.local", mailSettings: semRemetente);
             Assert.False(retorno.Sucesso);
             Assert.Equal("Erro ao recuperar as informações de smtp do mailSettings", retorno.Mensagem);
+        }
+
+        [Fact]
+        public void Enviar_UsaOsMailSettingsPassadosDepoisDeUmEnvioPeloConfig()
+        {
+            Correio.Enviar(destinatarios: "ana@exemplo.local", assunto: "pelo config");
+
+            var retorno = Correio.Enviar(destinatarios: "ana@exemplo.local", assunto: "Depois do config", mailSettings: Settings(sink.Porta));
+
+            Assert.True(retorno.Sucesso);
+            Assert.Contains("Subject: Depois do config", sink.Mensagens(1));
+        }
+
+        [Fact]
+        public void Enviar_ClienteDoChamadorGuardaOTls()
+        {
+            var plano = Correio.Enviar(destinatarios: "ana@exemplo.local", assunto: "x", smtp: new System.Net.Mail.SmtpClient("127.0.0.1", sink.Porta), mailSettings: Settings(sink.Porta));
+            // The sink has no STARTTLS: a client set up for TLS must not fall back to plain text.
+            var tls = Correio.Enviar(destinatarios: "ana@exemplo.local", assunto: "x", smtp: new System.Net.Mail.SmtpClient("127.0.0.1", sink.Porta) { EnableSsl = true }, mailSettings: Settings(sink.Porta));
+
+            Assert.True(plano.Sucesso);
+            Assert.False(tls.Sucesso);
         }
     }
 }
