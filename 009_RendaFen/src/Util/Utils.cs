@@ -346,7 +346,7 @@ namespace RendaFen.Util
                 // property; it follows the last attribute with no separating space.
                 if (isForeceClass.Equals(false) && !string.IsNullOrEmpty(classDefault))
                 {
-                    sb.AppendFormat("class=\"" + classDefault + "\"");
+                    sb.Append("class=\"" + classDefault + "\"");
                 }
 
                 return sb.ToString();
