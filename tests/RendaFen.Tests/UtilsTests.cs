@@ -16,6 +16,7 @@ namespace RendaFen.Tests
         {
             Assert.Equal("id= \"x\" data-y= \"1\" class= \"base c\"", Utils.GetAtributes(new { id = "x", data_y = 1, @class = "c" }, "base"));
             Assert.Equal("id= \"x\"class=\"base\"", Utils.GetAtributes(new { id = "x" }, "base"));
+            Assert.Equal("data-opcoes= \"{'a':1}\"", Utils.GetAtributes(new { data_opcoes = "{'a':1}" }));
         }
 
         [Fact]
