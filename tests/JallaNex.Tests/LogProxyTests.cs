@@ -105,6 +105,17 @@ namespace JallaNex.Tests
             Assert.Contains("Tipo      : WebException", local);
         }
 
+        [Fact]
+        public void RegistrarLog_SemUrlNoAppSettings_GravaArquivoLocal()
+        {
+            // This test's own domain has no URL_WEB_API_FENDARIX_LOG.
+            RegistrarNoHost();
+
+            string local = ArquivoLocal();
+            Assert.Contains("Mensagem              : interno", local);
+            Assert.Contains("Adicionar a tag \"URL_WEB_API_FENDARIX_LOG\" no AppSettings.", local);
+        }
+
         private enum SemDescricao { Valor }
 
         [Fact]
