@@ -404,7 +404,8 @@ namespace AtualizacaoApps
                 dadosAInformar.IdentificacaoProduto = configuration.IdentificacaoProduto;
                 dadosAInformar.NomeComputador = SystemInfo.GetMachineName();
                 dadosAInformar.SistemaOperacional = SystemInfo.getOperatingSystemInfo(SystemType.OS_NAME);
-                dadosAInformar.ArquiteturaSistema = Int32.Parse(SystemInfo.getOperatingSystemInfo(SystemType.OS_ARCHITECTURE) == "0" ? SystemInfo.GetSystemArchitectureAllVersions() : "32");
+                String arquitetura = SystemInfo.getOperatingSystemInfo(SystemType.OS_ARCHITECTURE);
+                dadosAInformar.ArquiteturaSistema = Int32.Parse(arquitetura == "32" || arquitetura == "64" ? arquitetura : SystemInfo.GetSystemArchitectureAllVersions());
                 dadosAInformar.IPComputador = SystemInfo.GetIp();
 
                 objResult = new WebApi(URL ?? configuration.UrlAtualizacao, proxy).InformarInstalacao(dadosAInformar);
