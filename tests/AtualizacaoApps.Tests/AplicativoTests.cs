@@ -134,6 +134,7 @@ namespace AtualizacaoApps.Tests
             Assert.Equal("Instalação registrada.", retorno.Mensagem);
             string registro = File.ReadAllText(Path.Combine(pacotes, "instalacoes.txt"));
             Assert.Contains("\"IdentificacaoProduto\":\"APP1\",\"VersaoAplicativo\":\"1.0.0\",\"NomeComputador\":\"" + Environment.MachineName + "\"", registro);
+            Assert.Contains("\"ArquiteturaSistema\":" + (Environment.Is64BitOperatingSystem ? 64 : 32) + ",", registro);
         }
 
         [Fact]
