@@ -62,6 +62,9 @@ namespace Atualizador.Tests
         [Fact]
         public void Verificar_mostra_a_versao_nova_e_Download_descompacta_e_renomeia_o_exe()
         {
+            // An earlier download left its AP_Conta.exe in the folder.
+            Directory.CreateDirectory(Statics.pathArquivoAtualizacao);
+            File.WriteAllText(Statics.pathArquivoAtualizacao + "AP_Conta.exe", "anterior");
             servico.Configurar("1.0.0");
             form.Show();
             Clicar("btnVerificarAtualizacao");
@@ -73,6 +76,7 @@ namespace Atualizador.Tests
             Clicar("btnIniciarDownload");
             Esperar(() => Campo<Control>("btnInstalarAplicativo").Enabled);
             Assert.True(File.Exists(Statics.pathArquivoAtualizacao + "AP_Conta.exe"));
+            Assert.NotEqual("anterior", File.ReadAllText(Statics.pathArquivoAtualizacao + "AP_Conta.exe"));
             Assert.False(File.Exists(Statics.pathArquivoAtualizacao + "Novo.exe"));
             Assert.Contains("download completo: S", servico.Log.ToString());
         }
