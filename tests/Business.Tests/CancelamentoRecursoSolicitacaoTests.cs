@@ -9,7 +9,7 @@ namespace Business.Tests
 {
     /// <summary>
     /// Guide cancellation, recurso de glosa and the authorisation request exported to a billing
-    /// guide (J23): the rows written, as the commands that reach SQL Server (captured by SqlCapturado).
+    /// guide: the rows written, as the commands that reach SQL Server (captured by SqlCapturado).
     /// </summary>
     [Collection("SQL capturado")]
     public class CancelamentoRecursoSolicitacaoTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace Business.Tests
 {
     /// <summary>
-    /// Queries of the business processes (J19, J22, J23) as a caller runs them, with the SQL
+    /// Queries of the business processes as a caller runs them, with the SQL
     /// captured by SqlCapturado (no server).
     /// </summary>
     [Collection("SQL capturado")]

@@ -11,7 +11,7 @@ using Xunit;
 namespace Business.Tests
 {
     /// <summary>
-    /// Import of the operator's demonstrativos (J22): the rows written, as the INSERTs that reach
+    /// Import of the operator's demonstrativos: the rows written, as the INSERTs that reach
     /// SQL Server (captured by SqlCapturado).
     /// </summary>
     [Collection("SQL capturado")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace Dominio.Tests
 {
     /// <summary>
-    /// Switching the database of the Conexao connection (J26).
+    /// Switching the database of the Conexao connection.
     /// </summary>
     public class ConexaoTests
     {
