@@ -54,9 +54,6 @@ namespace Dominio.Utils.Extensoes
             var enumType = TipoEnum.GetType();
             Array enumNames = null;
 
-            Assembly ass = enumType.Assembly;
-            object obj = ass.CreateInstance(enumType.FullName);
-
             enumNames = Enum.GetNames(enumType);
 
             if (enumNames.Length > 0)
@@ -96,9 +93,6 @@ namespace Dominio.Utils.Extensoes
             //obtem o nome da descrição
             var nomeDescricao = listEnumItem.ToList().Where(t => t.Description.Equals(_description)).FirstOrDefault();
 
-            ////obtem a instancia do enum corresspondente a partir da string
-            var tipoEnum = Assembly.Load(assemblyName).GetTypes().Where(t => t.Name.Equals(nomeDescricao.Value)).FirstOrDefault();
-
             //casting do enum
             return (T)Enum.Parse(typeof(T), nomeDescricao.Value);
         }
@@ -120,9 +114,6 @@ namespace Dominio.Utils.Extensoes
             {
                 return listEnumItem;
             }
-
-            Assembly ass = enumType.Assembly;
-            object obj = ass.CreateInstance(enumType.FullName);
 
             enumNames = Enum.GetNames(enumType);
 
