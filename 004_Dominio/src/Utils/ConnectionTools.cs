@@ -18,53 +18,42 @@ namespace Dominio.Utils
         {
             // A missing config entry or bad connection string throws, leaving the
             // context's connection unchanged.
-            try
+            //get entity connection string
+            string configConnection = string.IsNullOrEmpty(configConnectionStringName) ? source.GetType().Name : configConnectionStringName;
+            // Falls back to the context's type name as the config entry name when none is
+            // given.
+            var entityCnnStrBldr = new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings[configConnection].ConnectionString);
+
+            //init the sqlbuilder with the full EF connectionstring cargo
+            var sqlCnnStrBldr = new SqlConnectionStringBuilder(entityCnnStrBldr.ProviderConnectionString);
+
+            //set the properties for your user instance connection. e.g. default SQLEXPRESS =localhost\SQLExpress
+            if (!string.IsNullOrEmpty(initialCatalog))
             {
-                //get entity connection string
-                string configConnection = string.IsNullOrEmpty(configConnectionStringName) ? source.GetType().Name : configConnectionStringName;
-                // Falls back to the context's type name as the config entry name when none is
-                // given.
-                var entityCnnStrBldr = new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings[configConnection].ConnectionString);
-
-                //init the sqlbuilder with the full EF connectionstring cargo
-                var sqlCnnStrBldr = new SqlConnectionStringBuilder(entityCnnStrBldr.ProviderConnectionString);
-
-                //set the properties for your user instance connection. e.g. default SQLEXPRESS =localhost\SQLExpress
-                if (!string.IsNullOrEmpty(initialCatalog))
-                {
-                    sqlCnnStrBldr.InitialCatalog = initialCatalog;
-                }
-
-                if (!string.IsNullOrEmpty(dataSource))
-                {
-                    sqlCnnStrBldr.DataSource = dataSource;
-                }
-
-                if (!string.IsNullOrEmpty(userId))
-                {
-                    sqlCnnStrBldr.UserID = userId;
-                }
-
-                if (!string.IsNullOrEmpty(password))
-                {
-                    sqlCnnStrBldr.Password = password;
-                }
-
-                // With the default true, any userId and password set above are ignored by SQL
-                // authentication.
-                sqlCnnStrBldr.IntegratedSecurity = integratedSecuity;
-
-                //set the connection properties on your DbContext
-                source.Database.Connection.ConnectionString = sqlCnnStrBldr.ConnectionString;
-
-               
-
+                sqlCnnStrBldr.InitialCatalog = initialCatalog;
             }
-            catch (Exception)
+
+            if (!string.IsNullOrEmpty(dataSource))
             {
-                //no connection string named configConnectionStringName
-                throw;
+                sqlCnnStrBldr.DataSource = dataSource;
             }
+
+            if (!string.IsNullOrEmpty(userId))
+            {
+                sqlCnnStrBldr.UserID = userId;
+            }
+
+            if (!string.IsNullOrEmpty(password))
+            {
+                sqlCnnStrBldr.Password = password;
+            }
+
+            // With the default true, any userId and password set above are ignored by SQL
+            // authentication.
+            sqlCnnStrBldr.IntegratedSecurity = integratedSecuity;
+
+            //set the connection properties on your DbContext
+            source.Database.Connection.ConnectionString = sqlCnnStrBldr.ConnectionString;
         }
     }
 }
