@@ -323,7 +323,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                     {
                         // New migration batches are generated from the original batch grouping
                         // before the forms are taken out of their old batches. If this fails,
-                        // lstLoteRetorno stays null and the moved forms are left without a batch.
+                        // the move stops.
                         var loteGroup = lstBMGCO.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
                         if (loteGroup != null)
                         {

@@ -729,10 +729,10 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             {
                 int iContador = 0;
                 StringBuilder filtro = new StringBuilder();
-                // There is one parameter slot per filter, so @n always matches that filter's index
-                // in filtroDin.
                 if (filtrosList == null || filtrosList.Count == 0)
                     return conn.Set<GUIA_GSD_GuiaSADT>().ToList();
+                // There is one parameter slot per filter, so @n always matches that filter's index
+                // in filtroDin.
                 object[] filtroDin = new object[filtrosList.Count()];
                 var result = conn.Set<GUIA_GSD_GuiaSADT>().AsQueryable();
                 string cond = string.Empty;

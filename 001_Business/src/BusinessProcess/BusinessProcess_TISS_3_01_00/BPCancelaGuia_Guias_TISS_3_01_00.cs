@@ -48,7 +48,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// Same as Find: the returned IQueryable outlives the manager that produced it.
+        /// The returned IQueryable outlives the manager that produced it.
         /// </summary>
         public IQueryable<Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00> ListIqueryable()
         {

@@ -48,7 +48,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// Same deferred-query caveat as Find.
+        /// The query is deferred: it runs when the caller enumerates it, after the manager is disposed.
         /// </summary>
         public IQueryable<Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00> ListIqueryable()
         {

@@ -35,8 +35,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
 
         /// <summary>
-        /// The results are loaded before the manager is disposed. Use List(expression) when
-        /// the results must be materialized.
+        /// The results are loaded before the manager is disposed.
         /// </summary>
         public IQueryable<DEMA_ProcedimentosGlosas> Find(Expression<Func<DEMA_ProcedimentosGlosas, bool>> expression)
         {

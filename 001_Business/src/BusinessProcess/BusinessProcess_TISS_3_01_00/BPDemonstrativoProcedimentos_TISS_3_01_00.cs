@@ -41,8 +41,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 
         /// <summary>
         /// The rows are loaded while the manager that built the query is still open.
-        /// The returned IQueryable can be enumerated after return. Use List(expression) for loaded
-        /// results.
+        /// The returned IQueryable can be enumerated after return.
         /// </summary>
         public IQueryable<DEMA_GuiasProcedimentos> Find(Expression<Func<DEMA_GuiasProcedimentos, bool>> expression)
         {

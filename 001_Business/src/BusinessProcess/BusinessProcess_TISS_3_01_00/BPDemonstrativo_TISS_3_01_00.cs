@@ -41,7 +41,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// Same deferred-query rule as Find: the manager is disposed before the caller enumerates.
+        /// The query is deferred: the manager is disposed before the caller enumerates.
         /// </summary>
         public IQueryable<DEM_Demonstrativos> ListIqueryable()
         {
