@@ -319,20 +319,13 @@ namespace Business.BusinessManager_TISS_3_01_00
                 if (lstBMGCO != null && lstBMGCO.Count > 0)
                 {
 
-                    try
+                    // New migration batches are generated from the original batch grouping
+                    // before the forms are taken out of their old batches. If this fails,
+                    // the move stops.
+                    var loteGroup = lstBMGCO.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    if (loteGroup != null)
                     {
-                        // New migration batches are generated from the original batch grouping
-                        // before the forms are taken out of their old batches. If this fails,
-                        // the move stops.
-                        var loteGroup = lstBMGCO.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
-                        if (loteGroup != null)
-                        {
-                            lstLoteRetorno = Library._RI.GeraLoteMigracao(loteGroup, prestador, sRegistroANS, "GUIA DE CONSULTA", "iControleGCS");
-                        }
-                    }
-                    catch (Exception)
-                    {
-                        throw;
+                        lstLoteRetorno = Library._RI.GeraLoteMigracao(loteGroup, prestador, sRegistroANS, "GUIA DE CONSULTA", "iControleGCS");
                     }
                     foreach (GUIA_GCS_GuiaConsulta_TISS_3_02_00 guia in lstBMGCO)
                     {

@@ -340,18 +340,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (guiasMigracao != null && guiasMigracao.Count > 0)
                 {
-                    try
+                    List<IGrouping<int?, GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>> listaDeLotesMigracao =
+                             guiasMigracao.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    if (listaDeLotesMigracao != null)
                     {
-                        List<IGrouping<int?, GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>> listaDeLotesMigracao =
-                                 guiasMigracao.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
-                        if (listaDeLotesMigracao != null)
-                        {
-                            listaLoteMigracao = _RI.GeraLoteMigracao(listaDeLotesMigracao, prestador, sRegistroANS, "GUIA HONORARIO", "iControleGHI");
-                        }
-                    }
-                    catch (Exception)
-                    {
-                        throw;
+                        listaLoteMigracao = _RI.GeraLoteMigracao(listaDeLotesMigracao, prestador, sRegistroANS, "GUIA HONORARIO", "iControleGHI");
                     }
 
                     foreach (var guia in guiasMigracao)

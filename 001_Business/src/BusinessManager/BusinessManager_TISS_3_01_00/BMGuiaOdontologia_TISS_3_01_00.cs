@@ -163,20 +163,13 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (guias != null && guias.Count > 0)
                 {
-                    try
-                    {
-                        // Only forms that already belong to a batch are grouped, one group per
-                        // batch number, to build the migration batches.
-                        List<IGrouping<int?, GUIA_GO_GuiaOdontologia_TISS_3_02_00>> ListaNumerosLote = guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    // Only forms that already belong to a batch are grouped, one group per
+                    // batch number, to build the migration batches.
+                    List<IGrouping<int?, GUIA_GO_GuiaOdontologia_TISS_3_02_00>> ListaNumerosLote = guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
 
-                        if (ListaNumerosLote != null)
-                        {
-                            _lotesMigracao = _RI.GeraLoteMigracao<GUIA_GO_GuiaOdontologia_TISS_3_02_00>(ListaNumerosLote, prestador, sRegistroANS, "GUIA DE ODONTOLOGIA", "iControleGO");
-                        }
-                    }
-                    catch (Exception)
+                    if (ListaNumerosLote != null)
                     {
-                        throw;
+                        _lotesMigracao = _RI.GeraLoteMigracao<GUIA_GO_GuiaOdontologia_TISS_3_02_00>(ListaNumerosLote, prestador, sRegistroANS, "GUIA DE ODONTOLOGIA", "iControleGO");
                     }
 
                     foreach (GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia in guias)

@@ -552,20 +552,13 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (lstGuiasProcedimentoPrincipal != null && lstGuiasProcedimentoPrincipal.Count > 0)
                 {
-                    try
-                    {
-                        var lstLotesDistintos = lstGuiasProcedimentoPrincipal.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    var lstLotesDistintos = lstGuiasProcedimentoPrincipal.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
 
-                        if (lstLotesDistintos != null)
-                        {
-                            lstLotesGuias = Business.Library._RI.GeraLoteMigracao(lstLotesDistintos, prestador, sRegistroANS, "GUIA RESUMO DE INTERNACAO", "iControleGRI");
-                        }
+                    if (lstLotesDistintos != null)
+                    {
+                        lstLotesGuias = Business.Library._RI.GeraLoteMigracao(lstLotesDistintos, prestador, sRegistroANS, "GUIA RESUMO DE INTERNACAO", "iControleGRI");
                     }
 
-                    catch (Exception)
-                    {
-                        throw;
-                    }
 
                     foreach (var guia in lstGuiasProcedimentoPrincipal)
                     {

@@ -691,18 +691,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 if (Guias != null && Guias.Count > 0)
                 {
-                    try
+                    var getLotesNotNull = Guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    //Insere a tabela de lote
+                    if (getLotesNotNull != null)
                     {
-                        var getLotesNotNull = Guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
-                        //Insere a tabela de lote
-                        if (getLotesNotNull != null)
-                        {
-                            Envios = _RI.GeraLoteMigracao<GUIA_GSD_GuiaSADT_TISS_3_02_00>(getLotesNotNull, prestador, sRegistroANS, "GUIA SP/SADT", "iControleGSD");
-                        }
-                    }
-                    catch (Exception)
-                    {
-                        throw;
+                        Envios = _RI.GeraLoteMigracao<GUIA_GSD_GuiaSADT_TISS_3_02_00>(getLotesNotNull, prestador, sRegistroANS, "GUIA SP/SADT", "iControleGSD");
                     }
 
                     foreach (var guia in Guias)

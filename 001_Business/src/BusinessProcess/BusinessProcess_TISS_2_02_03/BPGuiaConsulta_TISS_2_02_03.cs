@@ -270,14 +270,9 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
                 if (guias != null && guias.Count > 0)
                 {
-                    try
-                    {
-                        var lotes = guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
-                        if (lotes != null)
-                            listaLotesMigracao = _RI.GeraLoteMigracao(lotes, prestador, sRegistroANS, "" + "GUIA DE CONSULTA" + "", "iControleGCS");
-                    }
-                    catch (Exception)
-                    { throw; }
+                    var lotes = guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    if (lotes != null)
+                        listaLotesMigracao = _RI.GeraLoteMigracao(lotes, prestador, sRegistroANS, "" + "GUIA DE CONSULTA" + "", "iControleGCS");
 
 
                     foreach (GUIA_GCS_GuiaConsulta guia in guias)

@@ -465,20 +465,15 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 }
                 if (lstGuiaHonorario != null && lstGuiaHonorario.Count > 0)
                 {
-                    try
-                    {
-                        // Groups by lot number only the forms that have a lot, so new lots are
-                        // built for the target provider. A failure here stops the move.
-                        List<IGrouping<int?, GUIA_GHI_GuiaHonorarioIndividual>> lotes =
-                        lstGuiaHonorario.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
+                    // Groups by lot number only the forms that have a lot, so new lots are
+                    // built for the target provider. A failure here stops the move.
+                    List<IGrouping<int?, GUIA_GHI_GuiaHonorarioIndividual>> lotes =
+                    lstGuiaHonorario.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
 
-                        if (lotes != null)
-                        {
-                            lstLotes = Library._RI.GeraLoteMigracao(lotes, prestador, sRegistroANS, "GUIA HONORARIO", "iControleGHI");
-                        }
+                    if (lotes != null)
+                    {
+                        lstLotes = Library._RI.GeraLoteMigracao(lotes, prestador, sRegistroANS, "GUIA HONORARIO", "iControleGHI");
                     }
-                    catch (Exception)
-                    { throw; }
 
                     foreach (GUIA_GHI_GuiaHonorarioIndividual guia in lstGuiaHonorario)
                     {

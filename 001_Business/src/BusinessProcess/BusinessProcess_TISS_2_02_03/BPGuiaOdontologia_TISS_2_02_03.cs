@@ -339,14 +339,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 if (guias != null && guias.Count > 0)
                 {
                     var migracaoOdonto = guias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
-                    try
-                    {
-                        lote = Library._RI.GeraLoteMigracao(migracaoOdonto, prestador, sRegistroANS, "GUIA DE ODONTOLOGIA", "iControleGO");
-                    }
-                    catch (Exception)
-                    {
-                        throw;
-                    }
+                    lote = Library._RI.GeraLoteMigracao(migracaoOdonto, prestador, sRegistroANS, "GUIA DE ODONTOLOGIA", "iControleGO");
 
                     foreach (var guia in guias)
                     {

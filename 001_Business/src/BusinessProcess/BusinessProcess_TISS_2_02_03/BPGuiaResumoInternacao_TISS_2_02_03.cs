@@ -637,19 +637,12 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
                 if (listaDeGuias != null && listaDeGuias.Count > 0)
                 {
-                    try
-                    {
-                        List<IGrouping<Int32?, GUIA_GRI_GuiaResumoInternacao>> listaGuiasAgrupada =
+                    List<IGrouping<Int32?, GUIA_GRI_GuiaResumoInternacao>> listaGuiasAgrupada =
                       listaDeGuias.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(t => t.iNumeroLote).ToList();
 
-                        if (listaGuiasAgrupada != null)
-                        {
-                            listaLoteAtualizar = Library._RI.GeraLoteMigracao<GUIA_GRI_GuiaResumoInternacao>(listaGuiasAgrupada, prestador, sRegistroANS, "GUIA RESUMO DE INTERNACAO", "iControleGRI");
-                        }
-                    }
-                    catch (Exception)
+                    if (listaGuiasAgrupada != null)
                     {
-                        throw;
+                        listaLoteAtualizar = Library._RI.GeraLoteMigracao<GUIA_GRI_GuiaResumoInternacao>(listaGuiasAgrupada, prestador, sRegistroANS, "GUIA RESUMO DE INTERNACAO", "iControleGRI");
                     }
 
                     foreach (var guia in listaDeGuias)

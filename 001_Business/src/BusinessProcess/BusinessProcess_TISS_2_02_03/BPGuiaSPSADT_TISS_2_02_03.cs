@@ -859,26 +859,21 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 
                 if (guias != null && guias.Count > 0)
                 {
-                    try
+                    // The grouping by batch number is built from the forms as loaded, before
+                    // the loop below clears their batch links. The query runs only at ToList,
+                    // and it must still run before that loop, or no form would be counted as
+                    // batched.
+                    var guiasComLotes = from t in guias
+                                        where t.GUIA_LTG_LotesGuias != null
+                                        group t by t.iNumeroLote into tmp
+                                        select tmp;
+
+                    // A LINQ query expression never yields null, so this branch always runs,
+                    // even when no form is in a batch.
+                    if (guiasComLotes != null)
                     {
-                        // The grouping by batch number is built from the forms as loaded, before
-                        // the loop below clears their batch links. The query runs only at ToList,
-                        // and it must still run before that loop, or no form would be counted as
-                        // batched.
-                        var guiasComLotes = from t in guias
-                                            where t.GUIA_LTG_LotesGuias != null
-                                            group t by t.iNumeroLote into tmp
-                                            select tmp;
-
-                        // A LINQ query expression never yields null, so this branch always runs,
-                        // even when no form is in a batch.
-                        if (guiasComLotes != null)
-                        {
-                            lotes = _RI.GeraLoteMigracao<GUIA_GSD_GuiaSADT>(guiasComLotes.ToList(), prestador, sRegistroANS, "GUIA SP/SADT", "iControleGSD");
-                        }
-
+                        lotes = _RI.GeraLoteMigracao<GUIA_GSD_GuiaSADT>(guiasComLotes.ToList(), prestador, sRegistroANS, "GUIA SP/SADT", "iControleGSD");
                     }
-                    catch (Exception) { throw; }
 
                     foreach (var guia in guias)
                     {
