@@ -105,7 +105,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                     #region Atualizar Guias/Procedimentos Recursados
 
-                    var guiasNovas = new List<RGS_RecursoGlosa_Guia_TISS_3_02_00>();
+                    var guiasExc = new List<RGS_RecursoGlosa_Guia_TISS_3_02_00>();
                     // Incoming guides with key 0 have never been saved; they are inserted after
                     // stored guides are reconciled.
                     List<RGS_RecursoGlosa_Guia_TISS_3_02_00> iGuiasNovasRecurso = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.Where(t => t.iControleGuia == 0).ToList();
@@ -116,11 +116,10 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     foreach (var recursoGuiaDB in entityDB.RGS_RecursoGlosa_Guia_TISS_3_02_00)
                     {
                         // A stored guide with no incoming guide of the same iControleGuia is
-                        // marked for deletion; despite its name, guiasNovas holds guides to
-                        // remove.
+                        // marked for deletion in guiasExc.
                         if (entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.FirstOrDefault(t => t.iControleGuia == recursoGuiaDB.iControleGuia) == null)
                         {
-                            guiasNovas.Add(recursoGuiaDB);
+                            guiasExc.Add(recursoGuiaDB);
                         }
 
                         #region Guias Completas
@@ -213,23 +212,23 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         #endregion
                     }
 
-                    if (guiasNovas.Count > 0)
+                    if (guiasExc.Count > 0)
                     {
 
-                        #region "Guias Novas"
+                        #region "Guias Excluídas"
 
-                        foreach (var guiaNova in guiasNovas)
+                        foreach (var guiaExc in guiasExc)
                         {
                             // ToList copies the child collection so rows can be removed from the
                             // context while iterating.
-                            guiaNova.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.ToList().ForEach(completa =>
+                            guiaExc.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.ToList().ForEach(completa =>
                             {
                                 completa.RGS_RecursoGlosa_Guia_TISS_3_02_00 = null;
                                 completa.iControleGuia = 0;
                                 db.Set<RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00>().Remove(completa);
                             });
 
-                            guiaNova.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.ToList().ForEach(procedimento =>
+                            guiaExc.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.ToList().ForEach(procedimento =>
                             {
                                 procedimento.RGS_RecursoGlosa_Guia_TISS_3_02_00 = null;
                                 procedimento.iControleGuia = 0;
@@ -237,12 +236,12 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             });
                             // Children and the guide are detached from their parents before Remove
                             // so the deletes are not turned into orphaning updates.
-                            guiaNova.iControleRecursoGlosa = 0;
-                            guiaNova.RGS_RecursoGlosa_TISS_3_02_00 = null;
-                            guiaNova.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00 = null;
-                            guiaNova.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 = null;
-                            db.Set<RGS_RecursoGlosa_Guia_TISS_3_02_00>().Remove(guiaNova);
-                            entityDB.RGS_RecursoGlosa_Guia_TISS_3_02_00.Remove(guiaNova);
+                            guiaExc.iControleRecursoGlosa = 0;
+                            guiaExc.RGS_RecursoGlosa_TISS_3_02_00 = null;
+                            guiaExc.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00 = null;
+                            guiaExc.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 = null;
+                            db.Set<RGS_RecursoGlosa_Guia_TISS_3_02_00>().Remove(guiaExc);
+                            entityDB.RGS_RecursoGlosa_Guia_TISS_3_02_00.Remove(guiaExc);
 
                         }
                         #endregion
