@@ -141,7 +141,7 @@ namespace FENTETIA.Tests
             };
         }
 
-        // J14: every outgoing message kind carries the model's values and, before its closing tag, the hash of
+        // Every outgoing message kind carries the model's values and, before its closing tag, the hash of
         // the message as FabricaHashTiss gives it.
         [Theory]
         [MemberData(nameof(Mensagens))]
@@ -172,7 +172,7 @@ namespace FENTETIA.Tests
             Assert.Equal(FabricaHashTiss.ObterInstancia(true).GerarHash(mensagem.ToString()), epilogo.Value);
         }
 
-        // J15: an operator's receipt, read from its XML text, fills the model.
+        // An operator's receipt, read from its XML text, fills the model.
         [Fact]
         public void A_receipt_read_from_its_xml_fills_the_model()
         {
@@ -218,7 +218,7 @@ namespace FENTETIA.Tests
             return new ParametrosSoap(xml, null, "http://127.0.0.1:" + porta + "/", "", "999999") { tissWebService = TissWebService.PeltaRia, TimeOut = 10 };
         }
 
-        // J16: a lote sent to the operator's service comes back as a receipt; a status request for that protocol
+        // A lote sent to the operator's service comes back as a receipt; a status request for that protocol
         // then finds it.
         [Fact]
         public void A_lote_sent_to_the_service_comes_back_as_a_receipt_and_its_protocol_is_found()
@@ -265,7 +265,7 @@ namespace FENTETIA.Tests
             }
         }
 
-        // J17: schema validation with a given XSD, and a domain list lookup.
+        // Schema validation with a given XSD, and a domain list lookup.
         [Fact]
         public void XmlValido_accepts_a_valid_document_and_reports_an_invalid_one()
         {
