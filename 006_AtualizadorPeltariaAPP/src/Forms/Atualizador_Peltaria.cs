@@ -403,7 +403,7 @@ namespace Atualizador_Peltaria_APP.Forms
                         if (string.IsNullOrEmpty(fileYmodem.ProductVersion))
                             result = true;
                         else
-                            result = CompararVersoes(fileYmodem.ProductVersion, txtVersaoAplicativoInstalado.Text) <= 0;
+                            result = Versoes.CompararVersoes(fileYmodem.ProductVersion, txtVersaoAplicativoInstalado.Text) <= 0;
                     }
                     else
                     {
@@ -443,30 +443,6 @@ namespace Atualizador_Peltaria_APP.Forms
             btnPausarDownload.Enabled = false;
             btnIniciarDownload.Enabled = true;
             download.StopDownload();
-        }
-
-        private static int CompararVersoes(string a, string b)
-        {
-            string[] pa = (a ?? string.Empty).Trim().Split('.');
-            string[] pb = (b ?? string.Empty).Trim().Split('.');
-            for (int i = 0; i < Math.Max(pa.Length, pb.Length); i++)
-            {
-                long na = i < pa.Length ? ParteNumerica(pa[i]) : 0;
-                long nb = i < pb.Length ? ParteNumerica(pb[i]) : 0;
-                if (na != nb)
-                    return na.CompareTo(nb);
-            }
-            return 0;
-        }
-
-        private static long ParteNumerica(string parte)
-        {
-            string texto = parte.Trim();
-            int fim = 0;
-            while (fim < texto.Length && char.IsDigit(texto[fim]))
-                fim++;
-            long numero;
-            return long.TryParse(texto.Substring(0, fim), out numero) ? numero : 0;
         }
 
         private void DeleteAllFiles(string _path)

@@ -12,7 +12,6 @@ using Atualizador_Peltaria_FW.Envio.Parametros;
 using Atualizador_Peltaria_FW.Envio.ConsomeServico;
 using System.Threading;
 using System.Net.NetworkInformation;
-using System.Linq;
 
 namespace Atualizador_Peltaria_APP.Utils
 {
@@ -219,23 +218,13 @@ namespace Atualizador_Peltaria_APP.Utils
 
                 if (info != null) {
                     if (string.IsNullOrEmpty(info.ProductVersion)) Deve = true;
-                    else Deve = LerVersao(info.ProductVersion) <= LerVersao(System.Windows.Forms.Application.ProductVersion);
+                    else Deve = Versoes.CompararVersoes(info.ProductVersion, System.Windows.Forms.Application.ProductVersion) <= 0;
                 }
                 else Deve = true;
             }
 
 
             return Deve;
-        }
-
-        private static Version LerVersao(string texto) {
-            var partes = texto.Trim().Split('.');
-            var numeros = new int[4];
-            for (int i = 0; i < partes.Length && i < 4; i++) {
-                string digitos = new string(partes[i].TakeWhile(char.IsDigit).ToArray());
-                int.TryParse(digitos, out numeros[i]);
-            }
-            return new Version(numeros[0], numeros[1], numeros[2], numeros[3]);
         }
 
         /// <summary>
