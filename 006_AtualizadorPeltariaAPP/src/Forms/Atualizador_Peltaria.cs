@@ -397,13 +397,13 @@ namespace Atualizador_Peltaria_APP.Forms
             {
                 if (File.Exists(Statics.pathArquivoAtualizacao + path))
                 {
-                    var fileYmodem = FileVersionInfo.GetVersionInfo(Statics.pathArquivoAtualizacao + txtAplicativoInstalado.Text + ".exe");
-                    if (fileYmodem != null)
+                    var infoExeBaixado = FileVersionInfo.GetVersionInfo(Statics.pathArquivoAtualizacao + txtAplicativoInstalado.Text + ".exe");
+                    if (infoExeBaixado != null)
                     {
-                        if (string.IsNullOrEmpty(fileYmodem.ProductVersion))
+                        if (string.IsNullOrEmpty(infoExeBaixado.ProductVersion))
                             result = true;
                         else
-                            result = Versoes.CompararVersoes(fileYmodem.ProductVersion, txtVersaoAplicativoInstalado.Text) <= 0;
+                            result = Versoes.CompararVersoes(infoExeBaixado.ProductVersion, txtVersaoAplicativoInstalado.Text) <= 0;
                     }
                     else
                     {
