@@ -18,7 +18,6 @@ namespace JallaNex
         public LogProxy() { }
         public void RegistrarLog(LogError logError, Exception exception, string pathFile)
         {
-            string filePath = pathFile;
             string logExceptionStr = null;
             string logLoteStr = null;
 
@@ -37,10 +36,6 @@ namespace JallaNex
                 LogErrorFull logException = JsonConvert.DeserializeObject<LogErrorFull>(JsonConvert.SerializeObject(GetException(logError, exception)));
                 LogLoteException logLote = JsonConvert.DeserializeObject<LogLoteException>(JsonConvert.SerializeObject(GetLote(logError, exception)));
 
-                // The folder is already set at declaration, so an earlier failure still reaches
-                // the fallback with the caller's folder.
-                filePath = pathFile;
-
                 ObjetoRetorno<bool> retorno = Exec<ObjetoRetorno<bool>, ParametrosRegistraLog>(Method.POST, "LOG_EXA_ExcecaoAplicacao", "RegistrarLog", null, new ParametrosRegistraLog
                 {
                     exception = logException,
@@ -55,7 +50,7 @@ namespace JallaNex
             {
                 // The caught exception becomes the "secondary error" in the file, not the one
                 // being reported.
-                LogUtils.CreateLog(logExceptionStr, logLoteStr, caughtEx, filePath);
+                LogUtils.CreateLog(logExceptionStr, logLoteStr, caughtEx, pathFile);
             }
         }
 
