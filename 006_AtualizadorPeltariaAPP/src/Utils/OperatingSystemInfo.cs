@@ -50,12 +50,10 @@ namespace Atualizador_Peltaria_APP.Utils
             try
             {
                 RegistryKey localKeys = Registry.LocalMachine;
-                RegistryKey subKeyFind = null;
-                subKeyFind = localKeys.OpenSubKey(subKey64);
+                RegistryKey subKeyFind = localKeys.OpenSubKey(subKey64);
 
                 RegistryKey localKeys32 = Registry.LocalMachine;
-                RegistryKey subKeyFind32 = null;
-                subKeyFind32 = localKeys32.OpenSubKey(subKey32);
+                RegistryKey subKeyFind32 = localKeys32.OpenSubKey(subKey32);
 
                 if (subKeyFind != null)
                     systemArchitecture = subKeyFind.GetValue("ProductName") != null ? 64 : 0;
