@@ -279,7 +279,7 @@ namespace AtualizacaoApps
                             else
                             {
                                 if (!String.IsNullOrEmpty(FileVersion))
-                                    if (Convert.ToInt32(FileVersion.Trim().Replace(".", "")) > Convert.ToInt32(dados.VersaoAplicativo.Trim().Replace(".", "")))
+                                    if (CompararVersoes(FileVersion, dados.VersaoAplicativo) > 0)
                                         AfterDownloadCompleted(path);
                             }
                         }
