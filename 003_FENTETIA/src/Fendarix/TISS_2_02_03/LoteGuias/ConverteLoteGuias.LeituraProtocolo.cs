@@ -6,7 +6,7 @@ using FENTETIA.Fendarix.TISS_2_02_03.Infra;
 
 namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
 {
-    public class ConverteLoteGuias : ConverteBase
+    public partial class ConverteLoteGuias : ConverteBase
     {
         /// <summary>
         /// Converts an insurer's receipt protocol into the program's model. Returns false with

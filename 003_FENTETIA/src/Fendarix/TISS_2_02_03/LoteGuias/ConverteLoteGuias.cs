@@ -11,7 +11,7 @@ namespace FENTETIA.Fendarix.TISS_2_02_03.LoteGuias
     /// Builds TISS consultation batches from the program's own guide objects and wraps them in a
     /// message through the base class.
     /// </summary>
-    public class ConverteLoteGuias : ConverteBase
+    public partial class ConverteLoteGuias : ConverteBase
     {
         /// <summary>
         /// Converts a list of consultation guides into one provider message for batch numeroLote.
