@@ -62,6 +62,7 @@ namespace FENTETIA.TISS.TISS_3_03_03
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get

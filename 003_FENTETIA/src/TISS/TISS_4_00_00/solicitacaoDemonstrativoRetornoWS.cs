@@ -46,6 +46,7 @@ namespace FENTETIA.TISS.TISS_4_00_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;

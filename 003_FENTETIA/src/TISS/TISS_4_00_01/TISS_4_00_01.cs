@@ -272,6 +272,7 @@ namespace FENTETIA.TISS.TISS_4_00_01 {
         /// <remarks/>
         
        
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get

@@ -47,6 +47,7 @@ namespace FENTETIA.TISS.TISS_4_01_00 {
                 this._hash = value;
             }
         }
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;

@@ -62,6 +62,7 @@ namespace FENTETIA.TISS.TISS_4_01_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get

@@ -44,6 +44,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;

@@ -425,6 +425,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -536,6 +537,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -647,6 +649,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -758,6 +761,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -869,6 +873,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -980,6 +985,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -1091,6 +1097,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -1203,6 +1210,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -1315,6 +1323,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get
@@ -1427,6 +1436,7 @@ namespace FENTETIA.TISS.TISS_4_03_00
         }
 
         /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature
         {
             get

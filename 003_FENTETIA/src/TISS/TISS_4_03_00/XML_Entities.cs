@@ -42,6 +42,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -115,6 +116,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -188,6 +190,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -261,6 +264,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -334,6 +338,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -407,6 +412,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -580,6 +586,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -753,6 +760,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -826,6 +834,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
@@ -899,6 +908,7 @@ namespace FENTETIA.TISS.TISS_4_03_00 {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
         public Signature Signature {
             get {
                 return this._signature;
