@@ -7,6 +7,10 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Transactions;
 using System.Reflection;
+using Xunit;
+
+// One test at a time: Mono 6.8 has crashed loading FENTETIA from two test threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Business.Tests
 {
