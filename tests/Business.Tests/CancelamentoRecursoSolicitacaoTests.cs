@@ -69,5 +69,15 @@ namespace Business.Tests
                 Assert.Contains("=SIM", Comando(sql, "UPDATE [dbo].[GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00]"));
             }
         }
+
+        [Fact]
+        public void SolicitacoesPorNumeroDaGuiaLevamOsFiltrosDados()
+        {
+            using (var sql = new SqlCapturado())
+            {
+                BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().List("1921", "", 4, t => t.sVersaoTISS == "3_02_00");
+                Assert.Contains("N'3_02_00'", Comando(sql, "SELECT"));
+            }
+        }
     }
 }

@@ -190,10 +190,10 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         public List<GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00> List(string guiaPrestador, string guiaOperadora, int iControlePRT,
-            params Expression<System.Func<Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00, bool>>[] defaults)
+            params Expression<System.Func<GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00, bool>>[] defaults)
         {
             using (var infraBase = new BMGuiaSolicitacaoProcedimento_TISS_3_01_00())
-                return infraBase.List(guiaPrestador, guiaOperadora, iControlePRT, (Expression<System.Func<GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00, bool>>[])null);
+                return infraBase.List(guiaPrestador, guiaOperadora, iControlePRT, defaults);
         }
 
     }
