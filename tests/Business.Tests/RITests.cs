@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Dominio.Models;
 using Xunit;
@@ -75,6 +76,29 @@ namespace Business.Tests
             string linha = Assert.Single(File.ReadAllLines(arquivo));
             foreach (string campo in new[] { "NumeroGuia=20240100000015", "Lote_Numero=41", "Lote_NumeroNovo=1", "ControlePRT=8", "Lote_ControlePRT=3", "Lote_RegistroANS=999999", "RegistroANS=326305", "Lote_Protocolo=PR-41", "TipoGuia=GUIA DE CONSULTA" })
                 Assert.Contains(campo, linha);
+        }
+
+        [Theory]
+        [InlineData(typeof(BPGuiaConsulta_TISS_3_01_00))]
+        [InlineData(typeof(BPGuiaSPSADT_TISS_3_01_00))]
+        [InlineData(typeof(BPGuiaResumoInternacao_TISS_3_01_00))]
+        [InlineData(typeof(BPGuiaHonorarioIndividual_TISS_3_01_00))]
+        [InlineData(typeof(BPGuiaOdontologia_TISS_3_01_00))]
+        [InlineData(typeof(BPGuiaConsulta_TISS_2_02_03))]
+        [InlineData(typeof(BPGuiaSPSADT_TISS_2_02_03))]
+        [InlineData(typeof(BPGuiaResumoInternacao_TISS_2_02_03))]
+        [InlineData(typeof(BPGuiaHonorarioIndividual_TISS_2_02_03))]
+        [InlineData(typeof(BPGuiaOdontologia_TISS_2_02_03))]
+        public void GuiasMudamSoParaOPrestadorDado(Type bp)
+        {
+            using (var sql = new SqlCapturado())
+            {
+                object regra = typeof(BPMasterManter).GetMethod("Using").MakeGenericMethod(bp).Invoke(null, null);
+                bp.GetMethod("AtualizacaoGuias").Invoke(regra, new object[] { "326305", "11222333000181", 8 });
+
+                string prestadores = Assert.Single(sql.Comandos, c => c.Contains("[dbo].[SOLRAVIK_PRT_Prestadores] AS [Extent1]"));
+                Assert.Contains("=8\n", prestadores + "\n");
+            }
         }
     }
 }

@@ -286,7 +286,7 @@ namespace Business.BusinessManager_TISS_3_01_00
 
 
         /// <summary>
-        /// For every provider record that shares this document number, moves onto that record the
+        /// For the given provider record of this document number, moves onto that record the
         /// forms of the same payer that are held under a different record of that holder. Their
         /// batches are then rebuilt.
         /// </summary>
@@ -295,7 +295,7 @@ namespace Business.BusinessManager_TISS_3_01_00
             List<Dominio.Models.SOLRAVIK_PRT_Prestadores> lstPrestador = null;
             using (Conexao con = new FactoryConnection().GetConnection())
             {
-                lstPrestador = con.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                lstPrestador = con.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (Dominio.Models.SOLRAVIK_PRT_Prestadores prestador in lstPrestador)

@@ -312,7 +312,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 listaDePrestadores = contexto.SOLRAVIK_PRT_Prestadores
                     .Include("SOLRAVIK_OPR_Operadoras")
-                    .Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                    .Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (var prestador in listaDePrestadores)

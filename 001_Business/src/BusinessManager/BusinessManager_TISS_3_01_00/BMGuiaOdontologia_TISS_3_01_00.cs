@@ -124,7 +124,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
         /// <summary>
         /// Moves every form that shares the given document number but is held by another provider
-        /// record onto each matching provider. Batches that would be left empty are deleted.
+        /// record onto the given provider. Batches that would be left empty are deleted.
         /// Batches that keep other forms get a new count. Migration batches are then generated and
         /// sending is started.
         /// </summary>
@@ -139,7 +139,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             // prestador.SOLRAVIK_OPR_Operadoras is read after the context is disposed.
             using (Conexao db = new FactoryConnection().GetConnection())
             {
-                prestadores = db.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                prestadores = db.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (SOLRAVIK_PRT_Prestadores prestador in prestadores)

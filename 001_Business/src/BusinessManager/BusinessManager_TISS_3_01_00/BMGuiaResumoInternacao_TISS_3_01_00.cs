@@ -527,7 +527,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             using (var db = new FactoryConnection().GetConnection())
             {
-                lstPrestador = db.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                lstPrestador = db.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (var prestador in lstPrestador)

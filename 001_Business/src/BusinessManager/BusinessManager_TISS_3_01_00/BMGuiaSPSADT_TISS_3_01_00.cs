@@ -667,7 +667,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
             using (var context = new FactoryConnection().GetConnection())
             {
-                prestadores = context.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                prestadores = context.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (var prestador in prestadores)

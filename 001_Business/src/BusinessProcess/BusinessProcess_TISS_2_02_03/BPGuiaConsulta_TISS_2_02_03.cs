@@ -251,7 +251,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             List<SOLRAVIK_PRT_Prestadores> prestadores = null;
             using (Conexao bdcGuia = new FactoryConnection().GetConnection())
             {
-                prestadores = bdcGuia.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                prestadores = bdcGuia.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (SOLRAVIK_PRT_Prestadores prestador in prestadores)

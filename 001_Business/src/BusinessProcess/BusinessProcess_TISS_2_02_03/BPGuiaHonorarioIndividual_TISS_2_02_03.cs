@@ -441,8 +441,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
             using (Conexao conn = new FactoryConnection().GetConnection())
             {
-                // Every provider record with this document number is processed, one per operator.
-                lstPrestador = conn.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                // Only the given provider record with this document number is processed.
+                lstPrestador = conn.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (SOLRAVIK_PRT_Prestadores prestador in lstPrestador)

@@ -317,7 +317,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
             using (Conexao conn = new FactoryConnection().GetConnection())
             {
-                listPrestadores = conn.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                listPrestadores = conn.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (var prestador in listPrestadores)

@@ -616,7 +616,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             List<SOLRAVIK_PRT_Prestadores> listaPrestadores = new List<SOLRAVIK_PRT_Prestadores>();
             using (var conexao = new FactoryConnection().GetConnection())
             {
-                listaPrestadores = conexao.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                listaPrestadores = conexao.SOLRAVIK_PRT_Prestadores.Include("SOLRAVIK_OPR_Operadoras").Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             foreach (var prestador in listaPrestadores)

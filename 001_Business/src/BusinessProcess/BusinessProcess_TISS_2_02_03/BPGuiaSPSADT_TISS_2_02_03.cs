@@ -821,9 +821,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
         /// <summary>
         /// Moves every claim form issued under the same provider document number, but kept under
-        /// another provider registration, to each matching registration, then starts the resend.
-        /// Forms are matched per registration through the payer code of that registration's
-        /// operator.
+        /// another provider registration, to the given registration, then starts the resend.
+        /// Forms are matched through the payer code of that registration's operator.
         /// </summary>
         public void AtualizacaoGuias(String sRegistroANS, String sNumeroDocumento, int icontrolePRT)
         {
@@ -834,7 +833,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             using (Conexao context = new FactoryConnection().GetConnection())
             {
                 listaPrestadores = context.SOLRAVIK_PRT_Prestadores.Include(typeof(SOLRAVIK_OPR_Operadoras).Name)
-                    .Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento)).ToList();
+                    .Where(t => t.sNumeroDocumento.Equals(sNumeroDocumento) && t.iControlePRT == icontrolePRT).ToList();
             }
 
             // The flags bExcluirLote and lote are declared outside this loop. bExcluirLote is
