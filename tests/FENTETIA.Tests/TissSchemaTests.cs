@@ -103,11 +103,19 @@ namespace FENTETIA.Tests
             Assert.Equal(dm_conselhoProfissional.Item06, lidaConsulta.profissionalExecutante.conselhoProfissional);
         }
 
-        // A team member whose participation degree was never set writes no grauPart element.
-        [Fact]
-        public void Membro_da_equipe_sem_grau_de_participacao_nao_grava_grauPart()
+        public static IEnumerable<object[]> MembrosSemGrau()
         {
-            var membro = new ct_identEquipe { nomeProf = "Ana", conselho = dm_conselhoProfissional.Item06, numeroConselhoProfissional = "5555", UF = dm_UF.Item35, CBOS = dm_CBOS.Item225125 };
+            yield return new object[] { new FENTETIA.TISS.TISS_4_00_00.ct_identEquipe { nomeProf = "Ana", conselho = dm_conselhoProfissional.Item06, numeroConselhoProfissional = "5555", UF = dm_UF.Item35, CBOS = dm_CBOS.Item225125 } };
+            yield return new object[] { new FENTETIA.TISS.TISS_4_01_00.ct_identEquipe { nomeProf = "Ana", conselho = dm_conselhoProfissional.Item06, numeroConselhoProfissional = "5555", UF = dm_UF.Item35, CBOS = dm_CBOS.Item225125 } };
+            yield return new object[] { new FENTETIA.TISS.TISS_4_02_00.ct_identEquipe { nomeProf = "Ana", conselho = dm_conselhoProfissional.Item06, numeroConselhoProfissional = "5555", UF = dm_UF.Item35, CBOS = dm_CBOS.Item225125 } };
+            yield return new object[] { new ct_identEquipe { nomeProf = "Ana", conselho = dm_conselhoProfissional.Item06, numeroConselhoProfissional = "5555", UF = dm_UF.Item35, CBOS = dm_CBOS.Item225125 } };
+        }
+
+        // A team member whose participation degree was never set writes no grauPart element (4.00.00 to 4.03.00).
+        [Theory]
+        [MemberData(nameof(MembrosSemGrau))]
+        public void Membro_da_equipe_sem_grau_de_participacao_nao_grava_grauPart(object membro)
+        {
             Assert.True(Util.SerializarTISS(membro, out string xml, out ErroTiss erro), erro?.ToString());
             Assert.DoesNotContain("grauPart", xml);
             Assert.Contains("<ans:nomeProf>Ana</ans:nomeProf>", xml);

@@ -11,6 +11,7 @@ namespace FENTETIA.TISS.TISS_4_01_00
     public class ct_identEquipe {
         
         private dm_grauPart _grauPart;
+        private bool _grauPartSet;
         
         private ct_identEquipeCodProfissional _codProfissional;
 
@@ -33,6 +34,7 @@ namespace FENTETIA.TISS.TISS_4_01_00
             set
             {
                 _grauPart = value;
+                _grauPartSet = true;
             }
         }
         
@@ -111,7 +113,7 @@ namespace FENTETIA.TISS.TISS_4_01_00
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool grauPartSpecified
         {
-            get { return !object.Equals(_grauPart, null); }
+            get { return _grauPartSet; }
         }
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]

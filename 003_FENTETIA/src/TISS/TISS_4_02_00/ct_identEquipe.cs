@@ -10,6 +10,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
     public partial class ct_identEquipe {
         
         private dm_grauPart _grauPart;
+        private bool _grauPartSet;
         
         private ct_identEquipeCodProfissional _codProfissional;
         
@@ -30,6 +31,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
             }
             set {
                 this._grauPart = value;
+                this._grauPartSet = true;
             }
         }
         
@@ -98,7 +100,7 @@ namespace FENTETIA.TISS.TISS_4_02_00 {
         [XmlIgnore]
         public bool grauPartSpecified
         {
-            get { return !object.Equals(_grauPart, null); }
+            get { return _grauPartSet; }
         }
 
         [XmlIgnore]
