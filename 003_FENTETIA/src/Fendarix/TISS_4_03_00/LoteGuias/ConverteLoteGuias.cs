@@ -565,9 +565,7 @@ namespace FENTETIA.Fendarix.TISS_4_03_00.LoteGuias
                     guiaHonorarioTiss.dadosInternacao = new ctm_honorarioIndividualGuiaDadosInternacao();
                     guiaHonorarioTiss.dadosInternacao.dataInicioFaturamento = guia.DataInicioFaturamento;
                     guiaHonorarioTiss.dadosInternacao.dataFimFaturamento = guia.DataFimFaturamento;
-                    // Care type is always sent as "1" for fee forms, whatever the model holds. The
-                    // reverse conversion reads back whatever the message carries.
-                    guiaHonorarioTiss.dadosInternacao.caraterAtendimento = Infra.Util.ParseEnum<dm_caraterAtendimento>(guiaHonorarioTiss, "caraterAtendimento", "1");
+                    guiaHonorarioTiss.dadosInternacao.caraterAtendimento = Infra.Util.ParseEnum<dm_caraterAtendimento>(guiaHonorarioTiss, "caraterAtendimento", guia.CaraterAtendimento);
                     
                     guiaHonorarioTiss.procedimentosRealizados = new List<ct_procedimentoExecutadoHonorIndiv>();
                     // The procedure list and each procedure's Profissionais list are iterated
