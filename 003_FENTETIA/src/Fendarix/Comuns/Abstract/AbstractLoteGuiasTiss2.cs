@@ -22,7 +22,7 @@ namespace FENTETIA.Fendarix.Comuns.Abstract
       switch (tipoGuias.ToString())
       {
         case "GuiaSPSADT":
-          retorno = (nomeClasse.GetProperty("GuiasSpSadt").GetValue(
+          retorno = (nomeClasse.GetProperty("GuiasSPSADT").GetValue(
             this, null) as IEnumerable).Cast<object>().Sum(
               g =>
                   (decimal)g.GetType().GetProperty("TotalGeral").
