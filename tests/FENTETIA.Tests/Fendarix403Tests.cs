@@ -301,10 +301,43 @@ namespace FENTETIA.Tests
             Assert.Contains("tipoConsulta", erro.Message + erro.Descricao);
         }
 
+        // A fee form sends the care type its model holds.
+        [Fact]
+        public void A_fee_form_carries_the_care_type_of_its_model()
+        {
+            var honorario = new GuiaHonorarioIndividual
+            {
+                RegistroANS = "999999", NumeroGuiaPrestador = "H1", GuiaSolicInternacao = "I1", NumeroCarteira = "0012345600017", AtendimentoRN = "N",
+                TipoCodigoContratado = TipoCodigoContratado.CodigoNaOperadora, CodigoContratado = "123456", NomeContratado = "Hospital", CNES = "9999999",
+                CodigoNaOperadora = "123456", DataInicioFaturamento = new DateTime(2026, 12, 1), DataFimFaturamento = new DateTime(2026, 12, 3),
+                CaraterAtendimento = "2", ValorTotalHonorarios = 300m, DataEmissaoGuia = new DateTime(2026, 12, 4),
+                ProcedimentosRealizados = new List<ProcedimentoRealizadoHonorario> { new ProcedimentoRealizadoHonorario
+                {
+                    SequencialItem = 1, DataExecucao = new DateTime(2026, 12, 2), CodigoTabela = "22", CodigoProcedimento = "31009336", DescricaoProcedimento = "Cirurgia",
+                    QuantidadeExecutada = 1, ReducaoAcrescimo = 1m, ValorUnitario = 300m, ValorTotal = 300m,
+                    Profissionais = new List<Profissional> { new Profissional { GrauParticipacao = "00", TipoCodProfissional = TipoCodigoProfissional.CodigoPrestadorNaOperadora,
+                        CodProfissional = "777", NomeProfissional = "Ana Souza", ConselhoProfissional = "06", NumeroConselhoProfissional = "12345", UF = "35", CBO = "225125" } }
+                } }
+            };
+            var lote = new LoteGuias { NumeroLote = "5001", TipoGuia = TipoGuia.HonorarioIndividual, GuiasHonorarios = new List<GuiaHonorarioIndividual> { honorario } };
+            Assert.Equal("2", Valor(Corpo(Soap(new ConverteLoteGuias(), lote, "ENVIO_LOTE_GUIAS")), "caraterAtendimento"));
+        }
+
+        // A TISS 2 batch as the 2.02.03 LoteGuias holds it: TipoGuias and one list per guide type.
+        private enum TipoGuiasTiss2 { GuiaConsulta, GuiaSPSADT, GuiaResumoInternacao, GuiaHonorarioIndividual }
+        private class GuiaTiss2 { public decimal TotalGeral { get; set; } }
+        private class LoteTiss2 : FENTETIA.Fendarix.Comuns.Abstract.AbstractLoteGuiasTiss2
+        {
+            public TipoGuiasTiss2 TipoGuias { get; set; }
+            public List<GuiaTiss2> GuiasSPSADT { get; set; }
+        }
+
         [Fact]
         public void Totals_add_the_guides_and_flag_a_procedure_whose_total_is_wrong()
         {
             Assert.Equal(245.5m, Lote("4001").ValorTotalGeral());
+            var loteTiss2 = new LoteTiss2 { TipoGuias = TipoGuiasTiss2.GuiaSPSADT, GuiasSPSADT = new List<GuiaTiss2> { new GuiaTiss2 { TotalGeral = 100m }, new GuiaTiss2 { TotalGeral = 20.5m } } };
+            Assert.Equal(120.5m, loteTiss2.ValorTotalGeral());
 
             var procedimento = new ProcedimentoExecutado { QuantidadeExecutada = 2, ValorUnitario = 10m, ReducaoAcrescimo = 1.5m, ValorTotal = 30m };
             var guia = new GuiaSPSADT { ProcedimentosExecutados = new List<ProcedimentoExecutado> { procedimento } };
