@@ -38,7 +38,7 @@ namespace FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoDemonstrativoRetorno
 
         [XmlElement("demonstrativosPagamentoOdontologico")]
         [Obrigatorio("DemonstrativoRetorno", "demonstrativosPagamentoOdontologico", OccursTypes.ZEROxMuitos)]
-        public DemonstrativoPagamentoOdonto DemonstrativosPagamentoOdontologico { get; set; }
+        public List<DemonstrativoPagamentoOdonto> DemonstrativosPagamentoOdontologico { get; set; }
 
         #endregion
 
