@@ -11,7 +11,7 @@ namespace FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoStatusRecursoGlosa
     [XmlRoot("solicitacaoStatusRecGlosa", Namespace = TissAttributes.TissNameSpace, IsNullable = false)]
     public class SolicitacaoStatusRecursoGlosa : BaseRequisicao
     {
-        [XmlElement("tipoTransacao", Order = 1)]
+        [XmlElement("tipoDadosPrestador", Order = 1)]
         public DadosExecutante TipoDadosPrestador { get; set; }
 
         [XmlElement("dadosPrestador", Order = 2)]
