@@ -38,6 +38,35 @@ namespace Dominio.Tests
         }
 
         [Fact]
+        public void ConvertToDataTableEmChamadasSimultaneasCadaTabelaTemSoAsSuasGuias()
+        {
+            // Eight threads at once, each with its own guides and provider.
+            var erros = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            var threads = Enumerable.Range(0, 8).Select(n => new System.Threading.Thread(() =>
+            {
+                var prestador = new SOLRAVIK_PRT_Prestadores { sCodigoCNES = "CNES" + n };
+                var guias = Enumerable.Range(0, 50).Select(i => new GUIA_GCS_GuiaConsulta { sNumeroGuiaPrestador = n + "-" + i }).ToList();
+                for (int vez = 0; vez < 20; vez++)
+                {
+                    try
+                    {
+                        var tabela = ConvertToDataTable.Converte(guias, prestador);
+                        var linhas = tabela.Rows.Cast<DataRow>().ToList();
+                        if (linhas.Count != 50 || linhas.Select((r, i) => (string)r["sNumeroGuiaPrestador"] == n + "-" + i && (string)r["sCodigoCNESExec"] == "CNES" + n).Contains(false))
+                            erros.Enqueue("thread " + n + ": " + linhas.Count + " linhas, outras guias ou outro prestador");
+                    }
+                    catch (System.Exception ex)
+                    {
+                        erros.Enqueue("thread " + n + ": " + (ex.InnerException ?? ex).GetType().Name);
+                    }
+                }
+            })).ToList();
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+            Assert.Empty(erros);
+        }
+
+        [Fact]
         public void GetItemDeEnumSemTipoDeMesmoNome()
         {
             Assert.Equal(SituacaoLoteTISS.PENDENTE, SituacaoLoteTISS.ABERTO.GetItem<SituacaoLoteTISS>("PENDENTE"));

@@ -9,16 +9,16 @@ namespace Dominio.Utils
 {
     /// <summary>
     /// Converts guide entities, or lists of them, into a DataTable with one row per record. All
-    /// state is held in static fields, so concurrent calls to Converte overwrite each other's
-    /// table, row and provider data.
+    /// state is held in static fields, one set per thread, so concurrent calls to Converte keep
+    /// their own table, row and provider data.
     /// </summary>
     public class ConvertToDataTable
     {
-        static DataTable _dataTable;
-        static DataRow _row;
-        static SOLRAVIK_PRT_Prestadores _prestador;
-        static SOLRAVIK_OPR_Operadoras _operadora;
-        static MethodInfo _method;
+        [ThreadStatic] static DataTable _dataTable;
+        [ThreadStatic] static DataRow _row;
+        [ThreadStatic] static SOLRAVIK_PRT_Prestadores _prestador;
+        [ThreadStatic] static SOLRAVIK_OPR_Operadoras _operadora;
+        [ThreadStatic] static MethodInfo _method;
 
         /// <summary>
         /// Picks the private GetGuia overload whose parameter type exactly matches the runtime type
