@@ -92,6 +92,10 @@ namespace Dominio.Tests
             Assert.IsAssignableFrom<System.Data.Common.DbException>(erro.InnerException);
             Assert.Equal("sVersaoTISS", p.ColumnSearch);
             Assert.Equal("3.02.00", p.SearchBy);
+
+            // No page and no search: every provider, ordered, also goes to the server.
+            erro = Assert.Throws<EntityException>(() => new PagingParameters { OrderBy = "iControlePRT" }.GetServerSideItensWindowsForms<SOLRAVIK_PRT_Prestadores>());
+            Assert.IsAssignableFrom<System.Data.Common.DbException>(erro.InnerException);
         }
     }
 }

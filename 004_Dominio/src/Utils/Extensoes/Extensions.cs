@@ -533,11 +533,10 @@ namespace Dominio.Utils.Extensoes
                             }
                         }
                         break;
-                    // Ordenada leaves the query null, so the ToList below throws for this kind of
-                    // request.
+                    // With no page, Ordenada builds the same ordered query as Inicial, default
+                    // filters included.
                     case TipoConsulta.Ordenada:
-
-                        break;
+                        goto case TipoConsulta.Inicial;
                     default:
                         break;
                 }
