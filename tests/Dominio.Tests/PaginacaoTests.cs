@@ -52,6 +52,23 @@ namespace Dominio.Tests
             var sql = Sql<GUIA_GCS_GuiaConsulta>(new PagingParameters { Page = 1, ColumnSearch = "dDataAtendimento", DataInicial = "2024-01-01", DataFinal = "2024-01-31", OrderBy = "dDataAtendimento" });
             Assert.Contains("[Extent1].[dDataAtendimento] >= convert(datetime2, '2024-01-01 00:00:00.0000000', 121)", sql);
             Assert.Contains("[Extent1].[dDataAtendimento] <= convert(datetime2, '2024-01-31 23:59:59.0000000', 121)", sql);
+
+            // The same on a column that may be null.
+            sql = Sql<GUIA_LTG_LotesGuias>(new PagingParameters { Page = 1, ColumnSearch = "dDataEnvio", DataInicial = "2024-01-01", DataFinal = "2024-01-31", OrderBy = "dDataEnvio" });
+            Assert.Contains("[Extent1].[dDataEnvio] <= convert(datetime2, '2024-01-31 23:59:59.0000000', 121)", sql);
+        }
+
+        [Fact]
+        public void FiltrosDoChamadorValemAntesDaPagina()
+        {
+            using (var repositorio = new BaseRepository<SOLRAVIK_PRT_Prestadores>(new FactoryConnection().GetConnection()))
+            {
+                // Page 2 of the providers of payer 3: the filter is in the query that is numbered and cut into pages.
+                var sql = repositorio.GetServerSide(new PagingParameters { Page = 2, PageSize = 10, OrderBy = "sNomeContratado" }, new System.Linq.Expressions.Expression<Func<SOLRAVIK_PRT_Prestadores, bool>>[] { x => x.iControleOPR == 3 }).ToString();
+                Assert.Contains("WHERE 3 = [Extent1].[iControleOPR]", sql);
+                Assert.Contains("> 10", sql);
+                Assert.Contains("TOP (10)", sql);
+            }
         }
 
         [Fact]

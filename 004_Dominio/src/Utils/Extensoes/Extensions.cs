@@ -64,6 +64,18 @@ namespace Dominio.Utils.Extensoes
             {
                 tpConsulta = TipoConsulta.BuscaSimples;
             }
+            // These filters are added before ordering, Skip and Take, so a page holds only
+            // matching rows and is full while more of them exist.
+            IQueryable<T> conjunto = _dbContext.Set<T>();
+            if (expressionQueries != null && expressionQueries.Count() >= 0)
+            {
+                foreach (var item in expressionQueries)
+                {
+                    // Each expression adds another Where, so an entity is kept only if it
+                    // satisfies all of them.
+                    conjunto = conjunto.Where(item);
+                }
+            }
             switch (tpConsulta)
             {
                 case TipoConsulta.Paginada:
@@ -73,14 +85,14 @@ namespace Dominio.Utils.Extensoes
                     {
                         if (_parametros.OrderBySortDirection.ToLower().Equals("descending"))
                         {
-                            lista = _dbContext.Set<T>()
+                            lista = conjunto
                                 .OrderByDescending(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
                         }
                         else
                         {
-                            lista = _dbContext.Set<T>()
+                            lista = conjunto
                                 .OrderBy(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
@@ -88,23 +100,10 @@ namespace Dominio.Utils.Extensoes
                     }
                     else
                     {
-                        lista = _dbContext.Set<T>()
+                        lista = conjunto
                                 .OrderBy(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
-                    }
-
-                    // These filters are added after Skip and Take, so they narrow the page that
-                    // was already fetched. A page can therefore hold fewer than PageSize rows even
-                    // when more matching rows exist.
-                    if (expressionQueries != null && expressionQueries.Count() >= 0)
-                    {
-                        foreach (var item in expressionQueries)
-                        {
-                            // Each expression adds another Where, so an entity is kept only if it
-                            // satisfies all of them.
-                            lista = lista.AsQueryable().Where(item);
-                        }
                     }
 
                     break;
@@ -115,7 +114,7 @@ namespace Dominio.Utils.Extensoes
                         {
                             // The search filter comes before ordering and paging, so paging counts
                             // only matching rows.
-                            lista = _dbContext.Set<T>()
+                            lista = conjunto
                            .Where(GetLambda<T>(_parametros))
                                 .OrderByDescending(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
@@ -123,7 +122,7 @@ namespace Dominio.Utils.Extensoes
                         }
                         else
                         {
-                            lista = _dbContext.Set<T>()
+                            lista = conjunto
                             .Where(GetLambda<T>(_parametros))
                                 .OrderBy(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
@@ -132,19 +131,11 @@ namespace Dominio.Utils.Extensoes
                     }
                     else
                     {
-                        lista = _dbContext.Set<T>()
+                        lista = conjunto
                             .Where(GetLambda<T>(_parametros))
                                 .OrderBy(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
-                    }
-
-                    if (expressionQueries != null && expressionQueries.Count() >= 0)
-                    {
-                        foreach (var item in expressionQueries)
-                        {
-                            lista = lista.AsQueryable().Where(item);
-                        }
                     }
                     break;
                 case TipoConsulta.Inicial:
@@ -152,14 +143,14 @@ namespace Dominio.Utils.Extensoes
                     {
                         if (_parametros.OrderBySortDirection.ToLower().Equals("descending"))
                         {
-                            lista = _dbContext.Set<T>()
+                            lista = conjunto
                          .OrderByDescending(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
                         }
                         else
                         {
-                            lista = _dbContext.Set<T>()
+                            lista = conjunto
                          .OrderBy(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
@@ -167,18 +158,10 @@ namespace Dominio.Utils.Extensoes
                     }
                     else
                     {
-                        lista = _dbContext.Set<T>()
+                        lista = conjunto
                          .OrderBy(_parametros.OrderBy)
                                 .Skip(Convert.ToInt32(skip))
                                 .Take(Convert.ToInt32(_parametros.PageSize));
-                    }
-
-                    if (expressionQueries != null && expressionQueries.Count() >= 0)
-                    {
-                        foreach (var item in expressionQueries)
-                        {
-                            lista = lista.AsQueryable().Where(item);
-                        }
                     }
                     break;
                 // For Ordenada nothing is built, and the method returns null. Callers must expect
@@ -588,7 +571,7 @@ namespace Dominio.Utils.Extensoes
                 BinaryExpression binaryComparison = Expression.GreaterThanOrEqual(leftSideProperty, rightSideOfExpression);
 
                 leftSideProperty = Expression.Property(pe, _parametros.ColumnSearch);
-                rightSideOfExpression = Expression.Constant(Convert.ToDateTime(_parametros.DataFinal), typeof(DateTime?)); // DateTime?
+                rightSideOfExpression = Expression.Constant(Convert.ToDateTime(Convert.ToDateTime(_parametros.DataFinal).ToShortDateString() + " 23:59:59"), typeof(DateTime?)); // DateTime?
                 innerComparisonExpression = Expression.LessThanOrEqual(leftSideProperty, rightSideOfExpression);
                 lambda = Expression.Lambda<Func<T, bool>>(Expression.And(binaryComparison, innerComparisonExpression), pe);
             }
