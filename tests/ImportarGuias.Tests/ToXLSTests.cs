@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using ClosedXML.Excel;
 using ImportarGuias;
 using Xunit;
 
@@ -74,6 +75,23 @@ namespace ImportarGuias.Tests
             Assert.Equal("Primeiro", lidas[0].NomeBeneficiario);
             Assert.Equal(2, lidas[1].Sequencial);
             Assert.Equal(3M, lidas[1].ValorTotal);
+        }
+
+        [Fact]
+        public void Xlsx_value_that_does_not_convert_is_reported_not_read_as_no_rows()
+        {
+            string path = Path.Combine(dir, "guias.xlsx");
+            DuasGuias().ConvertToXLS(path);
+            using (var wb = new XLWorkbook(path))
+            {
+                var ws = wb.Worksheet(1);
+                ws.Cell(3, ws.Row(1).CellsUsed().First(c => c.GetString() == "ValorTotal").Address.ColumnNumber).Value = "doze";
+                wb.Save();
+            }
+
+            MethodInfo importar = typeof(ToXLS).GetMethod("ImportExceltoDatatable", BindingFlags.NonPublic | BindingFlags.Static);
+            var tabela = (DataTable)importar.Invoke(null, new object[] { path, "GuiaSADT_XLS" });
+            Assert.Throws<FormatException>(() => ToXLS.DatatableToClass<GuiaSADT_XLS>(tabela));
         }
 
         [Fact]

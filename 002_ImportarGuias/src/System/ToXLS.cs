@@ -187,7 +187,7 @@ namespace System
             }
             catch
             {
-                return new List<T>();
+                throw;
             }
 
 
