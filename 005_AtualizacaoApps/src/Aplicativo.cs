@@ -307,6 +307,7 @@ namespace AtualizacaoApps
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -126,6 +126,18 @@ namespace AtualizacaoApps.Tests
         }
 
         [Fact]
+        public void AtualizacaoAssincrona_SemCaminhoDeDownload_LancaErroAoChamador()
+        {
+            // The tests' App.config has neither DOWNLOAD_PATH nor PATH_DOWNLOAD.
+            Aplicativo aplicativo = new Aplicativo(URL);
+            // Mono's Control.Invoke hands the error on wrapped.
+            var erro = Assert.ThrowsAny<Exception>(() => NaInterfaceGrafica(() => aplicativo.IniciarAtualizacaoAssincrona(60, true)));
+
+            Assert.Equal("Parâmetro de caminho de download não foi localizado", erro.GetBaseException().Message);
+            Assert.Throws<Exception>(() => aplicativo.VerificarAtualizacaoAgora());
+        }
+
+        [Fact]
         public void InformarInstalacao_EnviaDadosDaMaquinaERetornaRespostaDoServico()
         {
             var retorno = new Aplicativo(URL).InformarInstalacao(new DadosApp { NomeComputador = "outro" });
