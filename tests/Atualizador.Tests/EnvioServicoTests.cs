@@ -87,8 +87,17 @@ namespace Atualizador.Tests
             for (var limite = DateTime.Now.AddSeconds(120); pergunta == null && DateTime.Now < limite; Thread.Sleep(200))
                 try { pergunta = Application.OpenForms.OfType<AtualizacaoForm>().FirstOrDefault(); }
                 catch (InvalidOperationException) { } // the list of open forms changed while it was read
-            verificar.Stop();
             Assert.NotNull(pergunta);
+
+            // Left unanswered past the alert interval (one minute), the same question stays open, and it alone.
+            Thread.Sleep(TimeSpan.FromSeconds(75));
+            AtualizacaoForm[] abertas = null;
+            while (abertas == null)
+                try { abertas = Application.OpenForms.OfType<AtualizacaoForm>().ToArray(); }
+                catch (InvalidOperationException) { }
+            verificar.Stop();
+            Assert.Equal(new[] { pergunta }, abertas);
+            Assert.True(pergunta.Visible);
             pergunta.BeginInvoke(new Action(pergunta.Close));
             Assert.Equal(File.ReadAllBytes(servico.Pacote), File.ReadAllBytes(pasta + "AP_Conta.zip"));
             Assert.True(File.Exists(pasta + "AP_Conta.exe"));

@@ -242,7 +242,7 @@ namespace Atualizador_Peltaria_APP.Utils
         private void InstalarAplicativo() {
             try {
                 timer.Interval = this.IntervalAlert * 60 * 1000;
-                timer.Start();
+                timer.Stop();
 
                 if (Message != null && Message.Visible) Message.Close();
 
@@ -258,6 +258,7 @@ namespace Atualizador_Peltaria_APP.Utils
 
                 Message = new AtualizacaoForm(LabelText);
                 Message.ShowDialog();
+                timer.Start();
 
                 if (Message.Result != null && Message.Result != AtualizacaoResult.Cancelar) {
                     if (Instalar_Event != null) Instalar_Event(true);
@@ -275,6 +276,7 @@ namespace Atualizador_Peltaria_APP.Utils
                 
             }
             catch (Exception ex) {
+                timer.Start();
                 DeleteAllFiles(DOWNLOAD_PATH);
             }
         }
