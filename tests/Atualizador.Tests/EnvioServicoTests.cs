@@ -102,5 +102,17 @@ namespace Atualizador.Tests
             Assert.Equal(File.ReadAllBytes(servico.Pacote), File.ReadAllBytes(pasta + "AP_Conta.zip"));
             Assert.True(File.Exists(pasta + "AP_Conta.exe"));
         }
+
+        [Fact]
+        public void VerificarAtualizacao_apos_download_com_erro_volta_a_verificar()
+        {
+            var verificar = new VerificarAtualizacao("AP_Conta", Path.Combine(servico.Pasta, "falho") + "/", 1, 1, null, new SolicitacaoAplicativo(), "Instalar?");
+            var realizando = typeof(VerificarAtualizacao).GetField("RealizandoDownload", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            realizando.SetValue(verificar, true);
+            // A failed download ends as DownloadFile reports it: an error, marked cancelled.
+            typeof(VerificarAtualizacao).GetMethod("Completed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(verificar, new object[] { null, new DownloadEvents(new DownloadError(), false, false, true, 0) });
+            Assert.False((bool)realizando.GetValue(verificar));
+        }
     }
 }

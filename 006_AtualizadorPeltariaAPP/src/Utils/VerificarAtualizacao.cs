@@ -155,7 +155,7 @@ namespace Atualizador_Peltaria_APP.Utils
         private void Completed(object sender, DownloadEvents e) {
             Ionic.Zip.ZipFile zipFile = null;
             try {
-                if (e.DownloadStopped) RealizandoDownload = false;
+                if (e.DownloadStopped || e.DownloadCancelled) RealizandoDownload = false;
                 if (e.DowloadCompleted) {
                     //Descompacta o arquivo
                     Task taskDescompactar = new Task(() => {
