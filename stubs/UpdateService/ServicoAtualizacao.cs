@@ -62,6 +62,7 @@ namespace UpdateService
                 while (listener.IsListening)
                 {
                     try { var ctx = listener.GetContext(); ThreadPool.QueueUserWorkItem(_ => Atender(ctx)); }
+                    catch (ObjectDisposedException) { return; }
                     catch (Exception) { }
                 }
             }) { IsBackground = true }.Start();
