@@ -51,6 +51,8 @@ namespace RendaFen.Tests
         public void Dispose()
         {
             if (!processo.HasExited) processo.Kill();
+            // Waits for the output reader too, so that it is not still running when the test domain unloads.
+            processo.WaitForExit();
             processo.Dispose();
         }
     }
